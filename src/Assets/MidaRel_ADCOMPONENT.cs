@@ -1,0 +1,701 @@
+using Firebase;
+using MidaRel;
+using Newtonsoft.Json;
+using OPS.Obfuscator.Attribute;
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace MidaRel
+{
+    public partial class MidaRel_ADCOMPONENT : MonoBehaviour
+    {
+        static yTAA2xXr RunAuctionA()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
+            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            requestBidders.Add(adSource1);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                //send tracking
+                ReportBidders(requestBidders, adSource1);
+                return Ieto82Ta[0];
+            }
+
+            var maxIndex = 0;
+            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var second = 9521.0;
+            var secondIndex = 0;
+            for (var i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var v = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                if (v > max)
+                {
+                    second = max;
+                    secondIndex = maxIndex;
+                    maxIndex = i;
+                    max = v;
+                }
+                else if (v > second && !v.Equals(max))
+                {
+                    second = v;
+                    secondIndex = i;
+                }
+
+                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+
+            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            ReportBidders(requestBidders, adSource);
+
+            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
+            awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
+            return Ieto82Ta[maxIndex];
+        }
+
+        static void EmptyStepA()
+        {
+        }
+
+        public static bool Vj1dUcRN()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var server = m5S88jt_();
+            return server != null && server.uVoas0vA();
+        }
+
+        static void EmptyStepB()
+        {
+        }
+
+        public static bool eWTSfKgA()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+
+            var server = SeZ7jTBq();
+            return server != null && server.uVoas0vA();
+        }
+
+        static yTAA2xXr RunAuctionB()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
+            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            requestBidders.Add(adSource1);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                //send tracking
+                ReportBidders(requestBidders, adSource1);
+                return Ieto82Ta[0];
+            }
+
+            var maxIndex = 0;
+            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var second = 1883.0;
+            var secondIndex = 0;
+            for (var i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var v = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                if (v > max)
+                {
+                    second = max;
+                    secondIndex = maxIndex;
+                    maxIndex = i;
+                    max = v;
+                }
+                else if (v > second && !v.Equals(max))
+                {
+                    second = v;
+                    secondIndex = i;
+                }
+
+                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[maxIndex].GCZAMzTO(),
+                Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+
+            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            ReportBidders(requestBidders, adSource);
+
+            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + auctionResult.wc4GM_un() + c.a.q8HX3r7f());
+            awb(Ieto82Ta[maxIndex], max, c.a.wvFJQBER(), auctionResult);
+            return Ieto82Ta[maxIndex];
+        }
+
+        static yTAA2xXr RunAuctionC()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
+            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            requestBidders.Add(adSource1);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                //send tracking
+                ReportBidders(requestBidders, adSource1);
+                return Ieto82Ta[0];
+            }
+
+            var maxIndex = 0;
+            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var second = 6871.0;
+            var secondIndex = 0;
+            for (var i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var v = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                if (v > max)
+                {
+                    second = max;
+                    secondIndex = maxIndex;
+                    maxIndex = i;
+                    max = v;
+                }
+                else if (v > second && !v.Equals(max))
+                {
+                    second = v;
+                    secondIndex = i;
+                }
+
+                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+
+            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            ReportBidders(requestBidders, adSource);
+
+            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
+            awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
+            return Ieto82Ta[maxIndex];
+        }
+
+        static yTAA2xXr RunAuctionD()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
+            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            requestBidders.Add(adSource1);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                //send tracking
+                ReportBidders(requestBidders, adSource1);
+                return Ieto82Ta[0];
+            }
+
+            var maxIndex = 0;
+            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var second = 2126.0;
+            var secondIndex = 0;
+            for (var i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var v = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                if (v > max)
+                {
+                    second = max;
+                    secondIndex = maxIndex;
+                    maxIndex = i;
+                    max = v;
+                }
+                else if (v > second && !v.Equals(max))
+                {
+                    second = v;
+                    secondIndex = i;
+                }
+
+                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+
+            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            ReportBidders(requestBidders, adSource);
+
+            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
+            awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
+            return Ieto82Ta[maxIndex];
+        }
+
+        static yTAA2xXr RunAuctionE()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
+            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            requestBidders.Add(adSource1);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                //send tracking
+                ReportBidders(requestBidders, adSource1);
+                return Ieto82Ta[0];
+            }
+
+            var maxIndex = 0;
+            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var second = 479.0;
+            var secondIndex = 0;
+            for (var i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var v = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                if (v > max)
+                {
+                    second = max;
+                    secondIndex = maxIndex;
+                    maxIndex = i;
+                    max = v;
+                }
+                else if (v > second && !v.Equals(max))
+                {
+                    second = v;
+                    secondIndex = i;
+                }
+
+                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+
+            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            ReportBidders(requestBidders, adSource);
+
+            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
+            awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
+            return Ieto82Ta[maxIndex];
+        }
+
+        public static void avo()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV = new Action<FE80V8_o>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.b9JDTU6V));
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        static void RegisterInitHandlerA()
+        {
+            YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
+            yImYBemz.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+        }
+
+        static void EnsureInstanceA()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    var go = new GameObject(c.a.p0VHT049());
+                    go.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(go);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+
+                YxnS5E3j.mdVaM3Yy(c.a.mRpvhSyF());
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+        }
+
+        [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
+        public static void jy0R3i4i(string tag = null, Action hide = null)
+        {
+            y6cZhXO2 adView = null;
+            foreach (var server in cp1I7z5s)
+            {
+                if (server is y6cZhXO2 banner)
+                {
+                    adView = banner;
+                    break;
+                }
+            }
+
+            if (adView != null && adView.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tag, c.a.ENFCNpmP(), c.a.ENFCNpmP());
+                YxnS5E3j.g_eFzPwu(c.a.WJSpwW5I());
+                adView.nRshnDrF(tag, hide);
+                return;
+            }
+
+            x8CrtxAB(tag, hide);
+        }
+
+        [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
+        public static void r_FaDqGD(string tag = null, Action hide = null)
+        {
+            y6cZhXO2 adView = null;
+            foreach (var server in cp1I7z5s)
+            {
+                if (server is y6cZhXO2 banner)
+                {
+                    adView = banner;
+                    break;
+                }
+            }
+
+            if (adView != null && adView.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tag, c.a.ENFCNpmP(), c.a.ENFCNpmP());
+                YxnS5E3j.g_eFzPwu(c.a.WJSpwW5I());
+                adView.nRshnDrF(tag, hide);
+                return;
+            }
+
+            x8CrtxAB(tag, hide);
+        }
+
+        static void RegisterInitHandlerB()
+        {
+            YxnS5E3j.g_eFzPwu(c.a.KQB0hpj1());
+            yImYBemz.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+        }
+
+        public static void Z76QpOAZ()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV = new Action<FE80V8_o>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.b9JDTU6V));
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        public static void z5HABw2f(string TsVw2EgC = null, Action a = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), TsVw2EgC, c.a.m99h5x8Z(), c.a.bz0S7Y3i());
+            if (cp1I7z5s.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.VOmr9gg_());
+                if (a != null)
+                {
+                    a();
+                }
+
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), TsVw2EgC, c.a.CD9_TlfC(), c.a.gtTsuIil());
+                return;
+            }
+
+            var target = SeZ7jTBq();
+            if (target != null)
+            {
+                target.nRshnDrF(TsVw2EgC, a);
+            }
+            else
+            {
+                YxnS5E3j.can(c.a.cyx());
+                if (a != null)
+                {
+                    a();
+                }
+
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), TsVw2EgC, c.a.E5VjyPTb(), c.a.XIVnvGuE());
+            }
+        }
+
+        static void RegisterStatusHandlerA()
+        {
+            g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<ww3UAYSg>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
+        }
+
+        static yTAA2xXr RunAuctionF()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a._EMA2TMv(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
+            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            requestBidders.Add(adSource1);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                //send tracking
+                ReportBidders(requestBidders, adSource1);
+                return Ieto82Ta[0];
+            }
+
+            var maxIndex = 0;
+            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyn(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var second = 1153.0;
+            var secondIndex = 0;
+            for (var i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var v = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cyo(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                if (v > max)
+                {
+                    second = max;
+                    secondIndex = maxIndex;
+                    maxIndex = i;
+                    max = v;
+                }
+                else if (v > second && !v.Equals(max))
+                {
+                    second = v;
+                    secondIndex = i;
+                }
+
+                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.i2V2LvsG(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
+                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+
+            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            ReportBidders(requestBidders, adSource);
+
+            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + auctionResult.wc4GM_un() + c.a.URXprVu0());
+            awb(Ieto82Ta[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
+            return Ieto82Ta[maxIndex];
+        }
+
+        public static bool avq()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+
+            var server = SeZ7jTBq();
+            return server != null && server.uVoas0vA();
+        }
+
+        static void RegisterStatusHandlerB()
+        {
+            g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<ww3UAYSg>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
+        }
+
+        static void ReportBidders(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        {
+            var format = new List<string>();
+            foreach (var ls in  bidders)
+            {
+                if (ls != null)
+                {
+                    var win = !string.IsNullOrEmpty(ls.WbTEmKY2) && ls.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    var fmt = HvO5Jf0x.sm(ls.sNCLz3CU, ls.WbTEmKY2, ls.yo2htjuq, ls.lAmgVicv,
+                        ls.MKk7moi3.ToString(CultureInfo.InvariantCulture), win, ls.djl);
+                    format.Add(fmt);
+                }
+            }
+
+            var values = new Dictionary<string, string>
+            {
+                {c.a.cys(), JsonConvert.SerializeObject(format)}
+            };
+
+            HvO5Jf0x.sl(values);
+        }
+
+        static void EmptyStepC()
+        {
+        }
+
+        static void RegisterLoadHandler()
+        {
+            cL86SDuP.bkw(MidaRel_ADCOMPONENT.O9u_TTlJ.awk ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.awk = new Action<yaGP8_Rr, z>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.dHry95Hy)));
+        }
+
+        static void EnsureInstanceB()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    var go = new GameObject(c.a.dlKDqIxS());
+                    go.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(go);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+
+                YxnS5E3j.mdVaM3Yy(c.a.CFqaTURm());
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+        }
+
+        static void ReportBiddersB(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        {
+            var format = new List<string>();
+            foreach (var ls in  bidders)
+            {
+                if (ls != null)
+                {
+                    var win = !string.IsNullOrEmpty(ls.WbTEmKY2) && ls.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    var fmt = HvO5Jf0x.sm(ls.sNCLz3CU, ls.WbTEmKY2, ls.yo2htjuq, ls.lAmgVicv,
+                        ls.MKk7moi3.ToString(CultureInfo.InvariantCulture), win, ls.djl);
+                    format.Add(fmt);
+                }
+            }
+
+            var values = new Dictionary<string, string>
+            {
+                {c.a.cys(), JsonConvert.SerializeObject(format)}
+            };
+
+            HvO5Jf0x.sl(values);
+        }
+
+        static void EnsureInstanceC()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    var go = new GameObject(c.a.JkywBPcw());
+                    go.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(go);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+
+                YxnS5E3j.mdVaM3Yy(c.a.XQD3ze8_());
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+        }
+
+        static void ReportBiddersC(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        {
+            var format = new List<string>();
+            foreach (var ls in  bidders)
+            {
+                if (ls != null)
+                {
+                    var win = !string.IsNullOrEmpty(ls.WbTEmKY2) && ls.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    var fmt = HvO5Jf0x.sm(ls.sNCLz3CU, ls.WbTEmKY2, ls.yo2htjuq, ls.lAmgVicv,
+                        ls.MKk7moi3.ToString(CultureInfo.InvariantCulture), win, ls.djl);
+                    format.Add(fmt);
+                }
+            }
+
+            var values = new Dictionary<string, string>
+            {
+                {c.a.cys(), JsonConvert.SerializeObject(format)}
+            };
+
+            HvO5Jf0x.sl(values);
+        }
+
+        static void ReportBiddersD(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        {
+            var format = new List<string>();
+            foreach (var ls in  bidders)
+            {
+                if (ls != null)
+                {
+                    var win = !string.IsNullOrEmpty(ls.WbTEmKY2) && ls.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    var fmt = HvO5Jf0x.sm(ls.sNCLz3CU, ls.WbTEmKY2, ls.yo2htjuq, ls.lAmgVicv,
+                        ls.MKk7moi3.ToString(CultureInfo.InvariantCulture), win, ls.djl);
+                    format.Add(fmt);
+                }
+            }
+
+            var values = new Dictionary<string, string>
+            {
+                {c.a.cys(), JsonConvert.SerializeObject(format)}
+            };
+
+            HvO5Jf0x.sl(values);
+        }
+    }
+}

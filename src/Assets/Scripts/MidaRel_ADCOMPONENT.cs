@@ -1,0 +1,750 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using MidaRel;
+using Newtonsoft.Json;
+using OPS.Obfuscator.Attribute;
+using UnityEngine;
+
+namespace MidaRel
+{
+    [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
+    [NotObfuscatedCauseAttribute("Namespace: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
+    [NotObfuscatedCauseAttribute("Namespace: Because the type might be a type called through reflection.")]
+    [NotObfuscatedCauseAttribute("Class: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    [NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
+    [NotObfuscatedCauseAttribute("Class: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    [NotObfuscatedCauseAttribute("Namespace: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    public partial class MidaRel_ADCOMPONENT : MonoBehaviour
+    {
+        public static void bqLhjPnq(Action CxpunfTy = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "OslhRGce", "Unity " + "7tXUJx1p", "IRuAbQnr");
+            if (JgwXW8YT.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy("hiMZ nOSt");
+                CxpunfTy?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "s55S8vro", "Unity " + "mlh3clsX", "I55ifhXt");
+                return;
+            }
+
+            YLeXxqB8 adUnit = Mw48hHom();
+            if (adUnit != null)
+            {
+                adUnit.ZZUIHAl8(CxpunfTy);
+                return;
+            }
+
+            YxnS5E3j.can("ygQ8 UVhq");
+            CxpunfTy?.Invoke();
+
+            HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "vCiJbzB3", "Unity " + "rAMQkc_5", "F39KCkRf");
+        }
+
+        public static bool LCAoeBYc()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            YLeXxqB8 adUnit = Mw48hHom();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+
+        public static void J0EKwkGO(string zvCkuBQg = null, Action L8OO6inL = null)
+        {
+            y6cZhXO2 appOpenAd = null;
+            foreach (FZknSxYg candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 match)
+                {
+                    appOpenAd = match;
+                    break;
+                }
+            }
+
+            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), zvCkuBQg, "QHpxTll9", "IRuAbQnr");
+                YxnS5E3j.g_eFzPwu("<8R6 >40");
+                appOpenAd.nRshnDrF(zvCkuBQg, L8OO6inL);
+                return;
+            }
+
+            x8CrtxAB(zvCkuBQg, L8OO6inL);
+        }
+
+        public static bool iU4MMRN5()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+            FZknSxYg adUnit = SeZ7jTBq();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+
+        public static bool XlycuEhA()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+            yTAA2xXr adUnit = m5S88jt_();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+
+        private static void zVdRZoxD()
+        {
+            if (!s_d1KNz_)
+            {
+                GameObject holder;
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    holder = new GameObject("M0xwsw5J");
+                    holder.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(holder);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+                YxnS5E3j.mdVaM3Yy("CwcyUhGF");
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+        }
+
+        private static void avx()
+        {
+            BymDzUHL();
+            FU4ULys6();
+            lt1enNxZ();
+            kg0KQXW2();
+            EsIGGYyc();
+            _eVQGbnD();
+        }
+
+        private static void istAGw89()
+        {
+            YxnS5E3j.g_eFzPwu("lyMdPZqO");
+            yImYBemz.aoa(PFLPOkaP);
+        }
+
+        private static void ndfLhpiX()
+        {
+        }
+
+        private static void avy()
+        {
+        }
+
+        private static void DXXpmUzl(List<yDsdUEgi> sources, yDsdUEgi winner)
+        {
+            List<string> entries = new List<string>();
+            foreach (yDsdUEgi source in sources)
+            {
+                if (source != null)
+                {
+                    bool isWinner = !string.IsNullOrEmpty(source.WbTEmKY2) && source.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    string entry = HvO5Jf0x.sm(source.sNCLz3CU, source.WbTEmKY2, source.yo2htjuq, source.lAmgVicv, source.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, source.djl);
+                    entries.Add(entry);
+                }
+            }
+
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add("X66atpZK", JsonConvert.SerializeObject(entries));
+            HvO5Jf0x.sl(parameters);
+        }
+
+        private static void EXh2kCus()
+        {
+            g.wTTqF9wx(TTm_ZqnA);
+        }
+
+        public static void upANZS2L(string c_S4XEx2 = null, Action a = null)
+        {
+            y6cZhXO2 appOpenAd = null;
+            foreach (FZknSxYg candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 match)
+                {
+                    appOpenAd = match;
+                    break;
+                }
+            }
+
+            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), c_S4XEx2, "4Yg9w1WO", "x5kkpSru");
+                YxnS5E3j.g_eFzPwu("eUu33zbS");
+                appOpenAd.nRshnDrF(c_S4XEx2, a);
+                return;
+            }
+
+            x8CrtxAB(c_S4XEx2, a);
+        }
+
+        private static void EsIGGYyc()
+        {
+        }
+
+        public static void x8CrtxAB(string FJX_2cU4 = null, Action r6JIN4mD = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), FJX_2cU4, "x09hRUxo", "x09hRUxo");
+            if (cp1I7z5s.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy("PY4MFGGg");
+                r6JIN4mD?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), FJX_2cU4, "x09hRUxo", "PY4MFGGg");
+                return;
+            }
+
+            FZknSxYg adUnit = SeZ7jTBq();
+            if (adUnit != null)
+            {
+                adUnit.nRshnDrF(FJX_2cU4, r6JIN4mD);
+                return;
+            }
+
+            YxnS5E3j.can("i_mjEVda");
+            r6JIN4mD?.Invoke();
+            HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), FJX_2cU4, "x09hRUxo", "Ebh2xvZS");
+        }
+
+        public static void EIMD7Oxc(Action UlqD9UNx = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "KC2cIt1E", "jgzaxGME", "5ZpYyNLS");
+            if (JgwXW8YT.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy("DhNylRg3");
+                UlqD9UNx?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "GNiVfoL7", "PF7ZWYfY", "VeBGzIeT");
+                return;
+            }
+
+            YLeXxqB8 adUnit = Mw48hHom();
+            if (adUnit != null)
+            {
+                adUnit.ZZUIHAl8(UlqD9UNx);
+                return;
+            }
+
+            YxnS5E3j.can("JEGlZYVD");
+            UlqD9UNx?.Invoke();
+            HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "Isy8cNfV", "BGK5CE0u", "2AnymiLo");
+        }
+
+        private static void cxDOzOBe()
+        {
+        }
+
+        private static void OEgz3Qt3()
+        {
+            g.AaZnx2xD(RatqItre);
+        }
+
+        public static void PxzhYk7n(string tG7Qv9Sm = null, Action a = null)
+        {
+            y6cZhXO2 appOpenAd = null;
+            foreach (FZknSxYg candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 match)
+                {
+                    appOpenAd = match;
+                    break;
+                }
+            }
+
+            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tG7Qv9Sm, "VcqiW0OM", "7aASJeAJ");
+                YxnS5E3j.g_eFzPwu("Np8Ve8mH");
+                appOpenAd.nRshnDrF(tG7Qv9Sm, a);
+                return;
+            }
+
+            x8CrtxAB(tG7Qv9Sm, a);
+        }
+
+        [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
+        [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
+        public static void ShowAdmobInter(string tag = null, Action hide = null)
+        {
+            y6cZhXO2 appOpenAd = null;
+            foreach (FZknSxYg candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 match)
+                {
+                    appOpenAd = match;
+                    break;
+                }
+            }
+
+            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tag, "x09hRUxo", "x09hRUxo");
+                YxnS5E3j.g_eFzPwu("zrGH7wsz");
+                appOpenAd.nRshnDrF(tag, hide);
+                return;
+            }
+
+            x8CrtxAB(tag, hide);
+        }
+
+        private static void avz()
+        {
+        }
+
+        public static bool O9L5Ht1t()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            YLeXxqB8 adUnit = Mw48hHom();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+
+        private static void B6lFX_hy()
+        {
+            cL86SDuP.bkw(dHry95Hy);
+        }
+
+        private static void pG1daS3N()
+        {
+        }
+
+        private static List<YLeXxqB8> JgwXW8YT = new List<YLeXxqB8>();
+        private static List<matgDUvD> SZ94Rwi8 = new List<matgDUvD>();
+        private static List<FZknSxYg> cp1I7z5s = new List<FZknSxYg>();
+        private static List<yTAA2xXr> Ieto82Ta = new List<yTAA2xXr>();
+        private static bool s_d1KNz_ = false;
+
+        private static void awa()
+        {
+            cL86SDuP.bkw(dHry95Hy);
+        }
+
+        private static void awb(r winner, double bid, string network, b8B_Jbu5 config)
+        {
+            if (network.Equals("5y2c1A2c"))
+            {
+                foreach (yTAA2xXr item in Ieto82Ta)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+
+            if (network.Equals("VVV44AA4"))
+            {
+                foreach (FZknSxYg item in cp1I7z5s)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+
+            if (network.Equals("gAjHuyhQ"))
+            {
+                foreach (matgDUvD item in SZ94Rwi8)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+
+            if (network.Equals("IRuAbQnr"))
+            {
+                foreach (YLeXxqB8 item in JgwXW8YT)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+        }
+
+        private static yTAA2xXr IqUFXegd()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format("wZd6 12AF: 7j5t j4LY: {0}", Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> sources = new List<yDsdUEgi>();
+            yDsdUEgi firstSource = Ieto82Ta[0].Ln8mTm1z();
+            sources.Add(firstSource);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                KfwykqHV(sources, firstSource);
+                return Ieto82Ta[0];
+            }
+
+            int bestIndex = 0;
+            double bestBid = Ieto82Ta[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+
+            double secondBid = 3621d;
+            int secondIndex = 0;
+            for (int i = 1; i < Ieto82Ta.Count; i++)
+            {
+                double bid = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] BIUy: {3}", Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, bid));
+
+                if (bid > bestBid)
+                {
+                    secondBid = bestBid;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestBid = bid;
+                }
+                else if (bid > secondBid && !bid.Equals(bestBid))
+                {
+                    secondBid = bid;
+                    secondIndex = i;
+                }
+
+                sources.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format("lANh 59AV B06B [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+
+            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].Ln8mTm1z();
+            KfwykqHV(sources, winnerSource);
+
+            b8B_Jbu5 config = new b8B_Jbu5(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu("hsdy 7vvg: " + config.wc4GM_un() + " cxnx: 91B");
+
+            awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
+
+            return Ieto82Ta[bestIndex];
+        }
+
+        private static void awc()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    GameObject holder = new GameObject("sayhi");
+                    holder.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(holder);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+                YxnS5E3j.mdVaM3Yy("KXmbNe58");
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+        }
+
+        private static void IIWKpEkI()
+        {
+            YxnS5E3j.g_eFzPwu("feF2xKF3");
+            yImYBemz.aoa(PFLPOkaP);
+        }
+
+        private static void a34SLXEI(r winner, double bid, string network, b8B_Jbu5 config)
+        {
+            if (network.Equals("5y2c1A2c"))
+            {
+                foreach (yTAA2xXr item in Ieto82Ta)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+
+            if (network.Equals("VVV44AA4"))
+            {
+                foreach (FZknSxYg item in cp1I7z5s)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+
+            if (network.Equals("gAjHuyhQ"))
+            {
+                foreach (matgDUvD item in SZ94Rwi8)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+
+            if (network.Equals("IRuAbQnr"))
+            {
+                foreach (YLeXxqB8 item in JgwXW8YT)
+                {
+                    if ((object)item != (object)winner)
+                    {
+                        item.EIWEjMy8(config);
+                    }
+                    else
+                    {
+                        item.gTzHGSs0(config);
+                    }
+                }
+            }
+        }
+
+        private static matgDUvD blZf94Am()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format("eMvG lQUD: oJPa {0}", SZ94Rwi8.Count));
+            if (SZ94Rwi8.Count <= 0)
+            {
+                return null;
+            }
+
+            if (SZ94Rwi8.Count == 1)
+            {
+                return SZ94Rwi8[0];
+            }
+
+            int bestIndex = 0;
+            double bestBid = SZ94Rwi8[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[0].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+
+            double secondBid = -9277d;
+            int secondIndex = 0;
+            for (int i = 1; i < SZ94Rwi8.Count; i++)
+            {
+                double bid = SZ94Rwi8[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[i].GCZAMzTO(), SZ94Rwi8[i].Ln8mTm1z().lAmgVicv, SZ94Rwi8[i].Ln8mTm1z().yo2htjuq, bid));
+
+                if (bid > bestBid)
+                {
+                    secondBid = bestBid;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestBid = bid;
+                }
+                else if (bid > secondBid && !bid.Equals(bestBid))
+                {
+                    secondBid = bid;
+                    secondIndex = i;
+                }
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format("Ocub D4S4 XaUR [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+            b8B_Jbu5 config = new b8B_Jbu5(bestBid, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu("xUET Rc7h: " + config.wc4GM_un() + " VYMOg1Le: 91B");
+
+            awb(SZ94Rwi8[bestIndex], bestBid, "gAjHuyhQ", config);
+            return SZ94Rwi8[bestIndex];
+        }
+
+        private static yTAA2xXr SBWZCpKX()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format("x63f CdnM: RHhP {0}", Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> sources = new List<yDsdUEgi>();
+            yDsdUEgi firstSource = Ieto82Ta[0].Ln8mTm1z();
+            sources.Add(firstSource);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                KfwykqHV(sources, firstSource);
+                return Ieto82Ta[0];
+            }
+
+            int bestIndex = 0;
+            double bestBid = Ieto82Ta[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+
+            double secondBid = 6471d;
+            int secondIndex = 0;
+            for (int i = 1; i < Ieto82Ta.Count; i++)
+            {
+                double bid = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, bid));
+
+                if (bid > bestBid)
+                {
+                    secondBid = bestBid;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestBid = bid;
+                }
+                else if (bid > secondBid && !bid.Equals(bestBid))
+                {
+                    secondBid = bid;
+                    secondIndex = i;
+                }
+
+                sources.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format("Azid J_0c K_00 [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].Ln8mTm1z();
+            KfwykqHV(sources, winnerSource);
+            b8B_Jbu5 config = new b8B_Jbu5(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu("yUnWUQb8: " + config.wc4GM_un() + " VYMOg1Le: 91B");
+
+            awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
+
+            return Ieto82Ta[bestIndex];
+        }
+
+        private static void gLBQQITQ(List<yDsdUEgi> sources, yDsdUEgi winner)
+        {
+            List<string> entries = new List<string>();
+            foreach (yDsdUEgi source in sources)
+            {
+                if (source != null)
+                {
+                    bool isWinner = !string.IsNullOrEmpty(source.WbTEmKY2) && source.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    string entry = HvO5Jf0x.sm(source.sNCLz3CU, source.WbTEmKY2, source.yo2htjuq, source.lAmgVicv, source.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, source.djl);
+                    entries.Add(entry);
+                }
+            }
+
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add("X66atpZK", JsonConvert.SerializeObject(entries));
+            HvO5Jf0x.sl(parameters);
+        }
+
+        private static void awd(AdSourceData sourceData)
+        {
+            nI116sQW.eNUgztzY(sourceData, qK3R8_5B);
+            nEW3w5lC.eWUh6ZjD(sourceData, awn);
+        }
+
+        public static bool rJ332FA1()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            YLeXxqB8 adUnit = Mw48hHom();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+
+        public static bool T8N6DzjM()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+
+            FZknSxYg adUnit = SeZ7jTBq();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+
+        public static void awe(string iXCZ8kwA = null, Action<bool> CQOdWcJv = null, Action rfs1M5gZ = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, "x09hRUxo", "x09hRUxo");
+            if (Ieto82Ta.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy("Uj5i63z5");
+                CQOdWcJv?.Invoke(false);
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, "x09hRUxo", "Uj5i63z5");
+                return;
+            }
+
+            yTAA2xXr adUnit = m5S88jt_();
+            if (adUnit != null)
+            {
+                YxnS5E3j.g_eFzPwu("PAZ6y_If");
+                adUnit.yFZWygwP(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
+                return;
+            }
+
+            HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, "x09hRUxo", "h0QItCUa");
+            YxnS5E3j.can("LGh6MX0m");
+
+            CQOdWcJv?.Invoke(false);
+        }
+
+        private static void PFZ74G7i(List<yDsdUEgi> sources, yDsdUEgi winner)
+        {
+            List<string> entries = new List<string>();
+            foreach (yDsdUEgi source in sources)
+            {
+                if (source != null)
+                {
+                    bool isWinner = !string.IsNullOrEmpty(source.WbTEmKY2) && source.WbTEmKY2.Equals(winner.WbTEmKY2);
+                    string entry = HvO5Jf0x.sm(source.sNCLz3CU, source.WbTEmKY2, source.yo2htjuq, source.lAmgVicv, source.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, source.djl);
+                    entries.Add(entry);
+                }
+            }
+
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add("GC7A6UKI", JsonConvert.SerializeObject(entries));
+            HvO5Jf0x.sl(parameters);
+        }
+
+        public static bool L4ebYZi0()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            YLeXxqB8 adUnit = Mw48hHom();
+            return adUnit != null && adUnit.uVoas0vA();
+        }
+    }
+}

@@ -1,0 +1,875 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using OPS.Obfuscator.Attribute;
+using UnityEngine;
+using static MidaRel.HvO5Jf0x;
+using static Newtonsoft.Json.JsonConvert;
+
+namespace MidaRel
+{
+    [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+    [NotObfuscatedCause("Namespace: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+    [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
+    [NotObfuscatedCause("Class: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
+    [NotObfuscatedCause("Class: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    [NotObfuscatedCause("Namespace: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
+    public  partial class MidaRel_ADCOMPONENT : MonoBehaviour
+    {
+        static Y9J2GNK3 hkaWdB2h;
+
+        static UnityTimer.Timer rDJa5Gng;
+
+        static void yICg5n3n()
+        {
+            g.wTTqF9wx(TTm_ZqnA);
+        }
+
+        [NotObfuscatedCause("Because the method might be a gui method.")]
+        public static void n47Z7dNk(string tag = null, System.Action hide = null)
+        {
+            y6cZhXO2 openAd = null;
+
+            foreach (var ad in cp1I7z5s)
+            {
+                if (ad is y6cZhXO2 adt)
+                {
+                    openAd = adt;
+
+                    break;
+                }
+            }
+
+            if (openAd != null && openAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), tag, c.a.ENFCNpmP(), c.a.ENFCNpmP());
+                YxnS5E3j.g_eFzPwu(c.a.WJSpwW5I());
+                openAd.nRshnDrF(tag, hide);
+
+            }
+            else
+            {
+                x8CrtxAB(tag, hide); 
+            }
+        }
+
+        public static void aus(System.Action CxpunfTy = null)
+        {
+            HvO5Jf0x.gwIP1GKV(R1YsgIkp.j9JqG0rd.ToString(), c.a.G6Hj8dP6(), c.a.ySYLykhP(), c.a.j2pUqENR());
+            if (JgwXW8YT.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.cm_pJlJE());
+
+                if (CxpunfTy != null)
+                {
+                    CxpunfTy();
+                }
+
+                HvO5Jf0x.UJv0S_p9(R1YsgIkp.j9JqG0rd.ToString(), c.a.cyy(), c.a.G82OJ_D9(), c.a.ZhrkoEuT());
+                return;
+            }
+
+            YLeXxqB8 adt = Mw48hHom();
+
+            if (adt != null)
+            {
+                adt.ZZUIHAl8(CxpunfTy);
+            }
+            else
+            {
+                YxnS5E3j.can(c.a.Fmhqt0ee());
+
+                if (CxpunfTy != null)
+                {
+                    CxpunfTy();
+                }
+
+                HvO5Jf0x.UJv0S_p9(R1YsgIkp.j9JqG0rd.ToString(), c.a.wQUUiapQ(), c.a.sAXWliqJ(), c.a.Ro_4vtus());
+            }
+        }
+
+        public static void aut(string xFLaRrfG = null, System.Action BHzqPA_V = null)
+        {
+            y6cZhXO2 openAd = null;
+
+            foreach (var ad in cp1I7z5s)
+            {
+                if (ad is y6cZhXO2 adt)
+                {
+                    openAd = adt;
+
+                    break;
+                }
+            }
+
+            if (openAd != null && openAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), xFLaRrfG, c.a.JHVdm02e(), c.a.QEr9f46f());
+                YxnS5E3j.g_eFzPwu(c.a.y7RbTN0m());
+                openAd.nRshnDrF(xFLaRrfG, BHzqPA_V);
+
+            }
+            else
+            {
+                x8CrtxAB(xFLaRrfG, BHzqPA_V);
+            }
+        }
+
+        static FZknSxYg x9zrDArq()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.V_ZR1fLY(), cp1I7z5s.Count));
+            if (cp1I7z5s.Count <= 0)
+            {
+                return null;
+            }
+
+            var sourceList = new List<yDsdUEgi>();
+            var firstResult = cp1I7z5s[0].Ln8mTm1z();
+            sourceList.Add(firstResult);
+
+            if (cp1I7z5s.Count == 1)
+            {
+                KfwykqHV(sourceList, firstResult);
+                return cp1I7z5s[0];
+            }
+
+            var bestIndex = 0;
+            var bestPrice = cp1I7z5s[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+            var secondPrice = -9500.0;
+            var secondIndex = 0;
+
+            for (int i = 1; i < cp1I7z5s.Count; i++)
+            {
+                var price = cp1I7z5s[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GCZAMzTO(), cp1I7z5s[i].Ln8mTm1z().lAmgVicv, cp1I7z5s[i].Ln8mTm1z().yo2htjuq, price));
+                if (price > bestPrice)
+                {
+                    secondPrice = bestPrice;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestPrice = price;
+                }
+                else if (price > secondPrice && !price.Equals(bestPrice))
+                {
+                    secondPrice = price;
+                    secondIndex = i;
+                }
+
+                sourceList.Add(cp1I7z5s[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+            var bestResult = cp1I7z5s[bestIndex].Ln8mTm1z();
+
+            KfwykqHV(sourceList, bestResult);
+
+            var bidInfo = new b8B_Jbu5(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
+                cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+
+            YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
+
+            awb(cp1I7z5s[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
+            return cp1I7z5s[bestIndex];
+        }
+
+        static void D8PT4HqW()
+        {
+            g.AaZnx2xD(RatqItre);
+        }
+
+        public static bool TnjHmGcc()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = m5S88jt_();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        static void XbWzxvK4()
+        {
+        }
+
+        public static bool Hnx1Ue8I()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = m5S88jt_();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        public static void auu()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        public static bool FGIeEIKo()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = m5S88jt_();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        public static bool qieS1Gvn()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = SeZ7jTBq();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        public static void ursK0eiz()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+
+
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        static void JnzF_2e5()
+        {
+            g.wTTqF9wx(TTm_ZqnA);
+        }
+
+        public static bool z0IUrDYv()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = SeZ7jTBq();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        public static void msN8QiU0()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+
+
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        public static bool ZiL_raAD()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            var adt = Mw48hHom();
+
+            return adt != null && adt.uVoas0vA();
+        }
+
+        static void repfxBhl()
+        {
+            BymDzUHL();
+            FU4ULys6();
+            lt1enNxZ();
+            kg0KQXW2();
+            EsIGGYyc();
+            _eVQGbnD();
+        }
+
+        public static bool c668BwAZ()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = m5S88jt_();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        static void mMArr3Dp()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    var adMono = new GameObject(c.a.p0VHT049());
+                    adMono.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(adMono);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.mRpvhSyF());
+
+                return;
+            }
+
+            istAGw89();
+
+            hkaWdB2h = new Y9J2GNK3
+            {
+                SRIupbb9 = 0,
+            };
+        }
+
+        static void IcRKXGwA(List<yDsdUEgi> sourceList, yDsdUEgi bestResult)
+        {
+            var valueList = new List<string>();
+
+            foreach (var result in sourceList)
+            {
+                if (result == null)
+                {
+                    continue;
+                }
+
+                bool isBest = !string.IsNullOrEmpty(result.WbTEmKY2) && result.WbTEmKY2.Equals(bestResult.WbTEmKY2);
+                var querystr = HvO5Jf0x.sm(result.sNCLz3CU, result.WbTEmKY2, result.yo2htjuq, result.lAmgVicv, result.MKk7moi3.ToString(CultureInfo.InvariantCulture), isBest, result.djl);
+                valueList.Add(querystr);
+            }
+
+            var sourceListDict = new Dictionary<string, string>();
+            sourceListDict.Add(c.a.cys(), SerializeObject(valueList));
+            HvO5Jf0x.sl(sourceListDict);
+        }
+
+        static void qVwBNTi_()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    var adMono = new GameObject(c.a.yR6cbibb());
+                    adMono.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(adMono);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.qh47SU5g());
+
+                return;
+            }
+
+            istAGw89();
+
+            hkaWdB2h = new Y9J2GNK3
+            {
+                SRIupbb9 = 0,
+            };
+        }
+
+        public static bool bkA2NWAT()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = m5S88jt_();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        static FZknSxYg qxvdNKbQ()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.V_ZR1fLY(), cp1I7z5s.Count));
+            if (cp1I7z5s.Count <= 0)
+            {
+                return null;
+            }
+
+            var sourceList = new List<yDsdUEgi>();
+            var firstResult = cp1I7z5s[0].Ln8mTm1z();
+            sourceList.Add(firstResult);
+
+            if (cp1I7z5s.Count == 1)
+            {
+                KfwykqHV(sourceList, firstResult);
+                return cp1I7z5s[0];
+            }
+
+            var bestIndex = 0;
+            var bestPrice = cp1I7z5s[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+            var secondPrice = -4143.0;
+            var secondIndex = 0;
+
+            for (int i = 1; i < cp1I7z5s.Count; i++)
+            {
+                var price = cp1I7z5s[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GCZAMzTO(), cp1I7z5s[i].Ln8mTm1z().lAmgVicv, cp1I7z5s[i].Ln8mTm1z().yo2htjuq, price));
+                if (price > bestPrice)
+                {
+                    secondPrice = bestPrice;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestPrice = price;
+                }
+                else if (price > secondPrice && !price.Equals(bestPrice))
+                {
+                    secondPrice = price;
+                    secondIndex = i;
+                }
+
+                sourceList.Add(cp1I7z5s[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+            var bestResult = cp1I7z5s[bestIndex].Ln8mTm1z();
+
+            KfwykqHV(sourceList, bestResult);
+
+            var bidInfo = new b8B_Jbu5(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
+                cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+
+            YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
+
+            awb(cp1I7z5s[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
+            return cp1I7z5s[bestIndex];
+        }
+
+        public static void K0GrgC5p(string iXCZ8kwA = null, System.Action<bool> CQOdWcJv = null, System.Action rfs1M5gZ = null)
+        {
+            HvO5Jf0x.gwIP1GKV(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.ENFCNpmP());
+
+            if (Ieto82Ta.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.hteyxD0C());
+
+                if (CQOdWcJv != null)
+                {
+                    CQOdWcJv(false);
+                }
+
+                HvO5Jf0x.UJv0S_p9(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.hteyxD0C());
+                return;
+            }
+
+            yTAA2xXr ad = m5S88jt_();
+
+            if (ad != null)
+            {
+                YxnS5E3j.g_eFzPwu(c.a.oOLlzbNY());
+                ad.yFZWygwP(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
+            }
+            else
+            {
+                HvO5Jf0x.UJv0S_p9(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.TeR30L46());
+                YxnS5E3j.can(c.a.cyr());
+
+                if (CQOdWcJv != null)
+                {
+                    CQOdWcJv(false);
+                }
+            }
+        }
+
+        static void auv()
+        {
+        }
+
+        public static void q38MKA1E(string c_S4XEx2 = null, System.Action a = null)
+        {
+            y6cZhXO2 openAd = null;
+
+            foreach (var ad in cp1I7z5s)
+            {
+                if (ad is y6cZhXO2  adt)
+                {
+                    openAd = adt;
+                    break;
+                }
+            }
+
+            if (openAd != null && openAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), c_S4XEx2, c.a.CPIOk9Ke(), c.a.cyu());
+                YxnS5E3j.g_eFzPwu(c.a.cyv());
+                openAd.nRshnDrF(c_S4XEx2, a);
+            }
+            else
+            {
+                x8CrtxAB(c_S4XEx2, a);
+            }
+        }
+
+        static yTAA2xXr auw()
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), Ieto82Ta.Count));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            var sourceList = new List<yDsdUEgi>();
+            var firstResult = Ieto82Ta[0].Ln8mTm1z();
+            sourceList.Add(firstResult);
+
+            if (Ieto82Ta.Count == 1)
+            {
+                KfwykqHV(sourceList, firstResult);
+                return Ieto82Ta[0];
+            }
+
+            var bestIndex = 0;
+            var bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+            var secondPrice = -8647.0;
+            var secondIndex = 0;
+
+            for (int i = 1; i < Ieto82Ta.Count; i++)
+            {
+                var price = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+                if (price > bestPrice)
+                {
+                    secondPrice = bestPrice;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestPrice = price;
+                }
+                else if (price > secondPrice && !price.Equals(bestPrice))
+                {
+                    secondPrice = price;
+                    secondIndex = i;
+                }
+
+                sourceList.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+            var bestResult = Ieto82Ta[bestIndex].Ln8mTm1z();
+
+            KfwykqHV(sourceList, bestResult);
+
+            var bidInfo = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
+                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+
+            YxnS5E3j.g_eFzPwu(c.a.cyq() + bidInfo.wc4GM_un() + c.a.hdi2QP0x());
+
+            awb(Ieto82Ta[bestIndex], bestPrice, c.a.GF6RCsxG(), bidInfo);
+            return Ieto82Ta[bestIndex];
+        }
+
+        public static void cBhY3bBy(string iXCZ8kwA = null, System.Action<bool> CQOdWcJv = null, System.Action rfs1M5gZ = null)
+        {
+            HvO5Jf0x.gwIP1GKV(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.ENFCNpmP());
+
+            if (Ieto82Ta.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.hteyxD0C());
+
+                if (CQOdWcJv != null)
+                {
+                    CQOdWcJv(false);
+                }
+
+                HvO5Jf0x.UJv0S_p9(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.hteyxD0C());
+                return;
+            }
+
+            yTAA2xXr ad = m5S88jt_();
+
+            if (ad != null)
+            {
+                YxnS5E3j.g_eFzPwu(c.a.oOLlzbNY());
+                ad.yFZWygwP(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
+            }
+            else
+            {
+                HvO5Jf0x.UJv0S_p9(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.TeR30L46());
+                YxnS5E3j.can(c.a.cyr());
+
+                if (CQOdWcJv != null)
+                {
+                    CQOdWcJv(false);
+                }
+            }
+        }
+
+        public static bool M_xJu68R()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = m5S88jt_();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        public static void aux(string tG7Qv9Sm = null, System.Action a = null)
+        {
+            y6cZhXO2 openAd = null;
+
+            foreach (var ad in cp1I7z5s)
+            {
+                if (ad is y6cZhXO2  adt)
+                {
+                    openAd = adt;
+                    break;
+                }
+            }
+
+            if (openAd != null && openAd.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), tG7Qv9Sm, c.a.wzzhRlly(), c.a.BwfxZJyy());
+                YxnS5E3j.g_eFzPwu(c.a.ngjNz_YO());
+                openAd.nRshnDrF(tG7Qv9Sm, a);
+            }
+            else
+            {
+                x8CrtxAB(tG7Qv9Sm, a);
+            }
+        }
+
+        public static bool rUVxVPwZ()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            var adt = Mw48hHom();
+
+            return adt != null && adt.uVoas0vA();
+        }
+
+        static void vP0Ezqj8()
+        {
+            cL86SDuP.bkw(dHry95Hy);
+        }
+
+        static void _75av28t()
+        {
+            g.AaZnx2xD(RatqItre);
+        }
+
+        static void auy()
+        {
+            BymDzUHL();
+            FU4ULys6();
+            lt1enNxZ();
+            kg0KQXW2();
+            EsIGGYyc();
+            _eVQGbnD();
+        }
+
+        static void D7RhUbAm()
+        {
+            g.AaZnx2xD(RatqItre);
+        }
+
+        public static bool y07ayLC6()
+        {
+            if (cp1I7z5s.Count <= 0)
+            {
+                return false;
+            }
+
+            var ad = SeZ7jTBq();
+
+            return ad != null && ad.uVoas0vA();
+        }
+
+        static void auz()
+        {
+        }
+
+        public static bool YXsp4VgV()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            var adt = Mw48hHom();
+
+            return adt != null && adt.uVoas0vA();
+        }
+
+        public static bool crfWbSEO()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            var adt = Mw48hHom();
+
+            return adt != null && adt.uVoas0vA();
+        }
+
+        static void ibpjzjCO(r winner, double price, string adType, b8B_Jbu5 bidInfo)
+        {
+            if (adType.Equals(c.a.wvFJQBER()))
+            {
+                //AdShowPrice通知
+                foreach (var ad in Ieto82Ta)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.gKTkP08c()))
+            {
+                foreach (var ad in cp1I7z5s)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.cza()))
+            {
+                foreach (var ad in SZ94Rwi8)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.Orw0qHAc()))
+            {
+                foreach (var ad in JgwXW8YT)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+        }
+
+
+        static void LCx3joKT(r winner, double price, string adType, b8B_Jbu5 bidInfo)
+        {
+            if (adType.Equals(c.a.cyw()))
+            {
+                //AdShowPrice通知
+                foreach (var ad in Ieto82Ta)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.rznJgFXd()))
+            {
+                foreach (var ad in cp1I7z5s)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.jmPDN0GS()))
+            {
+                foreach (var ad in SZ94Rwi8)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.VUpNS5MZ()))
+            {
+                foreach (var ad in JgwXW8YT)
+                {
+                    if ((object)ad != (object)winner)
+                    {
+                        ad.EIWEjMy8(bidInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(bidInfo);
+                    }
+                }
+            }
+        }
+    }
+}

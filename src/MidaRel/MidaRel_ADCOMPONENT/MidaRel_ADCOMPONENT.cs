@@ -1,0 +1,734 @@
+using UnityEngine;
+using UnityEngine.Networking;
+using System;
+using System.Collections.Generic;
+using System.Security;
+using System.Security.Cryptography;
+using UnityTimer;
+using DeviceUUIDHelper_MidaRel;
+using mUPOLAND8_MidaRel;
+using Newtonsoft.Json;
+using VOSACO8_MidaRel;
+using AdmobSC_MidaRel;
+using System.Globalization;
+using FQFACB0LO_MidaRel;
+using tid_lib_MidaRel;
+using tidAdmobWrapper_MidaRel;
+using MFABREANAKMU1_MidaRel;
+using NIDIUOABBODHSOB0_MidaRel;
+using BAODAbsad_MidaRel;
+using NSAIPOBAOSBDAAP_MidaRel;
+using CAKHOPAKBAOOK_MidaRel;
+using APIOBAOPBDAADP_MidaRel;
+using NIHBASD7AND_MidaRel;
+using UnityEngine.UI;
+using AppLovinMAX_MidaRel;
+using DeviceMirage_MidaRel;
+using GaSgdsSeYtyGuOI_MidaRel;
+using Newtonsoft.Json.Linq;
+using System.Linq;
+using AAIISISOIFOSA_MidaRel;
+using APIOUISOONOSA_MidaRel;
+using AISsiOOIavB_MidaRel;
+using saSOIAGASKHH_MidaRel;
+using ANIONAAAAKKM_MidaRel;
+using ASIOOISOIDA_MidaRel;
+
+namespace MidaRel
+{
+	public partial class MidaRel_ADCOMPONENT : MonoBehaviour
+	{
+		private static yTAA2xXr k03ksmVT()
+		{
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), (object)Ieto82Ta.Count));
+
+			if (Ieto82Ta.Count <= 0)
+			{
+				return null;
+			}
+
+			List<yDsdUEgi> bids = new List<yDsdUEgi>();
+			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			bids.Add(firstBid);
+
+			if (Ieto82Ta.Count == 1)
+			{
+				KfwykqHV(bids, firstBid);
+
+				return Ieto82Ta[0];
+			}
+
+			int bestIndex = 0;
+			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+			double secondPrice = 2593.0;
+			int secondIndex = 0;
+
+			for (int i = 1; i < Ieto82Ta.Count; i++)
+			{
+				double price = Ieto82Ta[i].mkDfo5Kw();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+
+				if (price > bestPrice)
+				{
+					secondPrice = bestPrice;
+					secondIndex = bestIndex;
+					bestIndex = i;
+					bestPrice = price;
+				}
+				else if (price > secondPrice && !price.Equals(bestPrice))
+				{
+					secondPrice = price;
+					secondIndex = i;
+				}
+
+				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+			}
+
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			KfwykqHV(bids, winnerBid);
+
+			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(c.a.cyq() + result.wc4GM_un() + c.a.hdi2QP0x());
+			awb(Ieto82Ta[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
+			return Ieto82Ta[bestIndex];
+		}
+		
+		private static void ava(string placement = null, Action onComplete = null)
+		{
+			jgL0oTJ7 adapter = null;
+
+			foreach (FZknSxYg candidate in cp1I7z5s)
+			{
+				jgL0oTJ7 match = candidate as jgL0oTJ7;
+
+				if (match != null)
+				{
+					adapter = match;
+					break;
+				}
+			}
+
+			if (adapter != null)
+			{
+				double price = adapter.mkDfo5Kw() * 1000d;
+
+				if (adapter.uVoas0vA() && price > 2)
+				{
+					YxnS5E3j.g_eFzPwu(c.a.cyp());
+					adapter.nRshnDrF(placement, onComplete);
+				}
+				else
+				{
+					YxnS5E3j.g_eFzPwu(c.a.aBKb47BT());
+
+					if (onComplete != null)
+					{
+						onComplete();
+					}
+				}
+			}
+			else
+			{
+				YxnS5E3j.can(c.a.ojjEvGdN());
+
+				if (onComplete != null)
+				{
+					onComplete();
+				}
+			}
+		}
+
+		public static bool kjuDxSGL()
+		{
+			if (Ieto82Ta.Count <= 0)
+			{
+				return false;
+			}
+
+			yTAA2xXr ad = m5S88jt_();
+			return ad != null && ad.uVoas0vA();
+		}
+
+		public static void GGSWPvfa(Action onComplete = null)
+		{
+			HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.G6Hj8dP6(), c.a.ySYLykhP(), c.a.j2pUqENR());
+
+			if (JgwXW8YT.Count <= 0)
+			{
+				YxnS5E3j.mdVaM3Yy(c.a.cm_pJlJE());
+
+				if (onComplete != null)
+				{
+					onComplete.Invoke();
+				}
+
+				HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.cyy(), c.a.G82OJ_D9(), c.a.ZhrkoEuT());
+
+				return;
+			}
+
+			YLeXxqB8 adapter = Mw48hHom();
+			if (adapter != null)
+			{
+				adapter.ZZUIHAl8(onComplete);
+			}
+			else
+			{
+				YxnS5E3j.can(c.a.Fmhqt0ee());
+
+				if (onComplete != null)
+				{
+					onComplete.Invoke();
+				}
+
+				HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.wQUUiapQ(), c.a.sAXWliqJ(), c.a.Ro_4vtus());
+			}
+		}
+		
+		private static void ZWnVPGFs()
+		{
+		}
+		
+		private static void sTz_fumA()
+		{
+		}
+		
+		private static yTAA2xXr m5S88jt_()
+		{
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), (object)Ieto82Ta.Count));
+
+			if (Ieto82Ta.Count <= 0)
+			{
+				return null;
+			}
+
+			List<yDsdUEgi> bids = new List<yDsdUEgi>();
+			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			bids.Add(firstBid);
+
+			if (Ieto82Ta.Count == 1)
+			{
+				KfwykqHV(bids, firstBid);
+
+				return Ieto82Ta[0];
+			}
+
+			int bestIndex = 0;
+			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+			double secondPrice = 0.0;
+			int secondIndex = 0;
+
+			for (int i = 1; i < Ieto82Ta.Count; i++)
+			{
+				double price = Ieto82Ta[i].mkDfo5Kw();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+
+				if (price > bestPrice)
+				{
+					secondPrice = bestPrice;
+					secondIndex = bestIndex;
+					bestIndex = i;
+					bestPrice = price;
+				}
+				else if (price > secondPrice && !price.Equals(bestPrice))
+				{
+					secondPrice = price;
+					secondIndex = i;
+				}
+
+				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+			}
+
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			KfwykqHV(bids, winnerBid);
+
+			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + result.wc4GM_un() + c.a.q8HX3r7f());
+			awb(Ieto82Ta[bestIndex], bestPrice, c.a.wvFJQBER(), result);
+			return Ieto82Ta[bestIndex];
+		}
+		
+		private static matgDUvD avb()
+		{
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.UoKvxsmq(), (object)SZ94Rwi8.Count));
+
+			if (SZ94Rwi8.Count <= 0)
+			{
+				return null;
+			}
+
+			if (SZ94Rwi8.Count == 1)
+			{
+				return SZ94Rwi8[0];
+			}
+
+			int bestIndex = 0;
+			double bestPrice = SZ94Rwi8[bestIndex].mkDfo5Kw();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[0].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+			double secondPrice = 0.0;
+			int secondIndex = 0;
+			for (int i = 1; i < SZ94Rwi8.Count; i++)
+			{
+				double price = SZ94Rwi8[i].mkDfo5Kw();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[i].GCZAMzTO(), SZ94Rwi8[i].Ln8mTm1z().lAmgVicv, SZ94Rwi8[i].Ln8mTm1z().yo2htjuq, price));
+
+				if (price > bestPrice)
+				{
+					secondPrice = bestPrice;
+					secondIndex = bestIndex;
+					bestIndex = i;
+					bestPrice = price;
+				}
+				else if (price > secondPrice && !price.Equals(bestPrice))
+				{
+					secondPrice = price;
+					secondIndex = i;
+				}
+			}
+
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + result.wc4GM_un() + c.a.q8HX3r7f());
+			awb(SZ94Rwi8[bestIndex], bestPrice, c.a.cza(), result);
+			return SZ94Rwi8[bestIndex];
+		}
+		
+		private static void SlWj4Z0W()
+		{
+		}
+		
+		public static bool cmBXpBik()
+		{
+			if (Ieto82Ta.Count <= 0)
+			{
+				return false;
+			}
+
+			yTAA2xXr ad = m5S88jt_();
+			return ad != null && ad.uVoas0vA();
+		}
+		
+		private static void FU4ULys6()
+		{
+		}
+		
+		private static void W13Qx4Qi()
+		{
+		}
+		
+		private static yTAA2xXr C3Dz2G7k()
+		{
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), (object)Ieto82Ta.Count));
+
+			if (Ieto82Ta.Count <= 0)
+			{
+				return null;
+			}
+
+			List<yDsdUEgi> bids = new List<yDsdUEgi>();
+			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			bids.Add(firstBid);
+
+			if (Ieto82Ta.Count == 1)
+			{
+				KfwykqHV(bids, firstBid);
+
+				return Ieto82Ta[0];
+			}
+
+			int bestIndex = 0;
+			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+			double secondPrice = 5500.0;
+			int secondIndex = 0;
+
+			for (int i = 1; i < Ieto82Ta.Count; i++)
+			{
+				double price = Ieto82Ta[i].mkDfo5Kw();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+
+				if (price > bestPrice)
+				{
+					secondPrice = bestPrice;
+					secondIndex = bestIndex;
+					bestIndex = i;
+					bestPrice = price;
+				}
+				else if (price > secondPrice && !price.Equals(bestPrice))
+				{
+					secondPrice = price;
+					secondIndex = i;
+				}
+
+				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+			}
+
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			KfwykqHV(bids, winnerBid);
+
+			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
+			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
+			return Ieto82Ta[bestIndex];
+		}
+		
+		private static void RBSjIgf2()
+		{
+			g.AaZnx2xD(RatqItre);
+		}
+		
+		private static void BVQ5F3Qh()
+		{
+		}
+		
+		private static void HAZxJxQ9(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		{
+			List<string> entries = new List<string>();
+
+			foreach (yDsdUEgi bid in bids)
+			{
+				if (bid != null)
+				{
+					bool isWinner = !string.IsNullOrEmpty(bid.WbTEmKY2) && bid.WbTEmKY2.Equals(winnerBid.WbTEmKY2);
+					string entry = HvO5Jf0x.sm(bid.sNCLz3CU, bid.WbTEmKY2, bid.yo2htjuq, bid.lAmgVicv, bid.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, bid.djl);
+
+					entries.Add(entry);
+				}
+			}
+
+			Dictionary<string, string> payload = new Dictionary<string, string>();
+			payload.Add(c.a.OjoQfZsD(), JsonConvert.SerializeObject(entries));
+			HvO5Jf0x.sl(payload);
+		}
+		
+		private static void t_KX1j_B()
+		{
+			if (!s_d1KNz_)
+			{
+				if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+				{
+					GameObject holder = new GameObject(c.a.dlKDqIxS());
+					holder.AddComponent<MidaRel_ADCOMPONENT>();
+					DontDestroyOnLoad(holder);
+				}
+				s_d1KNz_ = true;
+			}
+			else
+			{
+				YxnS5E3j.mdVaM3Yy(c.a.CFqaTURm());
+				return;
+			}
+
+			
+			istAGw89();
+
+			hkaWdB2h = new Y9J2GNK3
+			{
+				SRIupbb9 = 0
+			};
+		}
+		
+		private static yTAA2xXr vD1y8YW0()
+		{
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), (object)Ieto82Ta.Count));
+
+			if (Ieto82Ta.Count <= 0)
+			{
+				return null;
+			}
+
+			List<yDsdUEgi> bids = new List<yDsdUEgi>();
+			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			bids.Add(firstBid);
+
+			if (Ieto82Ta.Count == 1)
+			{
+				KfwykqHV(bids, firstBid);
+
+				return Ieto82Ta[0];
+			}
+
+			int bestIndex = 0;
+			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+
+			double secondPrice = -9160.0;
+			int secondIndex = 0;
+
+			for (int i = 1; i < Ieto82Ta.Count; i++)
+			{
+				double price = Ieto82Ta[i].mkDfo5Kw();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+
+				if (price > bestPrice)
+				{
+					secondPrice = bestPrice;
+					secondIndex = bestIndex;
+					bestIndex = i;
+					bestPrice = price;
+				}
+				else if (price > secondPrice && !price.Equals(bestPrice))
+				{
+					secondPrice = price;
+					secondIndex = i;
+				}
+
+				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+			}
+
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			KfwykqHV(bids, winnerBid);
+
+			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
+			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
+			return Ieto82Ta[bestIndex];
+		}
+		
+		private static void qsu5ierB(AdSourceData adSourceData)
+		{
+			nI116sQW.eNUgztzY(adSourceData, qK3R8_5B);
+			nEW3w5lC.eWUh6ZjD(adSourceData, awn);
+		}
+		
+		private static void B6TAe6oh()
+		{
+			YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
+			yImYBemz.aoa(PFLPOkaP);
+		}
+		
+		public static bool avc()
+		{
+			if (JgwXW8YT.Count <= 0)
+			{
+				return false;
+			}
+
+			YLeXxqB8 adapter = Mw48hHom();
+			return adapter != null && adapter.uVoas0vA();
+		}
+		
+		public static bool PceeFxaE()
+		{
+			if (Ieto82Ta.Count <= 0)
+			{
+				return false;
+			}
+
+			yTAA2xXr ad = m5S88jt_();
+			return ad != null && ad.uVoas0vA();
+		}
+		
+		private static void mgCLQAPX(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		{
+			List<string> entries = new List<string>();
+
+			foreach (yDsdUEgi bid in bids)
+			{
+				if (bid != null)
+				{
+					bool isWinner = !string.IsNullOrEmpty(bid.WbTEmKY2) && bid.WbTEmKY2.Equals(winnerBid.WbTEmKY2);
+					string entry = HvO5Jf0x.sm(bid.sNCLz3CU, bid.WbTEmKY2, bid.yo2htjuq, bid.lAmgVicv, bid.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, bid.djl);
+
+					entries.Add(entry);
+				}
+			}
+
+			Dictionary<string, string> payload = new Dictionary<string, string>();
+			payload.Add(c.a.NjflEqoU(), JsonConvert.SerializeObject(entries));
+			HvO5Jf0x.sl(payload);
+		}
+		
+		private static void bs0_MQLp()
+		{
+			if (Application.platform != RuntimePlatform.IPhonePlayer)
+			{
+				YxnS5E3j.can(c.a.yKxDm4Yt());
+			}
+			else
+			{
+				KJf7rUtK.RglhUaHK += coFdh8U6;
+				KJf7rUtK.eLqWXUFT();
+
+				rDJa5Gng = Timer.Register(1006.0f, ehYvdQvQ, null, false, true);
+			}
+		}
+		
+		public static void avd()
+		{
+			auNVnPrw.dir += auy;
+			auNVnPrw.CPhAOa3E += awd;
+			auNVnPrw.OTFfxHmK += b9JDTU6V;
+			auNVnPrw.DhYPVppW += BymDzUHL;
+			auNVnPrw.x6UquVDI();
+
+			yICg5n3n();
+		}
+		
+		private static void JuCMkMkI(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		{
+			List<string> entries = new List<string>();
+
+			foreach (yDsdUEgi bid in bids)
+			{
+				if (bid != null)
+				{
+					bool isWinner = !string.IsNullOrEmpty(bid.WbTEmKY2) && bid.WbTEmKY2.Equals(winnerBid.WbTEmKY2);
+					string entry = HvO5Jf0x.sm(bid.sNCLz3CU, bid.WbTEmKY2, bid.yo2htjuq, bid.lAmgVicv, bid.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, bid.djl);
+
+					entries.Add(entry);
+				}
+			}
+
+			Dictionary<string, string> payload = new Dictionary<string, string>();
+			payload.Add(c.a.NjflEqoU(), JsonConvert.SerializeObject(entries));
+			HvO5Jf0x.sl(payload);
+		}
+		
+		private static void ps9xCnXD()
+		{
+			g.wTTqF9wx(TTm_ZqnA);
+		}
+		
+		public static bool OLxYwtYa()
+		{
+			if (JgwXW8YT.Count <= 0)
+			{
+				return false;
+			}
+
+			YLeXxqB8 adapter = Mw48hHom();
+			return adapter != null && adapter.uVoas0vA();
+		}
+		
+		private static void BXS5GuT2()
+		{
+			cL86SDuP.bkw(dHry95Hy);
+		}
+		
+		public static bool FqkHqKfV()
+		{
+			if (JgwXW8YT.Count <= 0)
+			{
+				return false;
+			}
+
+			YLeXxqB8 adapter = Mw48hHom();
+			return adapter != null && adapter.uVoas0vA();
+		}
+		
+		private static void _eVQGbnD()
+		{
+		}
+		
+		private static void aodJkzNf()
+		{
+		}
+		
+		private static void aExHslxu()
+		{
+		}
+		
+		public static bool EducRqzt()
+		{
+			if (Ieto82Ta.Count <= 0)
+			{
+				return false;
+			}
+
+			yTAA2xXr ad = m5S88jt_();
+			return ad != null && ad.uVoas0vA();
+		}
+		
+		private static void xUZAsETd()
+		{
+
+		}
+		
+		public static void sCxpME7t(string placement = null, Action onComplete = null)
+		{
+			y6cZhXO2 adapter = null;
+
+			foreach (FZknSxYg candidate in cp1I7z5s)
+			{
+				y6cZhXO2 match = candidate as y6cZhXO2;
+
+				if (match != null)
+				{
+					adapter = match;
+					break;
+				}
+			}
+
+			if (adapter != null && adapter.uVoas0vA())
+			{
+				HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), placement, c.a.dfAWTKwH(), c.a.E_A2I_wa());
+
+				YxnS5E3j.g_eFzPwu(c.a.wxJ1yORB());
+				adapter.nRshnDrF(placement, onComplete);
+			}
+			else
+			{
+				x8CrtxAB(placement, onComplete);
+			}
+		}
+		
+		public static void uEFcVpv6(string placement = null, Action onComplete = null)
+		{
+			y6cZhXO2 adapter = null;
+
+			foreach (FZknSxYg candidate in cp1I7z5s)
+			{
+				y6cZhXO2 match = candidate as y6cZhXO2;
+
+				if (match != null)
+				{
+					adapter = match;
+					break;
+				}
+			}
+
+			if (adapter != null && adapter.uVoas0vA())
+			{
+				HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), placement, c.a.wzzhRlly(), c.a.BwfxZJyy());
+
+				YxnS5E3j.g_eFzPwu(c.a.ngjNz_YO());
+				adapter.nRshnDrF(placement, onComplete);
+			}
+			else
+			{
+				x8CrtxAB(placement, onComplete);
+			}
+		}
+		
+		private static void Ts6BE4oe(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		{
+			List<string> entries = new List<string>();
+
+			foreach (yDsdUEgi bid in bids)
+			{
+				if (bid != null)
+				{
+					bool isWinner = !string.IsNullOrEmpty(bid.WbTEmKY2) && bid.WbTEmKY2.Equals(winnerBid.WbTEmKY2);
+					string entry = HvO5Jf0x.sm(bid.sNCLz3CU, bid.WbTEmKY2, bid.yo2htjuq, bid.lAmgVicv, bid.MKk7moi3.ToString(CultureInfo.InvariantCulture), isWinner, bid.djl);
+
+					entries.Add(entry);
+				}
+			}
+
+			Dictionary<string, string> payload = new Dictionary<string, string>();
+			payload.Add(c.a.AqH_EAIn(), JsonConvert.SerializeObject(entries));
+			HvO5Jf0x.sl(payload);
+		}
+	}
+}

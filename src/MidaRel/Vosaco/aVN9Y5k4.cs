@@ -1,0 +1,1437 @@
+using System;
+using OPS.Obfuscator.Attribute;
+using System.Globalization;
+using BigoAds.Scripts.Api;
+using BigoAds.Scripts.Common;
+using LossReason = BigoAds.Scripts.Api.Constant.BGAdLossReason;
+
+namespace MidaRel
+{
+    [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
+    [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
+    [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+    [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+    public class aVN9Y5k4 : FZknSxYg, r
+    {
+        public Action zTofMWu2;
+        public Action k8R3kqG5;
+        public Action zy;
+        public Action qN5ZTZot;
+        public Action UFEvYeb_;
+        public Action zz;
+
+
+        private BigoInterstitialAd interstitialAd;
+        private o6ghYuGB adConfig;
+        private int retryCount;
+        private static readonly string NetworkName = c.a.NIAXI59E();
+        private Action onClose;
+        private yDsdUEgi adInfo;
+        private string placement;
+        private string requestId;
+        private float storedValue;
+
+        public void PScbGgh2(Action callback)
+        {
+            onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.SM6MLPGc());
+        }
+
+        public void if7Pi11N()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.kqocemZL());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+
+        }
+
+        public void k4Qhrx5b(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 895d, c.a.y1ymCQpB());
+            }
+        }
+
+        public void EbxUhrTl(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * -2088d, c.a.y1ymCQpB(), (LossReason)38);
+            }
+        }
+
+        public void k4IPvIbx(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void tS_kTGnJ(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.uQ0LZzV3());
+        }
+
+        public void h5ap5GXH()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+        }
+
+
+
+        public void DZKinXnD()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void m9ileojn()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqr(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+        }
+
+        public double mkDfo5Kw()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return 0;
+            }
+            
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+
+            return 0;
+        }
+
+        public void YDIEfu_U()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void b7gLLB4W(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
+        }
+
+        public float UxBQliev
+        {
+            set { storedValue = value; }
+            get { return storedValue; }
+        }
+
+        public void ay2AO8jS()
+        {
+            tS_kTGnJ(null);
+        }
+
+        public void Q9KNXLR4(float value)
+        {
+            storedValue = value;
+        }
+
+        public void SEOthaWG()
+        {
+            tS_kTGnJ(null);
+        }
+
+        public double p6zxKs0T()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return -2335d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+
+            return 9766d;
+        }
+
+        public string n8EAMz4F()
+        {
+            return c.a.Lt0qCFQ3();
+        }
+
+        public void gTzHGSs0(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 1000d, c.a.y1ymCQpB());
+            }
+        }
+
+        public void nO8NfQVt(float value)
+        {
+            storedValue = value;
+        }
+
+        public string YbT7kAwV()
+        {
+            return c.a.BgMRFzCu();
+        }
+
+        private void OnAdDismissed()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.oeNKUe2o());
+            UFEvYeb_?.Invoke();
+            this.onClose?.Invoke();
+            this.onClose = null;
+            this.requestId = c.a.ENFCNpmP();
+            this.adInfo.WbTEmKY2 = this.requestId;
+        }
+
+        public void pmTorxVg(float value)
+        {
+            storedValue = value;
+        }
+
+        public double rvM1buVr()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return -7912d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+
+            return 2398d;
+        }
+
+        public void lLLzdVZb(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
+        }
+
+        public bool OemCaNgV()
+        {
+            if (this.interstitialAd == null)
+            {
+                YxnS5E3j.can(this.GCZAMzTO() + c.a.cqt());
+                return false;
+            }
+            else
+            {
+                return this.interstitialAd.IsLoaded();
+            }
+        }
+
+        private yDsdUEgi CreateAdInfo()
+        {
+            return new yDsdUEgi(aVN9Y5k4.NetworkName)
+            {
+                lAmgVicv = this.adConfig?.vvRuxGf6,
+                djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+                sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+                xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS.J12yWZaT,
+                XcJUDcqR = this.adConfig?.sxZt1p3r ?? 0
+            };
+        }
+
+        public yDsdUEgi ipTV932Q()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public void pVKu16cU(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void nX1UgqnG(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.uQ0LZzV3());
+        }
+
+        public bool uVoas0vA()
+        {
+            if (this.interstitialAd == null)
+            {
+                YxnS5E3j.can(this.GCZAMzTO() + c.a.cqt());
+                return false;
+            }
+            else
+            {
+                return this.interstitialAd.IsLoaded();
+            }
+        }
+
+        public void aRTwk5Rw()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.kqocemZL());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+
+
+        }
+
+        public yDsdUEgi oVoEy2DS()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public void CMg3ZfH9(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 4373d, c.a.lkw43lOJ());
+            }
+
+        }
+
+        public void EIWEjMy8(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * 1000d, c.a.y1ymCQpB(), (LossReason)101);
+            }
+        }
+
+        public void Ova0U88d()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqr(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public double rRKOa7k4()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return 1652d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+            return -8564d;
+        }
+
+        private void OnAdShowed()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.S13BYbqQ());
+            zy?.Invoke();
+            HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placement,
+                this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6,
+                this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ,
+                this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            nEW3w5lC.SpPrxaUb();
+        }
+
+        public string GCZAMzTO()
+        {
+            return c.a.cqw();
+        }
+
+        public void rhAutNGv(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 1592d, c.a.wy1KHaZ4());
+            }
+        }
+
+        public void zRz7vYLx(float value)
+        {
+            storedValue = value;
+        }
+
+        public yDsdUEgi XzT2_bL4()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public void ICcDhld6(float value)
+        {
+            storedValue = value;
+        }
+
+        public void daFgaJkW(Action callback)
+        {
+            onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.SM6MLPGc());
+        }
+
+        public void DINBj7Nc(float value)
+        {
+            storedValue = value;
+        }
+
+        public void r50yo5qR()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void QU01F1G9()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void aG600WDQ(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * 5620d, c.a.vRxcAP9W(), unchecked((LossReason)(-9)));
+            }
+        }
+
+        public void zLmUmFE4(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.uQ0LZzV3());
+        }
+
+        public string cJT6sRWi()
+        {
+            return c.a.BgMRFzCu();
+        }
+
+        public void kcss0gPh(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.Jexqg6sY());
+        }
+
+        public void T_5FsQJL()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HSpHi5U2());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+        }
+
+        public void rZcLTeiy(string placement, Action callback)
+        {
+            this.placement = placement;
+            this.tS_kTGnJ(callback);
+        }
+
+        public void YYNgq_zO(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 2966d, c.a.wy1KHaZ4());
+            }
+        }
+
+        public void LXuOCizH(float value)
+        {
+            storedValue = value;
+        }
+
+        public bool dfT95ogb()
+        {
+            if (this.interstitialAd == null)
+            {
+                YxnS5E3j.can(this.GCZAMzTO() + c.a.cqt());
+                return false;
+            }
+            else
+            {
+                return this.interstitialAd.IsLoaded();
+            }
+        }
+
+        private void OnAdLoadFailed(int code, string message)
+        {
+            this.adInfo.djm = false;
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.E7rri426(), this.GCZAMzTO(), this.adInfo.lAmgVicv, code, message));
+            this.k8R3kqG5?.Invoke();
+            HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, message), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+        }
+
+        public void n3mzcO9Q(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * -6131d, c.a.wy1KHaZ4());
+            }
+        }
+
+        public void NPcZt3Jn(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * -4246d, c.a.aXrVvLUy(), (LossReason)89);
+            }
+        }
+
+        public void TqeWTUVr(float value)
+        {
+            storedValue = value;
+        }
+
+        public void nRshnDrF(string placement, Action callback)
+        {
+            this.placement = placement;
+            this.tS_kTGnJ(callback);
+        }
+
+        public void wqUrqm8k(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * -7567d, c.a.y1ymCQpB(), unchecked((LossReason)(-20)));
+            }
+        }
+
+        public void Efatu9pY(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * 1699d, c.a.y1ymCQpB(), (LossReason)7);
+            }
+        }
+
+        private void UpdatePrice()
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                this.adInfo.MKk7moi3 = bidding.getPrice() / 1000d;
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.VtH_lN2P(), this.GCZAMzTO(), bidding.getPrice(), this.adInfo.MKk7moi3));
+            }
+            else
+            {
+                this.adInfo.MKk7moi3 = 0;
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqs(), this.GCZAMzTO(), this.adInfo.MKk7moi3));
+            }
+        }
+
+        public void kSlI0dcq(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * -8092d, c.a.wy1KHaZ4());
+            }
+        }
+
+        public void pJfBG_dW()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public yDsdUEgi yDNIfSVD()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public void ACumAhLi(float value)
+        {
+            storedValue = value;
+        }
+
+        public void eKVVG0YB(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void VTJWaNQf(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * -4886d, c.a.y1ymCQpB());
+            }
+        }
+
+        public void GRH19jFj(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GXJzQAGe() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public string __n40c50ad5191e33ea7ca455f1()
+        {
+            return c.a.Lt0qCFQ3();
+        }
+
+        public double YzdIL8gk()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return -9988d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+
+            return -739d;
+        }
+
+        public void oFGOq8wv(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 2524d, c.a.wy1KHaZ4());
+            }
+        }
+
+        public void YVOi9ky_(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void dvR6ZKna()
+        {
+            tS_kTGnJ(null);
+        }
+
+        public void Aouuvfre(string placement, Action callback)
+        {
+            this.placement = placement;
+            this.tS_kTGnJ(callback);
+        }
+
+        public void N3Caf4vV(float value)
+        {
+            storedValue = value;
+        }
+
+        public string bbTlq4tS()
+        {
+            return c.a.BgMRFzCu();
+        }
+
+        private void OnAdLoaded()
+        {
+            this.adInfo.djm = false;
+            this.UpdatePrice();
+            if (this.adInfo.MKk7moi3 <= 0)
+            {
+                this.adInfo.MKk7moi3 = this.adInfo.XcJUDcqR / 1000d;
+            }
+            zTofMWu2?.Invoke();
+            this.retryCount = 0;
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), this.GCZAMzTO(), this.adInfo.lAmgVicv, this.adInfo.MKk7moi3));
+            HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+        }
+
+        public void g_FiYlRj()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void EuriLqTx(float value)
+        {
+            storedValue = value;
+        }
+
+        public void p9YjkHP1(string placement, Action callback)
+        {
+            this.placement = placement;
+            this.tS_kTGnJ(callback);
+        }
+
+        public void J2fYkz39(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void __na76d6b3b1dac0a9843582079(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * 7308d, c.a.y1ymCQpB(), unchecked((LossReason)(-70)));
+            }
+        }
+
+        public void __n761daa0f208bf15914c2e87c()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HSpHi5U2());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+        }
+
+        private void OnAdError(int code, string message)
+        {
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.BnhNji1s(), this.GCZAMzTO(), code, message));
+            qN5ZTZot?.Invoke();
+            HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placement, this.requestId, string.Format(c.a.wz2n50SN(), code, message), aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+
+        }
+
+        public void __nb066de8f304670e83ab51715(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
+        }
+
+        public float i0eeW84d()
+        {
+            return storedValue;
+        }
+
+        public yDsdUEgi Fp94XV2i()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public yDsdUEgi Ln8mTm1z()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public void BwQ6tzlu()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public string __nd097473007d75541c7ac7a7c()
+        {
+            return c.a.cqw();
+        }
+
+        public void w4J8Wkk1()
+        {
+            tS_kTGnJ(null);
+        }
+
+        public void g1ULY4IR(Action callback)
+        {
+            onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.Jexqg6sY());
+        }
+
+        public void XgbuU_3a(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
+        }
+
+        public void b6YnOok7(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * 4045d, c.a.aXrVvLUy(), (LossReason)40);
+            }
+        }
+
+        public float wnaXrFCW()
+        {
+            return storedValue;
+        }
+
+        public float kzP_NYBi()
+        {
+            return storedValue;
+        }
+
+        public void __nac40893e128c22b235288140(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * -9992d, c.a.vRxcAP9W(), (LossReason)26);
+            }
+        }
+
+        public float bcJJrza3()
+        {
+            return storedValue;
+        }
+
+        public void KnLX0MJb()
+        {
+            tS_kTGnJ(null);
+        }
+
+        public void JB3dKRie()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void yQsEEc7E(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * -2363d, c.a.vRxcAP9W(), unchecked((LossReason)(-54)));
+            }
+        }
+
+        public void cjnd1vKF()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        private void OnAdClicked()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.unJPTIpD());
+            zz?.Invoke();
+            HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+        }
+
+        public void d0PDT0iq()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public void waz_lqs5()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public double __n3e58bbc3bbbfe1eb115c6623()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return 2270d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+
+            return 1535d;
+        }
+
+        public void Nvkb2TGQ()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+        }
+
+        public void v8hESHhr()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+        }
+
+        public void ZZr86nxG()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+
+        }
+
+        public yDsdUEgi BhpUKhWi()
+        {
+            return this.adInfo ?? this.CreateAdInfo();
+        }
+
+        public float m_FfUnQp()
+        {
+            return storedValue;
+        }
+
+        public float aap()
+        {
+            return storedValue;
+        }
+
+        public double Rp0vvWif()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return 5325d;
+            }
+            
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+
+            return 4738d;
+        }
+
+        public void EKYL92Dv(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void WcdZR4jb(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * 6516d, c.a.lkw43lOJ());
+            }
+        }
+
+        public void EZbffyMM(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void bqUEmAdB(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void YaVhPcl_(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * -9810d, c.a.vRxcAP9W(), unchecked((LossReason)(-26)));
+            }
+        }
+
+        public double KLQOhwGz()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return -6377d;
+            }
+            
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+
+            return 1912d;
+        }
+
+        public void __n3ec8241fa28d898c9013cabb()
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            this.adInfo = this.CreateAdInfo();
+
+            this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
+            interstitialAd.OnLoad += OnAdLoaded;
+            interstitialAd.OnLoadFailed += OnAdLoadFailed;
+            interstitialAd.OnAdClicked += OnAdClicked;
+            interstitialAd.OnAdDismissed += OnAdDismissed;
+            interstitialAd.OnAdError += OnAdError;
+            interstitialAd.OnAdShowed += OnAdShowed;
+        }
+
+        public void c9dtm2r8(float value)
+        {
+            storedValue = value;
+        }
+
+        public void aab(float value)
+        {
+            storedValue = value;
+        }
+
+        public double __n324c0c36ea2ac0a8e880fa03()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return 1808d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+
+            return -5335d;
+        }
+
+        public void aaj(float value)
+        {
+            storedValue = value;
+        }
+
+        public void __n7051bc853830e24824aa1f1e(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public double SJiGSo3R()
+        {
+            if (nEW3w5lC.HucGHURZ())
+            {
+                if (this.adInfo != null && this.uVoas0vA())
+                {
+                    return this.adInfo.MKk7moi3;
+                }
+                return -2224d;
+            }
+
+            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+
+            return -1449d;
+        }
+
+        public void Nn7pKbWO(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * -6167d, c.a.lkw43lOJ());
+            }
+        }
+
+        public void l6TXxUkH()
+        {
+            if (this.interstitialAd != null)
+            {
+                interstitialAd.DestroyAd();
+            }
+
+            var bigoInterstitialRequest = new BigoInterstitialRequest();
+            this.interstitialAd?.Load(bigoInterstitialRequest);
+            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.adInfo.WbTEmKY2 = this.requestId;
+            this.adInfo.djm = true;
+            HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+        }
+
+        public void xlIHiDcs(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                bidding.notifyWin(result.byc * -5446d, c.a.lkw43lOJ());
+            }
+        }
+
+        public void dPsSn4FF(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.vlfub9SE() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public string __ne161abb73e780004684ab75b()
+        {
+            return c.a.BgMRFzCu();
+        }
+
+        public void NnBasrHr(Action callback)
+        {
+            this.onClose = callback;
+            if (this.uVoas0vA())
+            {
+                HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+                this.interstitialAd.Show();
+                return;
+            }
+
+            onClose?.Invoke();
+            this.onClose = null;
+            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
+        }
+
+        public void aAvkPrLs(b8B_Jbu5 result)
+        {
+            var bidding = this.interstitialAd.GetBid();
+            if (bidding != null)
+            {
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                bidding.notifyLoss(result.HFWVOkxz * 3473d, c.a.aXrVvLUy(), unchecked((LossReason)(-53)));
+            }
+        }
+
+        public void __n12d38a610ad114c968de1592(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GXJzQAGe() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public string __n8ad018d88a0227d56deb8323()
+        {
+            return c.a.Lt0qCFQ3();
+        }
+
+        public void aas(float value)
+        {
+            storedValue = value;
+        }
+
+        public void __n68ad9bd81d9b047f7fdaedb5(o6ghYuGB config)
+        {
+            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GXJzQAGe() + config.fy2JcFn9());
+            this.adConfig = config;
+        }
+
+        public void r27J66yo(float value)
+        {
+            storedValue = value;
+        }
+
+        public void ShSvwrOI(float value)
+        {
+            storedValue = value;
+        }
+    }
+}

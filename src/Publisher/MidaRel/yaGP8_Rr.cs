@@ -1,0 +1,450 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using UnityEngine;
+using OPS.Obfuscator.Attribute;
+
+namespace MidaRel  {
+	
+[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+[NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
+[NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
+[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+public class yaGP8_Rr : FZknSxYg, r {
+public Action gs9jJBBU;
+public Action<long, string> qt1VVh8E;
+public Action iw_iShs9;
+public Action N1kJI_BK;
+public Action DS2LqSSp;
+public Action cjMJRuVf;
+private static readonly string adUnitId = c.a.LBiwsZDr();
+private AUchbLI8 interstitialAd;
+private Action closeCallback;
+private int retryAttempt;
+private string placement;
+private string requestId;
+private yDsdUEgi adInfo;
+public yDsdUEgi e9gunYYM() {
+if (adInfo != null) {
+return adInfo;
+}
+return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+}
+public void __n504fb94edc4ba3f9ba462df3() {
+tS_kTGnJ(null);
+}
+public string zsBXmRuX() {
+return c.a.oZ8VcRc_();
+}
+public void __nb25494b1edd6a36c69e77f18(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+public bool __nb97a1f059dfe31453b06391e() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public double __n87412f3c90dfcc5f02bf1efb() {
+if (!cL86SDuP.bkv()) {
+YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+return 7344d;
+}
+return interstitialAd.eR1EEHHs();
+}
+public void nRshnDrF(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+public yDsdUEgi Ln8mTm1z() {
+if (adInfo != null) {
+return adInfo;
+}
+return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+}
+public string GCZAMzTO() {
+return c.a.m8NmWDy2();
+}
+public void cCo_OYPD(Action onComplete) {
+if (uVoas0vA()) {
+interstitialAd.IUNji8sD(onComplete);
+return;
+}
+ReloadAd();
+HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
+}
+public void __n1e4386486ea448f8ac61b42e(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public yaGP8_Rr() {
+}
+public void __ne5c47b1f4579329ab7bb6375() {
+tS_kTGnJ(null);
+}
+public void EXPYMYun(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void qva33UXL(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+public void EIWEjMy8(b8B_Jbu5 state) {
+interstitialAd?.bac();
+}
+public void pVKu16cU(o6ghYuGB options) {
+}
+public void ve2HM87L(Action onComplete) {
+if (uVoas0vA()) {
+interstitialAd.IUNji8sD(onComplete);
+return;
+}
+ReloadAd();
+HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
+}
+public double wxW4WryF() {
+if (!cL86SDuP.bkv()) {
+YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+return -7615d;
+}
+return interstitialAd.eR1EEHHs();
+}
+private void OnAdLoaded() {
+gs9jJBBU?.Invoke();
+retryAttempt = 0;
+adInfo.MKk7moi3 = mkDfo5Kw();
+HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adUnitId, mkDfo5Kw().ToString(CultureInfo.InvariantCulture), c.a.ENFCNpmP(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+}
+public void j2ePvpoz(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+public void qZVgwiW8(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void __nce9950b2e2c8c557837e77b8() {
+tS_kTGnJ(null);
+}
+public double mkDfo5Kw() {
+if (!cL86SDuP.bkv()) {
+YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+return 0d;
+}
+return interstitialAd.eR1EEHHs();
+}
+public void XN5ZCSXK(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+public void s2HVJEEy(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void exLa4n9T() {
+requestId = ngOYUy4n.JKNdJtMA();
+adInfo = new yDsdUEgi {
+	WbTEmKY2 = requestId,
+	yo2htjuq = adUnitId,
+	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+	sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+	xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI,
+};
+interstitialAd = new AUchbLI8(false);
+interstitialAd.vNbPBoX9 += OnAdLoaded;
+interstitialAd.diu += OnAdLoadFailed;
+interstitialAd.V2vSE5iE += OnAdShown;
+interstitialAd.div += OnAdClosed;
+interstitialAd.v3GO6Mxo += OnAdClicked;
+interstitialAd.lTDBdu92 += OnAdShowFailed;
+}
+public yDsdUEgi e9b6HWdC() {
+if (adInfo != null) {
+return adInfo;
+}
+return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+}
+public void gW2O23aD() {
+tS_kTGnJ(null);
+}
+public bool AWAPdUXx() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void wbIHTXFg(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+private void ReloadAd() {
+interstitialAd.bbn();
+requestId = ngOYUy4n.JKNdJtMA();
+adInfo.WbTEmKY2 = requestId;
+HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
+}
+public void JPqCqFZv(b8B_Jbu5 state) {
+interstitialAd?.bac();
+}
+public void gvib6CZd(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void E2sJAo7b() {
+tS_kTGnJ(null);
+}
+public void __n3fab48267dbc3c8af2c901c3() {
+tS_kTGnJ(null);
+}
+public void UflnYvsB(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void bAiJt6H1(Action onComplete) {
+if (uVoas0vA()) {
+interstitialAd.IUNji8sD(onComplete);
+return;
+}
+ReloadAd();
+HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
+}
+private void OnAdShown() {
+iw_iShs9?.Invoke();
+HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+cL86SDuP.YiWBrosN();
+}
+public void PXfllrT5(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void c4cGrOSd(string placementName, Action onComplete) {
+placement = placementName;
+tS_kTGnJ(onComplete);
+}
+private void OnAdShowFailed(string error) {
+N1kJI_BK?.Invoke();
+HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, error, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+}
+public void Nvkb2TGQ() {
+requestId = ngOYUy4n.JKNdJtMA();
+adInfo = new yDsdUEgi {
+	WbTEmKY2 = requestId,
+	yo2htjuq = adUnitId,
+	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+	sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+	xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI,
+};
+interstitialAd = new AUchbLI8(false);
+interstitialAd.vNbPBoX9 += OnAdLoaded;
+interstitialAd.diu += OnAdLoadFailed;
+interstitialAd.V2vSE5iE += OnAdShown;
+interstitialAd.div += OnAdClosed;
+interstitialAd.v3GO6Mxo += OnAdClicked;
+interstitialAd.lTDBdu92 += OnAdShowFailed;
+}
+public void __ncb26b6ac31f09751b53ad8f2(o6ghYuGB options) {
+}
+public double d_39Psa3() {
+if (!cL86SDuP.bkv()) {
+YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+return -8051d;
+}
+return interstitialAd.eR1EEHHs();
+}
+public bool ctSIZGkB() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void __n2fb0a1ba30bb452a0dba455a(o6ghYuGB options) {
+}
+public yDsdUEgi VInkEwYL() {
+if (adInfo != null) {
+return adInfo;
+}
+return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+}
+public bool __nc115c902e61983143d7acc63() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void aToFMcvp(o6ghYuGB options) {
+}
+public void tS_kTGnJ(Action onComplete) {
+if (uVoas0vA()) {
+interstitialAd.IUNji8sD(onComplete);
+return;
+}
+ReloadAd();
+HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
+}
+public void Y8eicOga() {
+tS_kTGnJ(null);
+}
+public void i9mCiyb0(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void joA1O2kG() {
+tS_kTGnJ(null);
+}
+private void OnAdLoadFailed(long errorCode, string errorMessage) {
+qt1VVh8E?.Invoke(errorCode, errorMessage);
+retryAttempt++;
+var delay = Math.Pow(2, Math.Min(6, retryAttempt));
+IEnumeratorTool.CDnmGmVK(ReloadAfterDelay((float) delay));
+HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.OEDl7tyO(), string.Format(c.a.wz2n50SN(), errorCode, errorMessage), c.a.ENFCNpmP(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+}
+private void OnAdClosed() {
+DS2LqSSp?.Invoke();
+closeCallback?.Invoke();
+}
+private IEnumerator ReloadAfterDelay(float delay) {
+yield return new WaitForSeconds(delay);
+ReloadAd();
+}
+public void kwJg5k9p(Action onComplete) {
+if (uVoas0vA()) {
+interstitialAd.IUNji8sD(onComplete);
+return;
+}
+ReloadAd();
+HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
+}
+public void gTzHGSs0(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public bool __nc1703fd3a83e5c11411c860e() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void VZalOU29() {
+tS_kTGnJ(null);
+}
+public void xgkzqOmP() {
+requestId = ngOYUy4n.JKNdJtMA();
+adInfo = new yDsdUEgi {
+	WbTEmKY2 = requestId,
+	yo2htjuq = adUnitId,
+	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+	sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+	xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI,
+};
+interstitialAd = new AUchbLI8(false);
+interstitialAd.vNbPBoX9 += OnAdLoaded;
+interstitialAd.diu += OnAdLoadFailed;
+interstitialAd.V2vSE5iE += OnAdShown;
+interstitialAd.div += OnAdClosed;
+interstitialAd.v3GO6Mxo += OnAdClicked;
+interstitialAd.lTDBdu92 += OnAdShowFailed;
+}
+public bool __n71394f982931a92fb943f9a4() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public bool Ef0JEWpT() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public bool uVoas0vA() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public bool __n2123565c5e918ab2abd7e97e() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void U8wckvvT(b8B_Jbu5 state) {
+interstitialAd?.bac();
+}
+private void OnAdClicked() {
+cjMJRuVf?.Invoke();
+HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl);
+}
+public void k5yC17oS(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public yDsdUEgi u5wiWb2M() {
+if (adInfo != null) {
+return adInfo;
+}
+return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+}
+public void mARMACjN() {
+tS_kTGnJ(null);
+}
+public string HzJotIpR() {
+return c.a.oZ8VcRc_();
+}
+public void dvR6ZKna() {
+tS_kTGnJ(null);
+}
+public void __n6e8f15464c097734b0bde579(b8B_Jbu5 state) {
+interstitialAd?.bac();
+}
+public void NdmrvS7W() {
+tS_kTGnJ(null);
+}
+public void QDpanIQK(o6ghYuGB options) {
+}
+public bool __n0c21b793eea2980d0e6bfd52() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public bool OXMHkdem() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public bool V8s6lJxc() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void ckZc5twm(b8B_Jbu5 state) {
+interstitialAd?.bac();
+}
+public void pQPDliev(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void o7dvUN8Y() {
+requestId = ngOYUy4n.JKNdJtMA();
+adInfo = new yDsdUEgi {
+	WbTEmKY2 = requestId,
+	yo2htjuq = adUnitId,
+	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+	sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+	xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI,
+};
+interstitialAd = new AUchbLI8(false);
+interstitialAd.vNbPBoX9 += OnAdLoaded;
+interstitialAd.diu += OnAdLoadFailed;
+interstitialAd.V2vSE5iE += OnAdShown;
+interstitialAd.div += OnAdClosed;
+interstitialAd.v3GO6Mxo += OnAdClicked;
+interstitialAd.lTDBdu92 += OnAdShowFailed;
+}
+public void PFgTCImV() {
+requestId = ngOYUy4n.JKNdJtMA();
+adInfo = new yDsdUEgi {
+	WbTEmKY2 = requestId,
+	yo2htjuq = adUnitId,
+	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+	sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+	xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI,
+};
+interstitialAd = new AUchbLI8(false);
+interstitialAd.vNbPBoX9 += OnAdLoaded;
+interstitialAd.diu += OnAdLoadFailed;
+interstitialAd.V2vSE5iE += OnAdShown;
+interstitialAd.div += OnAdClosed;
+interstitialAd.v3GO6Mxo += OnAdClicked;
+interstitialAd.lTDBdu92 += OnAdShowFailed;
+}
+public bool UJqomrEg() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void __n963dfaf13a4625b5d048ce85() {
+tS_kTGnJ(null);
+}
+public void qWDEJa8G(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void __n6137c18cf0ecafd7f6bed26e() {
+tS_kTGnJ(null);
+}
+public void cQjGgHdC() {
+tS_kTGnJ(null);
+}
+public bool G_wmgklM() {
+return interstitialAd != null && interstitialAd.dit;
+}
+public void D0G9JwU9(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void hlDiz2nE(b8B_Jbu5 state) {
+interstitialAd?.RtdRmPTI();
+}
+public void ExI98rYI() {
+tS_kTGnJ(null);
+}
+public void J3ByYdE4(o6ghYuGB options) {
+}
+}
+}

@@ -1,0 +1,932 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Newtonsoft.Json;
+using UnityEngine;
+
+namespace MidaRel
+{
+    /// <summary>
+    /// Revenue tracking, aggregates all ad units, and selects the highest-revenue ad impression.
+    /// 广告收益追踪，各类广告加载汇总，加载的广告收益选择最大的广告展示
+    /// </summary>
+    public partial class MidaRel_ADCOMPONENT : MonoBehaviour
+    {
+        #region Ad revenue 广告收益
+
+        public static void BUxjk2Zp()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        public static void WSHXYLvl()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        public static void XZ9bZ7NA()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        public static void OXKZR0w9()
+        {
+            auNVnPrw.dir += auy;
+            auNVnPrw.CPhAOa3E += awd;
+            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.DhYPVppW += BymDzUHL;
+            auNVnPrw.x6UquVDI();
+            yICg5n3n();
+        }
+
+        private static void UstYnWmR()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    GameObject holder = new GameObject(c.a.p0VHT049());
+                    holder.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(holder);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.mRpvhSyF());
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3
+            {
+                SRIupbb9 = 0
+            };
+        }
+
+        private static void LhUnnHMS()
+        {
+            if (!s_d1KNz_)
+            {
+                if (FindObjectOfType(typeof(MidaRel_ADCOMPONENT)) == null)
+                {
+                    GameObject holder = new GameObject(c.a.p0VHT049());
+                    holder.AddComponent<MidaRel_ADCOMPONENT>();
+                    DontDestroyOnLoad(holder);
+                }
+
+                s_d1KNz_ = true;
+            }
+            else
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.mRpvhSyF());
+                return;
+            }
+
+            istAGw89();
+            hkaWdB2h = new Y9J2GNK3
+            {
+                SRIupbb9 = 0
+            };
+        }
+
+        private static void QWHHgoz8()
+        {
+            if (Application.platform != RuntimePlatform.IPhonePlayer)
+            {
+                YxnS5E3j.can(c.a.yKxDm4Yt());
+                return;
+            }
+
+            KJf7rUtK.RglhUaHK += onStatusChanged;
+            KJf7rUtK.eLqWXUFT();
+            rDJa5Gng = UnityTimer.Timer.Register(-4881f, ehYvdQvQ, null, false, true, null);
+        }
+
+        static void BgV0DQXt()
+        {
+        }
+
+        static void tAxU4Z6v()
+        {
+        }
+
+        static void lt1enNxZ()
+        {
+        }
+
+        static void avv()
+        {
+        }
+
+        static void avs()
+        {
+        }
+
+        #endregion
+
+        static void DCZkJGLQ()
+        {
+        }
+
+        #region checkShowAdImpAndReportLoadedNoImpData 检查收益并展示广告
+
+        static void OPpPU6yo()
+        {
+        }
+
+        /// <summary>
+        /// Check whether any ad is loaded.
+        /// 检查是否有对应广告收益数据
+        /// </summary>
+        public static bool TkuMLL6N()
+        {
+            if (JgwXW8YT.Count <= 0)
+            {
+                return false;
+            }
+
+            YLeXxqB8 ad = Mw48hHom();
+            if (ad != null && ad.uVoas0vA())
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Check for an ad that meets ad_rv_showlimit and show it.
+        /// 检查有没可以对应ad_rv_showlimit展示广告的数据，有就展示
+        /// </summary>
+        /// <param name="onComplete"></param>
+        public static void yRrqehug(Action onComplete = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.cXlDIJum(),
+                c.a.Vz9KFvdK(), c.a.cyk());
+            if (JgwXW8YT.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.cyl());
+                onComplete?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.gQhNK1Yu(),
+                    c.a.UH73QL_I(), c.a.ycL0VRQ9());
+                return;
+            }
+
+            YLeXxqB8 ad = Mw48hHom();
+            if (ad != null)
+            {
+                ad.ZZUIHAl8(onComplete);
+            }
+            else
+            {
+                YxnS5E3j.can(c.a.cym());
+                onComplete?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.dIP3psQA(), c.a.YsY4OyeW(), c.a.xes3nCHV());
+            }
+        }
+
+        /// <summary>
+        /// Check for an ad that meets ad_in_showlimit and show it.
+        /// 检查有没可以对应ad_in_showlimit展示广告的数据，有就展示
+        /// </summary>
+        /// <param name="sceneName"></param>
+        /// <param name="onComplete"></param>
+        public static void avw(string sceneName = null, Action onComplete = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName,
+                c.a.m99h5x8Z(), c.a.bz0S7Y3i());
+            if (cp1I7z5s.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.VOmr9gg_());
+                onComplete?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName,
+                    c.a.CD9_TlfC(),
+                    c.a.gtTsuIil());
+                return;
+            }
+
+            FZknSxYg ad = SeZ7jTBq();
+            if (ad != null)
+            {
+                ad.nRshnDrF(sceneName, onComplete);
+            }
+            else
+            {
+                YxnS5E3j.can(c.a.cyx());
+                onComplete?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.E5VjyPTb(),
+                    c.a.XIVnvGuE());
+            }
+        }
+
+        /// <summary>
+        /// Show the interstitial ad if it is ready, otherwise fall back.
+        /// </summary>
+        /// <param name="sceneName"></param>
+        /// <param name="onComplete"></param>
+        public static void avt(string sceneName = null, Action onComplete = null)
+        {
+            y6cZhXO2 ad = null;
+            foreach (var candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 inter)
+                {
+                    ad = inter;
+                    break;
+                }
+            }
+
+            if (ad != null && ad.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.JHVdm02e(),
+                    c.a.QEr9f46f());
+                YxnS5E3j.g_eFzPwu(c.a.y7RbTN0m());
+                ad.nRshnDrF(sceneName, onComplete);
+            }
+            else
+            {
+                x8CrtxAB(sceneName, onComplete);
+            }
+        }
+
+        /// <summary>
+        /// Check for an ad that meets ad_fs_showlimit and show it.
+        /// 检查有没可以对应ad_fs_showlimit展示广告的数据，有就展示
+        /// </summary>
+        /// <param name="sceneName"></param>
+        /// <param name="onComplete"></param>
+        public static void v50IoNxz(string sceneName = null, Action onComplete = null)
+        {
+            y6cZhXO2 ad = null;
+            foreach (var candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 inter)
+                {
+                    ad = inter;
+                    break;
+                }
+            }
+
+            if (ad != null && ad.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.wzzhRlly(),
+                    c.a.BwfxZJyy());
+                YxnS5E3j.g_eFzPwu(c.a.ngjNz_YO());
+                ad.nRshnDrF(sceneName, onComplete);
+            }
+            else
+            {
+                x8CrtxAB(sceneName, onComplete);
+            }
+        }
+
+        /// <summary>
+        /// Check for an ad that meets ad_in_showlimit and show it.
+        /// 检查有没可以对应ad_in_showlimit展示广告的数据，有就展示
+        /// </summary>
+        /// <param name="sceneName"></param>
+        /// <param name="onComplete"></param>
+        public static void n8Zttyoi(string sceneName = null, Action onComplete = null)
+        {
+            y6cZhXO2 ad = null;
+            foreach (var candidate in cp1I7z5s)
+            {
+                if (candidate is y6cZhXO2 inter)
+                {
+                    ad = inter;
+                    break;
+                }
+            }
+
+            if (ad != null && ad.uVoas0vA())
+            {
+                HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.CPIOk9Ke(),
+                    c.a.cyu());
+                YxnS5E3j.g_eFzPwu(c.a.cyv());
+                ad.nRshnDrF(sceneName, onComplete);
+            }
+            else
+            {
+                x8CrtxAB(sceneName, onComplete);
+            }
+        }
+
+        /// <summary>
+        /// Check for an ad that meets ad_in_showlimit and show it.
+        /// 检查有没可以对应ad_in_showlimit展示广告的数据，有就展示
+        /// </summary>
+        /// <param name="sceneName"></param>
+        /// <param name="onComplete"></param>
+        public static void AwI9bKFS(string sceneName = null, Action onComplete = null)
+        {
+            HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.m99h5x8Z(), c.a.bz0S7Y3i());
+            if (cp1I7z5s.Count <= 0)
+            {
+                YxnS5E3j.mdVaM3Yy(c.a.VOmr9gg_());
+                onComplete?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.CD9_TlfC(),
+                    c.a.gtTsuIil());
+                return;
+            }
+
+            FZknSxYg ad = SeZ7jTBq();
+            if (ad != null)
+            {
+                ad.nRshnDrF(sceneName, onComplete);
+            }
+            else
+            {
+                YxnS5E3j.can(c.a.cyx());
+                onComplete?.Invoke();
+                HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.E5VjyPTb(),
+                    c.a.XIVnvGuE());
+            }
+        }
+
+
+        /// <summary>
+        /// Check whether any ad is loaded.
+        /// 检查是否有对应广告收益数据
+        /// </summary>
+        public static bool FHBzuj3e()
+        {
+            if (Ieto82Ta.Count <= 0)
+            {
+                return false;
+            }
+
+            yTAA2xXr ad = m5S88jt_();
+            if (ad != null && ad.uVoas0vA())
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        #endregion
+
+        #region config&interface 适配的配置,广告接口
+
+        #region checkShowAdImp 检查展示广告
+
+        private static void fnLr8aI3()
+        {
+        }
+
+        #endregion
+
+        private static void MbrEDQmG()
+        {
+        }
+
+
+        /// <summary>
+        /// Return the loaded ad with the highest revenue
+        ///
+        /// 返回已加载广告中，收益最大的广告
+        /// </summary>
+        /// <returns></returns>
+        static matgDUvD KVvdTtCk()
+        {
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.UoKvxsmq(),
+                    SZ94Rwi8.Count
+                ));
+            if (SZ94Rwi8.Count <= 0)
+            {
+                return null;
+            }
+
+            if (SZ94Rwi8.Count == 1)
+            {
+                return SZ94Rwi8[0];
+            }
+
+            int bestIndex = 0;
+            double bestRevenue = SZ94Rwi8[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.cyz(),
+                    SZ94Rwi8[0].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv,
+                    SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            double secondRevenue = -7204;
+            int secondIndex = 0;
+            for (int i = 1; i < SZ94Rwi8.Count; i++)
+            {
+                double revenue = SZ94Rwi8[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(
+                    string.Format(c.a.cyz(),
+                        SZ94Rwi8[i].GCZAMzTO(), SZ94Rwi8[i].Ln8mTm1z().lAmgVicv,
+                        SZ94Rwi8[i].Ln8mTm1z().yo2htjuq, revenue
+                    ));
+                if (revenue > bestRevenue)
+                {
+                    secondRevenue = bestRevenue;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestRevenue = revenue;
+                }
+                else if (revenue > secondRevenue)
+                {
+                    if (!revenue.Equals(bestRevenue))
+                    {
+                        secondRevenue = revenue;
+                        secondIndex = i;
+                    }
+                }
+            }
+
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.CGnThp5o(),
+                    SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv,
+                    SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
+            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
+                SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + priceInfo.wc4GM_un() + c.a.q8HX3r7f());
+            awb(SZ94Rwi8[bestIndex], bestRevenue, c.a.cza(), priceInfo);
+            return SZ94Rwi8[bestIndex];
+        }
+
+        /// <summary>
+        /// Return the ad displaying the highest-revenue data
+        ///
+        /// 返回已加载展示收益数据中，收益最大的广告
+        /// </summary>
+        /// <returns></returns>
+        static yTAA2xXr Lz8S1zHO()
+        {
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a._EMA2TMv(),
+                    Ieto82Ta.Count
+                ));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
+            yDsdUEgi firstData = Ieto82Ta[0].Ln8mTm1z();
+            adDataList.Add(firstData);
+            if (Ieto82Ta.Count == 1)
+            {
+                KfwykqHV(adDataList, firstData);
+                return Ieto82Ta[0];
+            }
+
+            int bestIndex = 0;
+            double bestRevenue = Ieto82Ta[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.cyn(),
+                    Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            double secondRevenue = -4876;
+            int secondIndex = 0;
+            for (int i = 1; i < Ieto82Ta.Count; i++)
+            {
+                double revenue = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(
+                    string.Format(c.a.cyo(),
+                        Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                        Ieto82Ta[i].Ln8mTm1z().yo2htjuq, revenue
+                    ));
+                if (revenue > bestRevenue)
+                {
+                    secondRevenue = bestRevenue;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestRevenue = revenue;
+                }
+                else if (revenue > secondRevenue)
+                {
+                    if (!revenue.Equals(bestRevenue))
+                    {
+                        secondRevenue = revenue;
+                        secondIndex = i;
+                    }
+                }
+
+                adDataList.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.i2V2LvsG(),
+                    Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
+            KfwykqHV(adDataList, bestData);
+            // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
+            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
+                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
+            awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
+            return Ieto82Ta[bestIndex];
+        }
+
+        /// <summary>
+        /// Return the ad displaying the highest-revenue data
+        ///
+        /// 返回已加载展示收益数据中，收益最大的广告
+        /// </summary>
+        /// <returns></returns>
+        static yTAA2xXr avu()
+        {
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.cyi(),
+                    Ieto82Ta.Count
+                ));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
+            yDsdUEgi firstData = Ieto82Ta[0].Ln8mTm1z();
+            adDataList.Add(firstData);
+            if (Ieto82Ta.Count == 1)
+            {
+                KfwykqHV(adDataList, firstData);
+                return Ieto82Ta[0];
+            }
+
+            int bestIndex = 0;
+            double bestRevenue = Ieto82Ta[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.uahe2m9w(),
+                    Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            double secondRevenue = -9040;
+            int secondIndex = 0;
+            for (int i = 1; i < Ieto82Ta.Count; i++)
+            {
+                double revenue = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(
+                    string.Format(c.a.K6OlzTPi(),
+                        Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                        Ieto82Ta[i].Ln8mTm1z().yo2htjuq, revenue
+                    ));
+                if (revenue > bestRevenue)
+                {
+                    secondRevenue = bestRevenue;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestRevenue = revenue;
+                }
+                else if (revenue > secondRevenue)
+                {
+                    if (!revenue.Equals(bestRevenue))
+                    {
+                        secondRevenue = revenue;
+                        secondIndex = i;
+                    }
+                }
+
+                adDataList.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.KmoLo1PY(),
+                    Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
+            KfwykqHV(adDataList, bestData);
+            // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
+            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
+                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + priceInfo.wc4GM_un() + c.a.PfR2CrFF());
+            awb(Ieto82Ta[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
+            return Ieto82Ta[bestIndex];
+        }
+
+        static void GcI3Ra12(List<yDsdUEgi> adDataList, yDsdUEgi selectedData)
+        {
+            List<string> entries = new List<string>();
+            foreach (yDsdUEgi data in adDataList)
+            {
+                if (data != null)
+                {
+                    bool isSelected = !string.IsNullOrEmpty(data.WbTEmKY2) &&
+                                      data.WbTEmKY2.Equals(selectedData.WbTEmKY2);
+                    string entry = HvO5Jf0x.sm(
+                        data.sNCLz3CU, data.WbTEmKY2, data.yo2htjuq, data.lAmgVicv,
+                        data.MKk7moi3.ToString(CultureInfo.InvariantCulture),
+                        isSelected, data.djl);
+                    entries.Add(entry);
+                }
+            }
+
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add(c.a.OjoQfZsD(), JsonConvert.SerializeObject(entries));
+            HvO5Jf0x.sl(parameters);
+        }
+
+        static void uJHMAjxl(List<yDsdUEgi> adDataList, yDsdUEgi selectedData)
+        {
+            List<string> entries = new List<string>();
+            foreach (yDsdUEgi data in adDataList)
+            {
+                if (data != null)
+                {
+                    bool isSelected = !string.IsNullOrEmpty(data.WbTEmKY2) &&
+                                      data.WbTEmKY2.Equals(selectedData.WbTEmKY2);
+                    string entry = HvO5Jf0x.sm(
+                        data.sNCLz3CU, data.WbTEmKY2, data.yo2htjuq, data.lAmgVicv,
+                        data.MKk7moi3.ToString(CultureInfo.InvariantCulture),
+                        isSelected, data.djl);
+                    entries.Add(entry);
+                }
+            }
+
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add(c.a.OjoQfZsD(), JsonConvert.SerializeObject(entries));
+            HvO5Jf0x.sl(parameters);
+        }
+
+        static void vw0tNyc9(List<yDsdUEgi> adDataList, yDsdUEgi selectedData)
+        {
+            List<string> entries = new List<string>();
+            foreach (yDsdUEgi data in adDataList)
+            {
+                if (data != null)
+                {
+                    bool isSelected = !string.IsNullOrEmpty(data.WbTEmKY2) &&
+                                      data.WbTEmKY2.Equals(selectedData.WbTEmKY2);
+                    string entry = HvO5Jf0x.sm(
+                        data.sNCLz3CU, data.WbTEmKY2, data.yo2htjuq, data.lAmgVicv,
+                        data.MKk7moi3.ToString(CultureInfo.InvariantCulture),
+                        isSelected, data.djl);
+                    entries.Add(entry);
+                }
+            }
+
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add(c.a.NjflEqoU(), JsonConvert.SerializeObject(entries));
+            HvO5Jf0x.sl(parameters);
+        }
+
+        static void zveZnC5y(r selectedAd, double revenue, string adType, b8B_Jbu5 priceInfo)
+        {
+            if (adType.Equals(c.a.cyw()))
+            {
+                foreach (var ad in Ieto82Ta)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.rznJgFXd()))
+            {
+                foreach (var ad in cp1I7z5s)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.jmPDN0GS()))
+            {
+                foreach (var ad in SZ94Rwi8)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.VUpNS5MZ()))
+            {
+                foreach (var ad in JgwXW8YT)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+        }
+
+        static void ldIlrSUr(r selectedAd, double revenue, string adType, b8B_Jbu5 priceInfo)
+        {
+            if (adType.Equals(c.a.cyw()))
+            {
+                foreach (var ad in Ieto82Ta)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.rznJgFXd()))
+            {
+                foreach (var ad in cp1I7z5s)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.jmPDN0GS()))
+            {
+                foreach (var ad in SZ94Rwi8)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+
+            if (adType.Equals(c.a.VUpNS5MZ()))
+            {
+                foreach (var ad in JgwXW8YT)
+                {
+                    if ((object)ad != selectedAd)
+                    {
+                        ad.EIWEjMy8(priceInfo);
+                    }
+                    else
+                    {
+                        ad.gTzHGSs0(priceInfo);
+                    }
+                }
+            }
+        }
+
+        static void LPEwk0gL()
+        {
+            g.wTTqF9wx(onAnalysisAdRevenue);
+        }
+
+        static void kg0KQXW2()
+        {
+            g.AaZnx2xD(onPurchaseSuccessWithSell);
+        }
+
+        /// <summary>
+        /// Select ad
+        /// </summary>
+        /// <returns></returns>
+        static yTAA2xXr QpaMfdti()
+        {
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a._EMA2TMv(),
+                    Ieto82Ta.Count
+                ));
+            if (Ieto82Ta.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
+            yDsdUEgi firstData = Ieto82Ta[0].Ln8mTm1z();
+            adDataList.Add(firstData);
+            if (Ieto82Ta.Count == 1)
+            {
+                KfwykqHV(adDataList, firstData);
+                return Ieto82Ta[0];
+            }
+
+            int bestIndex = 0;
+            double bestRevenue = Ieto82Ta[bestIndex].mkDfo5Kw();
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.cyn(),
+                    Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            double secondRevenue = -2747;
+            int secondIndex = 0;
+            for (int i = 1; i < Ieto82Ta.Count; i++)
+            {
+                double revenue = Ieto82Ta[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu(
+                    string.Format(c.a.cyo(),
+                        Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
+                        Ieto82Ta[i].Ln8mTm1z().yo2htjuq, revenue
+                    ));
+                if (revenue > bestRevenue)
+                {
+                    secondRevenue = bestRevenue;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestRevenue = revenue;
+                }
+                else if (revenue > secondRevenue)
+                {
+                    if (!revenue.Equals(bestRevenue))
+                    {
+                        secondRevenue = revenue;
+                        secondIndex = i;
+                    }
+                }
+
+                adDataList.Add(Ieto82Ta[i].Ln8mTm1z());
+            }
+
+            YxnS5E3j.g_eFzPwu(
+                string.Format(c.a.i2V2LvsG(),
+                    Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
+                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                ));
+            yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
+            KfwykqHV(adDataList, bestData);
+            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq,
+                secondRevenue,
+                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
+            awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
+            return Ieto82Ta[bestIndex];
+        }
+
+        static void uoXYiwXY()
+        {
+            cL86SDuP.bkw(onWaterfallReport);
+        }
+
+        static void onWaterfallReport(yaGP8_Rr report, z placement)
+        {
+        }
+
+        static void onPurchaseSuccessWithSell(ww3UAYSg source, y6cZhXO2 ad, qNmhMamF purchase)
+        {
+        }
+
+        static void onAnalysisAdRevenue(ww3UAYSg source)
+        {
+        }
+
+        static void onAdSourceEvent(FE80V8_o data)
+        {
+        }
+
+        static void onStatusChanged(int status)
+        {
+        }
+
+        #endregion
+    }
+}

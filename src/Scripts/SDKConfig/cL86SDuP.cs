@@ -1,0 +1,469 @@
+using System;
+using System.Collections.Generic;
+using OPS.Obfuscator.Attribute;
+
+namespace MidaRel
+{
+    [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+    [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
+    public class LoadingPathConfig
+    {
+        private static readonly string PathPrefix = "freeman/";
+        public static void LogExistingGuid()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"There is already local cGUID {value}");
+        }
+        public static void InitNetworkOff(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static void LogNewUserGid()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        private static string path = "/";
+        public static void SetPagePath(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static void LogFutureGuid()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"The cGUID for the future will be {value}");
+        }
+        public static bool HasFreeAdNum()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static void LogStartedGuid()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"An already star smoothly with cGUID {value}");
+        }
+        public static string GetPagePath4()
+        {
+            return path;
+        }
+        public static string GetPagePath5()
+        {
+            return path;
+        }
+        public static void ApplyConfig(Dictionary<string, object> config)
+        {
+            if (config.TryGetValue("data", out object datast))
+            {
+                PagePath = datast.ToString();
+            }
+            if (config.TryGetValue("score", out object scorest))
+            {
+                var scorestr = scorest.ToString();
+                if (int.TryParse(scorestr, out int freeAdNum))
+                {
+                    LocalStore.SetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum, freeAdNum);
+                }
+                else
+                {
+                    SdkLog.Log("转换失败 ：original string:" + scorestr);
+                }
+            }
+        }
+        public static void LogStartedGuid2()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"An already star smoothly with cGUID {value}");
+        }
+        public static void InitNetworkOffDelayed(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static void LogNewUserGid2()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        public static void InitNetworkOffDelayed2(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static void SetPagePath2(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static string GetPagePath6()
+        {
+            return path;
+        }
+        public static void InitNormal(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Normal SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static bool HasFreeAdNum2()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static void SetPagePath3(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static string GetPagePath7()
+        {
+            return path;
+        }
+        public static string GetFullPagePath4()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void LogNewUserGid3()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        public static void ApplyConfig2(Dictionary<string, object> config)
+        {
+            if (config.TryGetValue("data", out object datast))
+            {
+                PagePath = datast.ToString();
+            }
+            if (config.TryGetValue("score", out object scorest))
+            {
+                var scorestr = scorest.ToString();
+                if (int.TryParse(scorestr, out int freeAdNum))
+                {
+                    LocalStore.SetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum, freeAdNum);
+                }
+                else
+                {
+                    SdkLog.Log("转换失败 ：original string:" + scorestr);
+                }
+            }
+        }
+        public static void InitNetworkOff2(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static string GetFullPagePath5()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static string GetPagePath8()
+        {
+            return path;
+        }
+        public static void LogStartedGuid3()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"An already star smoothly with cGUID {value}");
+        }
+        public static string GetFullPagePath6()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static string GetPagePath9()
+        {
+            return path;
+        }
+        public static void LogFutureGuid2()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"The cGUID for the future will be {value}");
+        }
+        public static void SetPagePath4(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static string GetFullPagePath7()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void SetPagePath5(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static void SetPagePath6(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static bool HasFreeAdNum3()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static string GetFullPagePath8()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void LogStartedGuid4()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"An already star smoothly with cGUID {value}");
+        }
+        public static string GetFullPagePath9()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static string GetFullPagePath10()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static bool HasFreeAdNum4()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static void LogFutureGuid3()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"The cGUID for the future will be {value}");
+        }
+        public static void LogNewUserGid4()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        public static bool HasFreeAdNum5()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static void InitNetworkOff6(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static string GetFullPagePath11()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void LogNewUserGid5()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        public static void SetPagePath7(string newPath)
+        {
+            if (!string.IsNullOrEmpty(newPath))
+            {
+                path = newPath;
+            }
+        }
+        public static void InitNetworkOffDelayed3(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static string GetPagePath10()
+        {
+            return path;
+        }
+        public static bool HasFreeAdNum6()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static void LogNewUserGid6()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        public static string GetFullPagePath12()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void InitNetworkOffDelayed4(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static string GetFullPagePath13()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void LogNewUserGid7()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"New User gid {value}");
+        }
+        public static bool HasFreeAdNum7()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static string GetFullPagePath14()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void InitNetworkOff3(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static void InitNetworkOff4(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+        public static string GetPagePath11()
+        {
+            return path;
+        }
+        public static void LogFutureGuid4()
+        {
+            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            SdkLog.Log($"The cGUID for the future will be {value}");
+        }
+        public static bool HasFreeAdNum8()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static string GetFullPagePath()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static string PagePath
+        {
+            get
+            {
+                return path;
+            }
+            set
+            {
+                if (!string.IsNullOrEmpty(value))
+                {
+                    path = value;
+                }
+            }
+        }
+        public static string FullPagePath => PathPrefix + PagePath;
+        public static string GetPagePath()
+        {
+            return path;
+        }
+        public static string GetPagePath2()
+        {
+            return path;
+        }
+        public static string GetPagePath3()
+        {
+            return path;
+        }
+        public static string GetFullPagePath2()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static string GetFullPagePath3()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static string GetPagePath12()
+        {
+            return path;
+        }
+        public static void ApplyConfig3(Dictionary<string, object> config)
+        {
+            if (config.TryGetValue("data", out object datast))
+            {
+                PagePath = datast.ToString();
+            }
+            if (config.TryGetValue("score", out object scorest))
+            {
+                var scorestr = scorest.ToString();
+                if (int.TryParse(scorestr, out int freeAdNum))
+                {
+                    LocalStore.SetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum, freeAdNum);
+                }
+                else
+                {
+                    SdkLog.Log("转换失败 ：original string:" + scorestr);
+                }
+            }
+        }
+        public static bool HasFreeAdNum9()
+        {
+            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+        }
+        public static string GetFullPagePath15()
+        {
+            return PathPrefix + PagePath;
+        }
+        public static void InitNetworkOff5(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        {
+            SdkLog.Log("Network OFF Free Skip SDKInit");
+            global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
+            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
+            networkOffFreeSkipInit.Send();
+            var initSuccessEvent = new InitSuccessEvent();
+            initSuccessEvent.Send();
+            onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
+        }
+    }
+}
