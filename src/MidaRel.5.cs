@@ -23,10 +23,6 @@ namespace MidaRel
             return this.bsn;
         }
 
-        public void SetExtInfo(ExtInfo value)
-        {
-            this.btc = value;
-        }
 
         [NotObfuscatedCause("Because of some type skipping settings.")]
         public void SetUrlTagParams(string value)

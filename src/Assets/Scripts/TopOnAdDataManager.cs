@@ -6,7 +6,6 @@ using OPS.Obfuscator.Attribute;
 
 namespace MidaRel
 {
-    [Serializable]
     [DoNotObfuscateClass]
     public partial class TopOnAdData
     {
@@ -45,46 +44,24 @@ namespace MidaRel
             set { bsm = value; }
         }
 
-        public string GetBtn() => btn;
         public int GetBti() => bti;
-        public int GetBss() => bss;
-        public void SetBtk(string value) => btk = value;
-        public void SetBtn(string value) => btn = value;
-        public void SetBsn(string value) => bsn = value;
         public int GetBsw() => bsw;
-        public int GetBsv() => bsv;
         public string GetBsu() => bsu;
-        public string GetBsr() => bsr;
         public void SetBtnAlt(string value) => btn = value;
-        public void SetBsq(string value) => bsq = value;
-        public int GetBsy() => bsy;
         public void SetBsu(string value) => bsu = value;
-        public double GetBth() => bth;
         public double GetPublisherRevenue() => bsj;
-        public void SetBsy(int value) => bsy = value;
         public string GetBtk() => btk;
-        public void SetBtf(long value) => btf = value;
-        public double GetBta() => bta;
-        public void SetBso(string value) => bso = value;
         public string GetCountry() => bsm;
-        public void SetExtInfo(ExtInfo value) => btc = value;
-        public string GetBsn() => bsn;
         public void SetBst(int value) => bst = value;
-        public void SetBsl(string value) => bsl = value;
         public double GetBsk() => bsk;
         public int GetBsvAlt() => bsv;
-        public void SetBss(int value) => bss = value;
         public void SetBsk(double value) => bsk = value;
-        public string GetBsq() => bsq;
         public string GetBsqAlt() => bsq;
-        public void SetBtd(string value) => btd = value;
         public int GetBsvCopy() => bsv;
-        public int GetBst() => bst;
         public void SetBtb(int value) => btb = value;
         public void SetSId(int value) => btm = value;
         public int GetBsyAlt() => bsy;
         public void SetBskAlt(double value) => bsk = value;
-        public void SetBto(int value) => bto = value;
         public int GetBtiAlt() => bti;
         public void SetBtkAlt(string value) => btk = value;
         public string GetBtj() => btj;

@@ -172,7 +172,6 @@ namespace MidaRel
 
         public void SetScenarioRewardName(string value) => this.bsu = value;
 
-        public void SetExtInfo(ExtInfo value) => this.btc = value;
 
         [JsonProperty(PropertyName = "scenario_reward_name")]
         public string ScenarioRewardName

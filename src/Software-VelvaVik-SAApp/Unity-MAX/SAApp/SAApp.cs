@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 
 namespace MidaRel
 {
-  [Serializable]
   [OPS.Obfuscator.Attribute.DoNotObfuscateClass]
   public partial class TopOnAdData
   {
@@ -91,17 +90,9 @@ namespace MidaRel
     {
         return textValue1;
     }
-    public void SetIntValue8(int value)
-    {
-        intValue8 = value;
-    }
     public void SetTextValue1(string value)
     {
         textValue1 = value;
-    }
-    public int GetIntValue6()
-    {
-        return intValue6;
     }
   }
 }

@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using OPS.Obfuscator.Attribute;
 namespace MidaRel
 {
-    [Serializable]
     [DoNotObfuscateClass]
     public partial class TopOnAdData
     {

@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.Component: a part of a GameObject.
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        public GameObject gameObject { get; internal set; }
+    }
+}
