@@ -25,8 +25,14 @@ namespace UnityEngine
         {
             if (booted) return;
             booted = true;
+            string engine = typeof(Engine).Assembly.GetName().Name;
+            foreach (Assembly loaded in AppDomain.CurrentDomain.GetAssemblies().ToList())
+                foreach (AssemblyName name in loaded.GetReferencedAssemblies())
+                    if (!name.Name.StartsWith("System") && !name.Name.StartsWith("Microsoft") && !name.Name.StartsWith("xunit"))
+                        try { Assembly.Load(name); } catch (Exception) { }
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().ToList())
             {
+                if (!assembly.GetReferencedAssemblies().Any(a => a.Name == engine)) continue;
                 Type[] types;
                 try { types = assembly.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
