@@ -1,8 +1,8 @@
 namespace MidaRel
 {
-    public static class TextNormalizer
+    public static class AdNameNormalizer
     {
-        public static string NormalizeKey(string value)
+        public static string Normalize(string value)
         {
             if (string.IsNullOrEmpty(value))
             {

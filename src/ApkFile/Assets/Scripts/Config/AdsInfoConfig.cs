@@ -4,9 +4,9 @@ using OPS.Obfuscator.Attribute;
 
 namespace MidaRel{
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public static class DictionaryExtensions{
+    public static class dWdGMdss{
 
-        public static bool           TryFindValue(this Dictionary<string,object> dictionary,  string key, out object value){
+        public static bool           hENZam9Q(this Dictionary<string,object> dictionary,  string key, out object value){
             value = null;
             if(dictionary == null){YxnS5E3j.can(c.a.WW4RinfI());return false;}
             if(string.IsNullOrWhiteSpace(key))return false;
@@ -61,7 +61,7 @@ namespace MidaRel{
     }
     
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class AdRevenueInfo{
+    public class u4mnTmVd{
         [NotObfuscatedCauseAttribute("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [JsonProperty("arpu")]
         [NotObfuscatedCauseAttribute("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]

@@ -1,0 +1,4 @@
+namespace MidaRel
+{
+    public delegate void A_9vxfAq(float progress);
+}

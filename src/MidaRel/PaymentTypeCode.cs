@@ -1,0 +1,7 @@
+namespace MidaRel
+{
+    public enum PaymentTypeCode
+    {
+        PAYPAL
+    }
+}

@@ -1,0 +1,4 @@
+namespace MidaRel
+{
+    public delegate void kGwu0nqX();
+}

@@ -1,0 +1,4 @@
+namespace MidaRel
+{
+    public delegate void qdr8IUrp(string error);
+}

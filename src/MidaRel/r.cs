@@ -1,0 +1,21 @@
+namespace MidaRel
+{
+    public interface r
+    {
+        void pVKu16cU(o6ghYuGB config);
+
+        void Nvkb2TGQ();
+
+        bool uVoas0vA();
+
+        string GCZAMzTO();
+
+        double mkDfo5Kw();
+
+        yDsdUEgi Ln8mTm1z();
+
+        void gTzHGSs0(b8B_Jbu5 info);
+
+        void EIWEjMy8(b8B_Jbu5 info);
+    }
+}

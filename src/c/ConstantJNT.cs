@@ -1,0 +1,6 @@
+namespace MidaRel
+{
+    public class ConstantJNT : c.a
+    {
+    }
+}
