@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace MidaRel {
     [OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class SdkUtility {
+    public class ngOYUy4n {
         public static bool MatchesFirst1() {
             return LoggedIdentifier.ToUpper().Equals(c.a.gURNz5w3());
         }
@@ -17,7 +17,7 @@ namespace MidaRel {
             }
         }
 
-        public static string NewGuidString1() {
+        public static string JKNdJtMA() {
             return Guid.NewGuid().ToString();
         }
 
@@ -57,7 +57,7 @@ namespace MidaRel {
             return Guid.NewGuid().ToString();
         }
 
-        public static Dictionary<TKey, TValue> CloneDictionary<TKey, TValue>(Dictionary<TKey, TValue> source) where TValue : ICloneable {
+        public static Dictionary<TKey, TValue> kkP_ufwN<TKey, TValue>(Dictionary<TKey, TValue> source) where TValue : ICloneable {
             var dictionary = new Dictionary<TKey, TValue>();
             foreach (KeyValuePair<TKey, TValue> keyValuePair in source)
                 dictionary[keyValuePair.Key] = (TValue)keyValuePair.Value.Clone();
@@ -96,7 +96,7 @@ namespace MidaRel {
 
         public static string Identifier {
             get {
-                return it4PRbsw.t5hDH3U_();
+                return MobileData.IkOPm382;
             }
         }
 

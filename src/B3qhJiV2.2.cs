@@ -342,7 +342,7 @@ namespace MidaRel
             CPUJBgrp = MobileData.usGYUrOi();
         }
 
-        private static IEnumerator mjSF_aRP()
+        private static IEnumerator lFd3lZvD()
         {
             return new m(0);
         }

@@ -333,7 +333,7 @@ namespace MidaRel
             auNVnPrw.UywfdJUc = null;
         }
 
-        public static bool IvtcmNlD(string channelName)
+        public static bool EMS4OguO(string channelName)
         {
             if (((auNVnPrw.RLeU_Jo8 != null) ? auNVnPrw.RLeU_Jo8.Channels : null) == null || auNVnPrw.RLeU_Jo8.Channels.Count == 0)
             {
@@ -505,11 +505,13 @@ namespace MidaRel
             dictionary5.Add("AgainTypeValue", "Basic " + text3);
             Dictionary<string, string> headers = dictionary5;
             float realtimeSinceStartup = Time.realtimeSinceStartup;
-            HttpRequestTool.qCOmLsaE.tXDNjyHx(DnXGggPW, HttpRequestTool.dgpkfdfK.B4WBLOd2, bytes2, delegate(bool success, byte[] data)
+            HttpRequestTool.Instance.Get(DnXGggPW, HttpRequestTool.RequestMethod.POST, bytes2, delegate(bool success, byte[] data)
             {
+                if (!success) return;
                 auNVnPrw.uBrcAqcp((success && data != null) ? Encoding.UTF8.GetString(data) : null, onSuccess, onFailure, urlKey, realtimeSinceStartup);
             }, delegate(bool success, string error)
             {
+                if (success) return;
                 YxnS5E3j.g_eFzPwu(string.Format("[Request] Request failed for URL_KEY: {0}", urlKey));
                 if (onFailure != null)
                 {

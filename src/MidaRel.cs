@@ -163,6 +163,43 @@ namespace MidaRel
             HCt5LwXj(c.a.XdJbML17(), eventData);
         }
 
+        private static void g4TwC4RE(string userId, string productId, string productName, string currency, string channel, double price, string orderId, string receipt, string extra = "")
+        {
+            float f = 1f;
+            object obj;
+            if (hGKKzAFy.TryGetValue(c.a.O95Uszwy(), out obj) && float.TryParse(obj.ToString(), out float num))
+            {
+                f = num;
+            }
+
+            double value = price * f;
+
+            string text = value.ToString(CultureInfo.InvariantCulture).Replace(',', '.');
+            Dictionary<string, string> eventData = new Dictionary<string, string>
+            {
+                {
+                    c.a.pVvWVVXM(),
+                    c.a.N2uoVnM5()
+                },
+                {
+                    c.a.ckx(),
+                    userId.ToString()
+                },
+                { c.a.M_Nnpbst(), currency },
+                { c.a.vmc8aVRK(), productId },
+                { c.a.mHVMeCQh(), productName },
+                { c.a.aY8vbyzA(), channel },
+                { c.a.cky(), text },
+                {
+                    c.a.qlpj5ioC(),
+                    orderId.ToString()
+                },
+                { c.a.ckz(), receipt },
+                { c.a.CQCVwCRs(), extra }
+            };
+            HCt5LwXj(c.a.eLNX_N22(), eventData);
+        }
+
         public static void xAjox0lp()
         {
             Dictionary<string, string> eventData = new Dictionary<string, string>
@@ -650,7 +687,7 @@ namespace MidaRel
             }
         }
 
-        private static void FOQLh61Y()
+        private static void DEi9U8DG()
         {
             if (string.IsNullOrEmpty(SDKConfig.AppsFlyerDevKey))
             {
@@ -674,9 +711,9 @@ namespace MidaRel
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, text, appsFlyerAdapter);
             appsFlyerAdapter.StartCoroutine(SCOcnk34());
-            KJf7rUtK.RglhUaHK += py;
+            KJf7rUtK.TrackingStatusReceived += py;
             KJf7rUtK.eLqWXUFT();
-            LnKxnGmc.m1wBcedE();
+            FirebaseMessagingSetup.Init();
         }
 
         private static void ZTTBdOzP()
@@ -696,7 +733,7 @@ namespace MidaRel
         private static void Z_XSiBV7(int status)
         {
             YxnS5E3j.g_eFzPwu(c.a.qmlHKbx_() + status.ToString());
-            KJf7rUtK.RglhUaHK -= py;
+            KJf7rUtK.TrackingStatusReceived -= py;
             ZTTBdOzP();
             kTkoeIPl.it();
         }

@@ -12,7 +12,7 @@ namespace MidaRel
     /// </summary>
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class AdSdkManager
+    public class j0xKpY35
     {
 
         #region 私有root类型成员变量
@@ -293,7 +293,7 @@ namespace MidaRel
         /// <summary>
         /// 展示插屏广告
         /// </summary>
-        public static void ShowInterstitial() {
+        public static void tsI9fDLn() {
             int threshold = xFQoaoh5.CWpXOK9b(tkm6PlyE.jGwfPg4A + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu(string.Format(c.a.AzlddrHb(), threshold));
         }
@@ -315,7 +315,7 @@ namespace MidaRel
         /// <summary>
         /// 广告准备好
         /// </summary>
-        public static bool IsAdReady() {
+        public static bool HR4zE8I2() {
             return xFQoaoh5.ve3JDVNF(tkm6PlyE.jGwfPg4A + tkm6PlyE.JQDgSIu0);
         }
 

@@ -9,7 +9,7 @@ namespace MidaRel
 
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class KwaiMediationManager 
+    public class nI116sQW 
     {
 		private static Action<List<FZknSxYg>, List<yTAA2xXr>> pendingAdsLoaded;
 
@@ -66,7 +66,7 @@ namespace MidaRel
 			kwaiAppToken = token;
 		}
 
-		public static void LoadSourceAds(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void eNUgztzY(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.cuz() + country);
@@ -131,7 +131,7 @@ namespace MidaRel
 			return kwaiAppToken;
 		}
 
-		public static bool HasStoredLimit()
+		public static bool nzw9vafH()
 		{
 			return xFQoaoh5.ve3JDVNF(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 		}
@@ -221,7 +221,7 @@ namespace MidaRel
 			return xFQoaoh5.ve3JDVNF(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 		}
 
-		public static void LogStoredLimit()
+		public static void d6hOstMm()
 		{
 			int num = xFQoaoh5.CWpXOK9b(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.cvd(), num));
@@ -266,7 +266,7 @@ namespace MidaRel
 			}
 		}
 
-		public static bool HasEnoughInterstitials2()
+		public static bool aklXUuUI()
 		{
 			return (from ad in kwaiInterstitials
 				where ad.uVoas0vA()
@@ -335,7 +335,7 @@ namespace MidaRel
 			}
 		}
 
-		public static bool HasEnoughRewards2()
+		public static bool N9OexGxE()
 		{
 			return (from ad in kwaiRewards
 				where ad.uVoas0vA()
@@ -687,7 +687,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.jKZHV2wN(), num));
 		}
 
-		public static double GetKwaiRewardMaxEcpm()
+		public static double in9VyrJk()
 		{
 			return kwaiRewards.Max((yTAA2xXr ad) => ad.Ln8mTm1z().MKk7moi3) * 1000.0;
 		}
@@ -1279,7 +1279,7 @@ namespace MidaRel
 			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -3102.0;
 		}
 
-		public static double GetKwaiInterstitialMaxEcpm()
+		public static double aku()
 		{
 			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * 1000.0;
 		}

@@ -608,7 +608,7 @@ namespace MidaRel
             hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
         }
 
-        static void ReportBiddersB(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        static void KfwykqHV(List<yDsdUEgi> bidders, yDsdUEgi winner)
         {
             var format = new List<string>();
             foreach (var ls in  bidders)

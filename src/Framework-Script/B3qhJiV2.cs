@@ -35,6 +35,22 @@ namespace MidaRel {
             }
             return result;
         }
+        public static List<string> gJDESMes(string text) {
+            var result = new List<string>();
+            if (string.IsNullOrEmpty(text) || text.Length <= qHVtQZVV) {
+                result.Add(text);
+                return result;
+            }
+            var count = (int)Math.Ceiling(text.Length / (double)qHVtQZVV);
+            for (var i = 0; i < count; i++) {
+                var startIndex = i * qHVtQZVV;
+                var remainingLength = text.Length - startIndex;
+                var length = Math.Min(qHVtQZVV, remainingLength);
+                var part = text.Substring(startIndex, length);
+                result.Add(part);
+            }
+            return result;
+        }
         public static void x0Felf8u(double revenue) {
             double accumulatedRevenue;
             if (!double.TryParse(PlayerPrefs.GetString(c.a.tdLJ4lB5(), c.a.QNX7vyEF()), NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign, CultureInfo.InvariantCulture, out accumulatedRevenue)) {
@@ -405,7 +421,7 @@ namespace MidaRel {
         }
         private static void py(int code) {
             YxnS5E3j.g_eFzPwu(c.a.qmlHKbx_() + code.ToString());
-            KJf7rUtK.RglhUaHK -= py;
+            KJf7rUtK.TrackingStatusReceived -= py;
             ZTTBdOzP();
             kTkoeIPl.it();
         }

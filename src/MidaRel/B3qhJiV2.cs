@@ -213,7 +213,7 @@ namespace MidaRel
         private static void roC1R2xs(int code)
         {
             YxnS5E3j.g_eFzPwu(c.a.z65mFVb1() + code.ToString());
-			KJf7rUtK.RglhUaHK -= py;
+			KJf7rUtK.TrackingStatusReceived -= py;
 			ZTTBdOzP();
 			kTkoeIPl.it();
         }
@@ -382,7 +382,7 @@ namespace MidaRel
         }
         private static IEnumerator SCOcnk34()
         {
-            yield return CoroutineDispatcher.Instance.StartCoroutine(lFd3lZvD());
+            yield return CoroutineManager.R7b6AlEG.StartCoroutine(lFd3lZvD());
         }
         public static void V3Lmu6J5()
         {
@@ -404,7 +404,7 @@ namespace MidaRel
         private static void LsGCSCS3(int code)
         {
             YxnS5E3j.g_eFzPwu(c.a.z65mFVb1() + code.ToString());
-			KJf7rUtK.RglhUaHK -= py;
+			KJf7rUtK.TrackingStatusReceived -= py;
 			ZTTBdOzP();
 			kTkoeIPl.it();
         }
@@ -538,7 +538,7 @@ namespace MidaRel
         }
         private static IEnumerator rx()
         {
-            yield return CoroutineDispatcher.Instance.StartCoroutine(oeqrIvzL());
+            yield return CoroutineManager.R7b6AlEG.StartCoroutine(oeqrIvzL());
         }
         public static void W7ZBzPiU(string eventName, Dictionary<string, string> parameters = null)
         {

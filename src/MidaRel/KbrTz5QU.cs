@@ -17,6 +17,8 @@ namespace MidaRel
         public int HXgV4GZC;
         public string sDmDHUNC;
         public string LRbkgdkb;
+        public int KfQDJ_SQ;
+        public string Lhoq_XUq;
         private readonly List<XmlNode> values = new List<XmlNode>();
 
         public KbrTz5QU()

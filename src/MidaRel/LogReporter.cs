@@ -359,7 +359,7 @@ namespace MidaRel
             HCt5LwXj(c.a.xBKAsP3t(), parameters);
         }
 
-        private static void qhh4HmSU()
+        private static void mMSf1CYk()
         {
             TnTHIEYE.p6OeAzeJ(AKb6jo5t.eQvlcQKg ?? (AKb6jo5t.eQvlcQKg = AKb6jo5t.k4aMDLH9.wQP7iG7d));
         }
@@ -588,7 +588,7 @@ namespace MidaRel
             HCt5LwXj(c.a.tFcGaEvj(), parameters);
         }
 
-        private static IEnumerator qi()
+        private static IEnumerator oeqrIvzL()
         {
             var routine = new m(0);
             return routine;

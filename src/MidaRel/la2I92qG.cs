@@ -35,6 +35,122 @@ namespace MidaRel
         private bool configLoaded;
         private bool adReady;
 
+        private TSDlT_uY eN3WKozC { get => configRequester; set => configRequester = value; }
+        private TSDlT_uY zlGaOt5b { get => secondaryRequester; set => secondaryRequester = value; }
+        private Queue<p8M8uLSt.A9aOEran> azr { get => configHistory; set => configHistory = value; }
+        private Queue<string> YUa64ZqV { get => sentViewFiles; set => sentViewFiles = value; }
+        private p8M8uLSt.A9aOEran _EyGKH6B { get => currentConfig; set => currentConfig = value; }
+        private la2I92qG tsrDZh0T { get => currentAd; set => currentAd = value; }
+        private string K8vXkCdh { get => sessionId; set => sessionId = value; }
+        private Ib5Hqrgd XH6aWGVM { get => player; set => player = value; }
+        private Action<bool> MKv56Ui7 { get => resultCallback; set => resultCallback = value; }
+        private Action qGdsaDa6 { get => pendingCallback; set => pendingCallback = value; }
+        private bool s_hxECYh { get => extraClickTracking; set => extraClickTracking = value; }
+        private bool OqhchwUo { get => configLoaded; set => configLoaded = value; }
+        private bool azs { get => adReady; set => adReady = value; }
+        private string pGzBPtiU;
+
+        public event Action v3GO6Mxo;
+
+        public AUchbLI8(bool flag)
+        {
+            configRequester = new XTyrvJL_();
+            secondaryRequester = new XTyrvJL_();
+            configHistory = new Queue<p8M8uLSt.A9aOEran>();
+            sentViewFiles = new Queue<string>();
+            player = new Ib5Hqrgd(delegate
+            {
+                bbl(false);
+                div?.Invoke();
+                pendingCallback?.Invoke();
+                pendingCallback = null;
+            }, zBgZnN5R);
+            player.BjU57vdi = bbv;
+            player.oChg72QY = WK_F0XjI;
+            player.oChg72QY += mCngDsMV;
+            player.bld = jVEcQiTW;
+            player.Vm5UcsBY = e59lb5V5;
+            player.dlAt2jRp = mS8Ib8g_;
+            player.b_mYfeH0 = Bf9wYzFr;
+            player.OpQvsdIM = FXPqvn7P;
+            LNScSCWw();
+        }
+
+        private void bal(bool success, string response, long statusCode)
+        {
+            if (!string.IsNullOrEmpty(response))
+            {
+                nfy6IDyd(response);
+                return;
+            }
+            diu?.Invoke(statusCode, response);
+        }
+
+        private string PbSB0EEK()
+        {
+            if (currentConfig != null && currentConfig.jv2M8u8c.Length > 0 && currentConfig.jv2M8u8c[0].vlcF_BRM.Length > 0)
+            {
+                return currentConfig.jv2M8u8c[0].vlcF_BRM[0].k_xiUpGm;
+            }
+            return global::c.a.ENFCNpmP();
+        }
+
+        private string bab()
+        {
+            if (currentConfig != null && currentConfig.jv2M8u8c.Length > 0)
+            {
+                return currentConfig.jv2M8u8c[0].Z9ZBkYCr;
+            }
+            return global::c.a.ENFCNpmP();
+        }
+
+        public void RtdRmPTI() { }
+
+        // Compiler-made iterator of the unused padding methods Vb6Qr5mF and Yv97V4Bt; no file holds its body, so it yields nothing.
+        private sealed class ai : IEnumerator
+        {
+            public AUchbLI8 Y_0MPAP5;
+            private int state;
+
+            public ai(int state)
+            {
+                this.state = state;
+            }
+
+            public object Current => null;
+
+            public bool MoveNext()
+            {
+                return false;
+            }
+
+            public void Reset()
+            {
+            }
+        }
+
+        private sealed class LO3ltYai
+        {
+            public static readonly LO3ltYai aUulSzyf = new LO3ltYai();
+            public static Predicate<KbrTz5QU> HXgV4GZC;
+            public static Comparison<FileInfo> T7OwJVGu;
+
+            internal bool tm1SZopi(KbrTz5QU p)
+            {
+                return p.HXgV4GZC == 7;
+            }
+
+            internal int bdh(FileInfo first, FileInfo second)
+            {
+                return first.LastWriteTime.CompareTo(second.LastWriteTime);
+            }
+
+            internal bool _KSFj5lG(JProperty p)
+            {
+                return string.Equals(p.Value.Type.ToString(), "0");
+            }
+        }
+
         private void TrimCache()
         {
             string DirectoryCache = zRgXNDdx() + c.a.dba();

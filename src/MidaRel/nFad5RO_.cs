@@ -11,7 +11,7 @@ namespace MidaRel
 {
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class AdSourceParser
+    public class nFad5RO_
     {
         private static AdSourceData mAdSourceData;
 
@@ -42,7 +42,7 @@ namespace MidaRel
             return null;
         }
 
-        public static AdSourceData LoadAdSource(string adSource)
+        public static AdSourceData FtO69cLZ(string adSource)
         {
             return ParseAdSource(adSource);
         }

@@ -18,7 +18,7 @@ namespace MidaRel
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
-            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
             auNVnPrw.DhYPVppW += BymDzUHL;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
@@ -28,7 +28,7 @@ namespace MidaRel
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
-            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
             auNVnPrw.DhYPVppW += BymDzUHL;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
@@ -38,7 +38,7 @@ namespace MidaRel
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
-            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
             auNVnPrw.DhYPVppW += BymDzUHL;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
@@ -48,7 +48,7 @@ namespace MidaRel
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
-            auNVnPrw.OTFfxHmK += onAdSourceEvent;
+            auNVnPrw.OTFfxHmK += b9JDTU6V;
             auNVnPrw.DhYPVppW += BymDzUHL;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
@@ -114,7 +114,7 @@ namespace MidaRel
                 return;
             }
 
-            KJf7rUtK.RglhUaHK += onStatusChanged;
+            KJf7rUtK.TrackingStatusReceived += coFdh8U6;
             KJf7rUtK.eLqWXUFT();
             rDJa5Gng = UnityTimer.Timer.Register(-4881f, ehYvdQvQ, null, false, true, null);
         }
@@ -819,12 +819,12 @@ namespace MidaRel
 
         static void LPEwk0gL()
         {
-            g.wTTqF9wx(onAnalysisAdRevenue);
+            g.wTTqF9wx(TTm_ZqnA);
         }
 
         static void kg0KQXW2()
         {
-            g.AaZnx2xD(onPurchaseSuccessWithSell);
+            g.AaZnx2xD(RatqItre);
         }
 
         /// <summary>
@@ -904,27 +904,141 @@ namespace MidaRel
 
         static void uoXYiwXY()
         {
-            cL86SDuP.bkw(onWaterfallReport);
+            cL86SDuP.bkw(dHry95Hy);
         }
 
-        static void onWaterfallReport(yaGP8_Rr report, z placement)
+        static void dHry95Hy(yaGP8_Rr report, z placement)
+        {
+            cp1I7z5s.Add(report);
+            Ieto82Ta.Add(placement);
+        }
+
+        static void RatqItre(ww3UAYSg source, y6cZhXO2 ad, qNmhMamF purchase)
+        {
+            if (source != null) JgwXW8YT.Add(source);
+            if (ad != null) cp1I7z5s.Add(ad);
+            if (purchase != null) Ieto82Ta.Add(purchase);
+        }
+
+        static void TTm_ZqnA(ww3UAYSg source)
+        {
+            JgwXW8YT.Add(source);
+        }
+
+        static void b9JDTU6V(FE80V8_o data)
         {
         }
 
-        static void onPurchaseSuccessWithSell(ww3UAYSg source, y6cZhXO2 ad, qNmhMamF purchase)
+        static void coFdh8U6(int status)
         {
+            UnityTimer.Timer.Cancel(rDJa5Gng);
+            ReloadResource();
         }
 
-        static void onAnalysisAdRevenue(ww3UAYSg source)
+        static void PFLPOkaP(x splash, __LPnoC2 banner, Fym5Q_RX inter, ZZYuDhLT reward)
         {
+            JgwXW8YT.Add(splash);
+            SZ94Rwi8.Add(banner);
+            cp1I7z5s.Add(inter);
+            Ieto82Ta.Add(reward);
         }
 
-        static void onAdSourceEvent(FE80V8_o data)
+        static void qK3R8_5B(List<FZknSxYg> inters, List<yTAA2xXr> rewards)
         {
+            cp1I7z5s.AddRange(inters);
+            Ieto82Ta.AddRange(rewards);
         }
 
-        static void onStatusChanged(int status)
+        static void awn(List<FZknSxYg> inters, List<yTAA2xXr> rewards)
         {
+            cp1I7z5s.AddRange(inters);
+            Ieto82Ta.AddRange(rewards);
+        }
+
+        /// <summary>
+        /// Splash auction: the highest price wins, bidders are reported, win/loss notices go out with the second price.
+        /// </summary>
+        static YLeXxqB8 Mw48hHom()
+        {
+            YxnS5E3j.g_eFzPwu($"Found {JgwXW8YT.Count} splash ad");
+            if (JgwXW8YT.Count <= 0)
+            {
+                return null;
+            }
+
+            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
+            yDsdUEgi firstData = JgwXW8YT[0].Ln8mTm1z();
+            adDataList.Add(firstData);
+            if (JgwXW8YT.Count == 1)
+            {
+                KfwykqHV(adDataList, firstData);
+                return JgwXW8YT[0];
+            }
+
+            int bestIndex = 0;
+            double bestRevenue = JgwXW8YT[bestIndex].mkDfo5Kw();
+            double secondRevenue = 0;
+            int secondIndex = 0;
+            for (int i = 1; i < JgwXW8YT.Count; i++)
+            {
+                double revenue = JgwXW8YT[i].mkDfo5Kw();
+                YxnS5E3j.g_eFzPwu($"{JgwXW8YT[i].GCZAMzTO()} instance value {JgwXW8YT[i].Ln8mTm1z().lAmgVicv} - {JgwXW8YT[i].Ln8mTm1z().yo2htjuq} predict {revenue}");
+                if (revenue > bestRevenue)
+                {
+                    secondRevenue = bestRevenue;
+                    secondIndex = bestIndex;
+                    bestIndex = i;
+                    bestRevenue = revenue;
+                }
+                else if (revenue > secondRevenue && !revenue.Equals(bestRevenue))
+                {
+                    secondRevenue = revenue;
+                    secondIndex = i;
+                }
+
+                adDataList.Add(JgwXW8YT[i].Ln8mTm1z());
+            }
+
+            yDsdUEgi bestData = JgwXW8YT[bestIndex].Ln8mTm1z();
+            KfwykqHV(adDataList, bestData);
+            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, bestData.yo2htjuq, secondRevenue, JgwXW8YT[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceInfo.wc4GM_un());
+            awb(JgwXW8YT[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
+            return JgwXW8YT[bestIndex];
+        }
+
+        static O9u_TTlJ H7vHKdIs => O9u_TTlJ.H7vHKdIs;
+
+        /// <summary>
+        /// The handlers as delegates, made once (the compiler's closure-class shape the callers use).
+        /// </summary>
+        private sealed class O9u_TTlJ
+        {
+            public static readonly O9u_TTlJ H7vHKdIs = new O9u_TTlJ();
+
+            public static Action<FE80V8_o> T_qhj7BV;
+
+            public static Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> AYVAggMM;
+
+            public static Action<ww3UAYSg> nQqhh3jt;
+
+            public static Action<yaGP8_Rr, z> awk;
+
+            internal void b9JDTU6V(FE80V8_o data) => MidaRel_ADCOMPONENT.b9JDTU6V(data);
+
+            internal void RatqItre(ww3UAYSg source, y6cZhXO2 ad, qNmhMamF purchase) => MidaRel_ADCOMPONENT.RatqItre(source, ad, purchase);
+
+            internal void TTm_ZqnA(ww3UAYSg source) => MidaRel_ADCOMPONENT.TTm_ZqnA(source);
+
+            internal void dHry95Hy(yaGP8_Rr report, z placement) => MidaRel_ADCOMPONENT.dHry95Hy(report, placement);
+
+            internal void coFdh8U6(int status) => MidaRel_ADCOMPONENT.coFdh8U6(status);
+
+            internal void PFLPOkaP(x splash, __LPnoC2 banner, Fym5Q_RX inter, ZZYuDhLT reward) => MidaRel_ADCOMPONENT.PFLPOkaP(splash, banner, inter, reward);
+
+            internal void qK3R8_5B(List<FZknSxYg> inters, List<yTAA2xXr> rewards) => MidaRel_ADCOMPONENT.qK3R8_5B(inters, rewards);
+
+            internal void awn(List<FZknSxYg> inters, List<yTAA2xXr> rewards) => MidaRel_ADCOMPONENT.awn(inters, rewards);
         }
 
         #endregion

@@ -32,7 +32,7 @@ namespace MidaRel
         {
             try
             {
-                string country = ngOYUy4n.aJLQ6vuH;
+                string country = ngOYUy4n.Identifier;
                 string network = B3qhJiV2.n1Vgd9zz;
                 float arpu = 0;
                 u4mnTmVd entry = BLS7g7QC(arpuEntries, country, network);

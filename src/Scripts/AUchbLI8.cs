@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using aa;
+using static MidaRel.aa;
 using c;
 using d;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using p8M8uLSt;
+using static MidaRel.p8M8uLSt;
 using UnityEngine;
 using ak = d.chqp1_e5;
 

@@ -227,7 +227,7 @@ namespace MidaRel
             return c.a.dao();
         }
 
-        private void dYIOVjPN(bool flag)
+        private void dYIOVjPN(bool flag = false)
         {
             if (tsrDZh0T != null)
             {
@@ -284,7 +284,7 @@ namespace MidaRel
         private void q4MmNLn4()
         {
             var entry =
-                tsrDZh0T.CSXjbxCS.Find(item => item.KfQDJ_SQ == 0 && item.Lhoq_XUq.dW_a8RaW(string.Empty));
+                tsrDZh0T.CSXjbxCS.Find(item => item.KfQDJ_SQ == 0 && item.Lhoq_XUq != string.Empty);
             if (entry != null)
             {
                 XH6aWGVM.blk(entry.LRbkgdkb);
@@ -299,7 +299,7 @@ namespace MidaRel
         private void Db9MFjDY()
         {
             var entry =
-                tsrDZh0T.CSXjbxCS.Find(item => item.KfQDJ_SQ == 0 && item.Lhoq_XUq.dW_a8RaW(string.Empty));
+                tsrDZh0T.CSXjbxCS.Find(item => item.KfQDJ_SQ == 0 && item.Lhoq_XUq != string.Empty);
             if (entry != null)
             {
                 XH6aWGVM.blk(entry.LRbkgdkb);
@@ -542,7 +542,7 @@ namespace MidaRel
         private void KAWgLZ1Y()
         {
             var entry =
-                tsrDZh0T.CSXjbxCS.Find(item => item.KfQDJ_SQ == 0 && item.Lhoq_XUq.dW_a8RaW(string.Empty));
+                tsrDZh0T.CSXjbxCS.Find(item => item.KfQDJ_SQ == 0 && item.Lhoq_XUq != string.Empty);
             if (entry != null)
             {
                 XH6aWGVM.blk(entry.LRbkgdkb);

@@ -194,7 +194,7 @@ namespace MidaRel.c
         public static string cEyTxWRk() => "[TopOn] Parsed entries: {0}";
         public static string cfe() => "[AdMob AppOpen] App open ad not ready.";
         public static string CfEKrreZ() => "${AUCTION_LOSS}";
-        public static string cff() => "[AdMob AppOpen] Lost the auction.";
+        public static string cff() => "[AdMob AppOpen] Won the auction.";
         public static string cfg() => "[AdMob AppOpen] Bid notified.";
         public static string cfGCRcxA() => "[Price] Ad source request failed.";
         public static string cfh() => "[AdMob AppOpen] Config: ";
@@ -599,7 +599,7 @@ namespace MidaRel.c
         public static string dfAWTKwH() => "admob";
         public static string DFccutmM() => ": apply config ";
         public static string dfg() => "withdraw";
-        public static string dfl() => ", network: ";
+        public static string dfl() => ", unit: ";
         public static string dfm() => "[EventBus] Event is null.";
         public static string dFqX7NOo() => "decrypt error";
         public static string DFTyX6gB() => ": initialized successfully.";
@@ -666,7 +666,7 @@ namespace MidaRel.c
         public static string dnkz5HSd() => "[MAX Banner] Banner clicked: ";
         public static string DNOW7fkv() => "${AUCTION_BID_ID}";
         public static string do2FTXnc() => "application/json";
-        public static string DolkU0Q3() => "0";
+        public static string DolkU0Q3() => "0.00";
         public static string DQ7gqjVb() => " - ";
         public static string Dq7xdsOy() => "LA_AMOUNT";
         public static string DRhoD7Bq() => "";
@@ -1358,7 +1358,7 @@ namespace MidaRel.c
         public static string nirljoL3() => "${AUCTION_CURRENCY}";
         public static string NIXMNRPE() => "e";
         public static string NjflEqoU() => "bidders";
-        public static string NjnFO4fR() => ": won the auction.";
+        public static string NjnFO4fR() => ": lost the auction.";
         public static string NKqoaS0L() => "channel";
         public static string nKUGEZKn() => "admob_last_ecpm";
         public static string NLI9Bs9n() => "<color=red>↓SaveString(Key:";
@@ -1415,7 +1415,7 @@ namespace MidaRel.c
         public static string oANlV18P() => "/AdConfig/App";
         public static string oATLsrlE() => "versionCode";
         public static string OBerJtPW() => "[Kwai Inter] Wait.";
-        public static string oCjpC1Y4() => ", unit: ";
+        public static string oCjpC1Y4() => ", format: ";
         public static string oCjpvQoM() => "[ZFSX] response: ";
         public static string OcLeWcfF() => "[MAX Banner] Stop banner auto refresh.";
         public static string OcrC6G5s() => "[AdMob] Ads disabled, enabled = {0}";
@@ -1588,7 +1588,7 @@ namespace MidaRel.c
         public static string qquOpA9K() => "[Bigo Inter] Loss, winning price: {0}, winner: {1}";
         public static string QRybJ1Qu() => "[Bigo Inter] Won, second price: {0}, second bidder: {1}";
         public static string Qsiqdwrh() => "LA_PERMOD";
-        public static string QTP8CvMS() => ": lost the auction.";
+        public static string QTP8CvMS() => ": won the auction.";
         public static string qTVenjyw() => ": ad not ready.";
         public static string QU5F5l5C() => ": reward ad not loaded.";
         public static string QUXd4m2z() => "[AdMob] Splash unit id is empty.";
@@ -1923,7 +1923,7 @@ namespace MidaRel.c
         public static string V2fJTIlw() => "[Kwai Reward] Failed to load unit {0}, code: {1}, msg: {2}";
         public static string v2jlm2De() => "reward_unit";
         public static string V3ffqQ10() => "********************** 成功-保留小数MT2.1-结果:{0}";
-        public static string v3fv2n8D() => "format: ";
+        public static string v3fv2n8D() => "network: ";
         public static string V3zzSbrI() => ": ad shown.";
         public static string V4NL_3kf() => "[Http] POST response: ";
         public static string v4qdRrJo() => ".tmp";
@@ -2169,7 +2169,7 @@ namespace MidaRel.c
         public static string ycL0VRQ9() => "no_splash_loaded";
         public static string Ycvm91Ii() => ": reset.";
         public static string yDb9orJa() => "play error, code: {0}, msg: {1}";
-        public static string YE_KJ41F() => "Rewarded";
+        public static string YE_KJ41F() => "AppLovin";
         public static string yEmsruNm() => "[AdMob] All AdMob unit ids are empty.";
         public static string yerqra9L() => ": bid result notified.";
         public static string YFdZXblc() => "Vosaco Interstitial";

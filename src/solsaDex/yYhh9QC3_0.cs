@@ -6,7 +6,7 @@ using UnityEngine;
 namespace MidaRel {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class MaxAdsInitializer {
+    public class yImYBemz {
         private static Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> onAdsCreated;
 
         private static float initStartTime;
@@ -36,7 +36,7 @@ namespace MidaRel {
 
         public static void ChangeAdsEnabled(bool value) => enabled = value;
 
-        public static void Init(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void aoa(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 

@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using UnityEngine;
+using Xunit;
+
+// One engine stand-in for all tests: its frames are stepped by one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MidaRel.Tests
 {
@@ -19,6 +23,9 @@ namespace MidaRel.Tests
                 Directory.CreateDirectory(data);
                 Environment.SetEnvironmentVariable("MIDAREL_DATA_PATH", data);
                 Engine.Boot();
+                SDKConfig.AppKey = "midarel-test-key";
+                SDKConfig.AppSecret = "0123456789abcdef0123456789abcdef";
+                SDKConfig.LogReportUrl = Backend.BackendServer.Start(SDKConfig.AppKey, SDKConfig.AppSecret);
                 started = true;
             }
         }

@@ -9,7 +9,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class TrackingConsent
+    public class KJf7rUtK
     {
         public static event Action<int> TrackingStatusReceived;
         
@@ -53,7 +53,7 @@ namespace MidaRel
             TrackingStatusReceived -= listener;
         }
 
-        public static void RequestTrackingAuthorization()
+        public static void eLqWXUFT()
         {
             Debug.Log(c.a.GkZ16Jyp());
             var status = ATTrackingStatusBinding.GetAuthorizationTrackingStatus();

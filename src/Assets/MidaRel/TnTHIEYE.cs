@@ -6,14 +6,14 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class DailyVisitTracker
+    public class TnTHIEYE
     {
         private static readonly string LastVisitDateKey = c.a.xr_HiJWe();
         private static readonly string AttemptedCountKey = c.a.ibSHCb1K();
         private static readonly string ConfirmedCountKey = c.a.cie();
         private static int visitDay = 0;
 
-        public static void CheckDailyVisit(Action<int> onNewDay)
+        public static void p6OeAzeJ(Action<int> onNewDay)
         {
             DateTime today = DateTime.Today;
             if (!PlayerPrefs.HasKey(LastVisitDateKey))

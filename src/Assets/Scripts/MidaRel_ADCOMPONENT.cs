@@ -42,7 +42,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "vCiJbzB3", "Unity " + "rAMQkc_5", "F39KCkRf");
         }
 
-        public static bool LCAoeBYc()
+        public static bool IsSplashReady()
         {
             if (JgwXW8YT.Count <= 0)
             {
@@ -86,7 +86,7 @@ namespace MidaRel
             return adUnit != null && adUnit.uVoas0vA();
         }
 
-        public static bool XlycuEhA()
+        public static bool IsVideoReady()
         {
             if (Ieto82Ta.Count <= 0)
             {
@@ -693,7 +693,7 @@ namespace MidaRel
             return adUnit != null && adUnit.uVoas0vA();
         }
 
-        public static void awe(string iXCZ8kwA = null, Action<bool> CQOdWcJv = null, Action rfs1M5gZ = null)
+        public static void ShowRewardVideo(string iXCZ8kwA = null, Action<bool> CQOdWcJv = null, Action rfs1M5gZ = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, "x09hRUxo", "x09hRUxo");
             if (Ieto82Ta.Count <= 0)

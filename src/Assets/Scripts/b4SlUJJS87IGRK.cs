@@ -40,15 +40,10 @@ namespace MidaRel
                 }
                 return false;
             }
-            void System.Collections.IEnumerator.Reset()
-            {
-                throw new NotSupportedException();
-            }
             void System.IDisposable.Dispose()
             {
             }
             object System.Collections.Generic.IEnumerator<object>.Current { get { return dmFGSID3; } }
-            object IEnumerator.Current => dmFGSID3;
         }
     }
 }

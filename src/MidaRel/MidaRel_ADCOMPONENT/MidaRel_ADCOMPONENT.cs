@@ -549,7 +549,7 @@ namespace MidaRel
 			HvO5Jf0x.sl(payload);
 		}
 		
-		private static void bs0_MQLp()
+		private static void BymDzUHL()
 		{
 			if (Application.platform != RuntimePlatform.IPhonePlayer)
 			{
@@ -557,7 +557,7 @@ namespace MidaRel
 			}
 			else
 			{
-				KJf7rUtK.RglhUaHK += coFdh8U6;
+				KJf7rUtK.TrackingStatusReceived += coFdh8U6;
 				KJf7rUtK.eLqWXUFT();
 
 				rDJa5Gng = Timer.Register(1006.0f, ehYvdQvQ, null, false, true);

@@ -12,7 +12,7 @@ namespace MidaRel
     /// <summary>
     /// 离线对象缓存管理器
     /// </summary>
-    public class OfflineObjectCache<T> where T : class
+    public class m2021lS7<T> where T : class
     {
         private const string StorageFolderName = "SecureDataStorage";
         private const string KeysFileName = "data_keys.bin";
@@ -49,7 +49,7 @@ namespace MidaRel
         public event UnityEngine.Events.UnityAction<string> ItemLoaded;
         public event UnityEngine.Events.UnityAction<int> CleanupCompleted;
 
-        public OfflineObjectCache(string password = null, TimeSpan? expiration = null, TimeSpan? cleanupPeriod = null, bool compress = true)
+        public m2021lS7(string password = null, TimeSpan? expiration = null, TimeSpan? cleanupPeriod = null, bool compress = true)
         {
             expirationTime = expiration ?? TimeSpan.FromHours(24);
             cleanupInterval = cleanupPeriod ?? TimeSpan.FromHours(6);
@@ -83,7 +83,7 @@ namespace MidaRel
         {
             EnqueueOperation(delegate
             {
-                bool result = Save(key, value);
+                bool result = bf7GhsR0(key, value);
                 if (callback != null)
                 {
                     callback(result);
@@ -101,7 +101,7 @@ namespace MidaRel
             }
         }
 
-        public bool Save(string key, T value)
+        public bool bf7GhsR0(string key, T value)
         {
             CheckAutoCleanup();
 
@@ -152,7 +152,7 @@ namespace MidaRel
             });
         }
 
-        public bool TryLoad(string key, out T value)
+        public bool _2kYhW6Q(string key, out T value)
         {
             CheckAutoCleanup();
 
@@ -277,7 +277,7 @@ namespace MidaRel
             return removed;
         }
 
-        public Dictionary<string, T> GetAll()
+        public Dictionary<string, T> Q_C8_p76()
         {
             Dictionary<string, T> result = new Dictionary<string, T>();
             List<string> keys = LoadKeys();
@@ -301,7 +301,7 @@ namespace MidaRel
                     }
 
                     T value;
-                    if (TryLoad(key, out value))
+                    if (_2kYhW6Q(key, out value))
                     {
                         result.Add(key, value);
                     }
@@ -324,7 +324,7 @@ namespace MidaRel
                 foreach (string key in keys)
                 {
                     T value;
-                    if (TryLoad(key, out value))
+                    if (_2kYhW6Q(key, out value))
                     {
                         result.Add(key, value);
                     }
@@ -636,7 +636,7 @@ namespace MidaRel
             EnqueueOperation(delegate
             {
                 T value;
-                if (TryLoad(key, out value))
+                if (_2kYhW6Q(key, out value))
                 {
                     if (callback != null)
                     {

@@ -32,7 +32,7 @@ namespace MidaRel
             NTBKhEbN(PEhcqvXv, closure.ahh, QfylzOHO.MC6sJmrz.PhJZ0lfj, c.a.pHIhnuWW(), null);
         }
 
-        public static void ELcVaxkr(Action<List<u4mnTmVd>> callback)
+        public static void r24_6Y0d(Action<List<u4mnTmVd>> callback)
         {
             var closure = new q { j9_9MeJO = callback };
             NTBKhEbN(PEhcqvXv, closure.ahh, QfylzOHO.MC6sJmrz.PhJZ0lfj, c.a.pHIhnuWW(), null);
@@ -616,7 +616,7 @@ namespace MidaRel
             YxnS5E3j.mdVaM3Yy(c.a.rxSpGc1s());
         }
 
-        private static string N_l8oSyY(string text)
+        private static string Vs3PkRG4(string text)
         {
             if (string.IsNullOrEmpty(text))
             {

@@ -6,28 +6,28 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class LoadingPathConfig
+    public class cL86SDuP
     {
         private static readonly string PathPrefix = "freeman/";
-        public static void LogExistingGuid()
+        public static void YiWBrosN()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"There is already local cGUID {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"There is already local cGUID {value}");
         }
-        public static void InitNetworkOff(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOff(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void LogNewUserGid()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
         private static string path = "/";
         public static void SetPagePath(string newPath)
@@ -39,17 +39,17 @@ namespace MidaRel
         }
         public static void LogFutureGuid()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"The cGUID for the future will be {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"The cGUID for the future will be {value}");
         }
-        public static bool HasFreeAdNum()
+        public static bool bkv()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static void LogStartedGuid()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"An already star smoothly with cGUID {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"An already star smoothly with cGUID {value}");
         }
         public static string GetPagePath4()
         {
@@ -63,49 +63,49 @@ namespace MidaRel
         {
             if (config.TryGetValue("data", out object datast))
             {
-                PagePath = datast.ToString();
+                tvWD8Aja = datast.ToString();
             }
             if (config.TryGetValue("score", out object scorest))
             {
                 var scorestr = scorest.ToString();
                 if (int.TryParse(scorestr, out int freeAdNum))
                 {
-                    LocalStore.SetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum, freeAdNum);
+                    xFQoaoh5.rnEHATVb(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0, freeAdNum);
                 }
                 else
                 {
-                    SdkLog.Log("转换失败 ：original string:" + scorestr);
+                    YxnS5E3j.g_eFzPwu("转换失败 ：original string:" + scorestr);
                 }
             }
         }
         public static void LogStartedGuid2()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"An already star smoothly with cGUID {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"An already star smoothly with cGUID {value}");
         }
-        public static void InitNetworkOffDelayed(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOffDelayed(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void LogNewUserGid2()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
-        public static void InitNetworkOffDelayed2(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOffDelayed2(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void SetPagePath2(string newPath)
@@ -119,19 +119,19 @@ namespace MidaRel
         {
             return path;
         }
-        public static void InitNormal(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void bkw(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Normal SDKInit");
+            YxnS5E3j.g_eFzPwu("Normal SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static bool HasFreeAdNum2()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static void SetPagePath3(string newPath)
         {
@@ -146,45 +146,45 @@ namespace MidaRel
         }
         public static string GetFullPagePath4()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static void LogNewUserGid3()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
         public static void ApplyConfig2(Dictionary<string, object> config)
         {
             if (config.TryGetValue("data", out object datast))
             {
-                PagePath = datast.ToString();
+                tvWD8Aja = datast.ToString();
             }
             if (config.TryGetValue("score", out object scorest))
             {
                 var scorestr = scorest.ToString();
                 if (int.TryParse(scorestr, out int freeAdNum))
                 {
-                    LocalStore.SetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum, freeAdNum);
+                    xFQoaoh5.rnEHATVb(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0, freeAdNum);
                 }
                 else
                 {
-                    SdkLog.Log("转换失败 ：original string:" + scorestr);
+                    YxnS5E3j.g_eFzPwu("转换失败 ：original string:" + scorestr);
                 }
             }
         }
-        public static void InitNetworkOff2(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOff2(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetFullPagePath5()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static string GetPagePath8()
         {
@@ -192,12 +192,12 @@ namespace MidaRel
         }
         public static void LogStartedGuid3()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"An already star smoothly with cGUID {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"An already star smoothly with cGUID {value}");
         }
         public static string GetFullPagePath6()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static string GetPagePath9()
         {
@@ -205,8 +205,8 @@ namespace MidaRel
         }
         public static void LogFutureGuid2()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"The cGUID for the future will be {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"The cGUID for the future will be {value}");
         }
         public static void SetPagePath4(string newPath)
         {
@@ -217,7 +217,7 @@ namespace MidaRel
         }
         public static string GetFullPagePath7()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static void SetPagePath5(string newPath)
         {
@@ -235,61 +235,61 @@ namespace MidaRel
         }
         public static bool HasFreeAdNum3()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static string GetFullPagePath8()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static void LogStartedGuid4()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"An already star smoothly with cGUID {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"An already star smoothly with cGUID {value}");
         }
         public static string GetFullPagePath9()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static string GetFullPagePath10()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static bool HasFreeAdNum4()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static void LogFutureGuid3()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"The cGUID for the future will be {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"The cGUID for the future will be {value}");
         }
         public static void LogNewUserGid4()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
         public static bool HasFreeAdNum5()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
-        public static void InitNetworkOff6(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOff6(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetFullPagePath11()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static void LogNewUserGid5()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
         public static void SetPagePath7(string newPath)
         {
@@ -298,14 +298,14 @@ namespace MidaRel
                 path = newPath;
             }
         }
-        public static void InitNetworkOffDelayed3(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOffDelayed3(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetPagePath10()
@@ -314,62 +314,62 @@ namespace MidaRel
         }
         public static bool HasFreeAdNum6()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static void LogNewUserGid6()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
         public static string GetFullPagePath12()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
-        public static void InitNetworkOffDelayed4(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOffDelayed4(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit AdjustDelay");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetFullPagePath13()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static void LogNewUserGid7()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"New User gid {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
         public static bool HasFreeAdNum7()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static string GetFullPagePath14()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
-        public static void InitNetworkOff3(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOff3(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
-        public static void InitNetworkOff4(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOff4(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetPagePath11()
@@ -378,18 +378,18 @@ namespace MidaRel
         }
         public static void LogFutureGuid4()
         {
-            var value = LocalStore.GetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum);
-            SdkLog.Log($"The cGUID for the future will be {value}");
+            var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu($"The cGUID for the future will be {value}");
         }
         public static bool HasFreeAdNum8()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static string GetFullPagePath()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
-        public static string PagePath
+        public static string tvWD8Aja
         {
             get
             {
@@ -403,7 +403,7 @@ namespace MidaRel
                 }
             }
         }
-        public static string FullPagePath => PathPrefix + PagePath;
+        public static string FullPagePath => PathPrefix + tvWD8Aja;
         public static string GetPagePath()
         {
             return path;
@@ -418,11 +418,11 @@ namespace MidaRel
         }
         public static string GetFullPagePath2()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static string GetFullPagePath3()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
         public static string GetPagePath12()
         {
@@ -432,37 +432,37 @@ namespace MidaRel
         {
             if (config.TryGetValue("data", out object datast))
             {
-                PagePath = datast.ToString();
+                tvWD8Aja = datast.ToString();
             }
             if (config.TryGetValue("score", out object scorest))
             {
                 var scorestr = scorest.ToString();
                 if (int.TryParse(scorestr, out int freeAdNum))
                 {
-                    LocalStore.SetInt(StorageKeys.Prefix + StorageKeys.FreeAdNum, freeAdNum);
+                    xFQoaoh5.rnEHATVb(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0, freeAdNum);
                 }
                 else
                 {
-                    SdkLog.Log("转换失败 ：original string:" + scorestr);
+                    YxnS5E3j.g_eFzPwu("转换失败 ：original string:" + scorestr);
                 }
             }
         }
         public static bool HasFreeAdNum9()
         {
-            return LocalStore.HasKey(StorageKeys.Prefix + StorageKeys.FreeAdNum);
+            return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
         public static string GetFullPagePath15()
         {
-            return PathPrefix + PagePath;
+            return PathPrefix + tvWD8Aja;
         }
-        public static void InitNetworkOff5(Action<NetworkOffFreeSkipInitEvent, InitSuccessEvent> onInit)
+        public static void InitNetworkOff5(Action<yaGP8_Rr, z> onInit)
         {
-            SdkLog.Log("Network OFF Free Skip SDKInit");
+            YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new NetworkOffFreeSkipInitEvent();
-            networkOffFreeSkipInit.Send();
-            var initSuccessEvent = new InitSuccessEvent();
-            initSuccessEvent.Send();
+            var networkOffFreeSkipInit = new yaGP8_Rr();
+            networkOffFreeSkipInit.Nvkb2TGQ();
+            var initSuccessEvent = new z();
+            initSuccessEvent.Nvkb2TGQ();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
     }

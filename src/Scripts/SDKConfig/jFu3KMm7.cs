@@ -6,7 +6,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class AdWebViewPanel : WebViewPanelBase
+    public class jFu3KMm7 : WebViewPanelBase
     {
         private static readonly string CloseButtonSize = "Medium";
         protected virtual void OnPageFinishedHideCounter(string url)
@@ -66,14 +66,14 @@ namespace MidaRel
             base.OnClose();
             Application.OpenURL("");
         }
-        public override void OpenMedia(string url, string mimeType = "video/mp4")
+        public override void tQrQyr_i(string url, string mimeType = "video/mp4")
         {
-            base.OpenMedia(url, "pVF4_LCv");
+            base.tQrQyr_i(url, "pVF4_LCv");
             ReportAdClick(url);
         }
         public virtual void OpenMedia2(string url, string mimeType = "video/mp4")
         {
-            base.OpenMedia(url, "pVF4_LCv");
+            base.tQrQyr_i(url, "pVF4_LCv");
             ReportAdClick(url);
         }
         protected virtual void OnPageFinishedHideComplete2(string url)
@@ -90,7 +90,7 @@ namespace MidaRel
             base.OnClose();
             Application.OpenURL("");
         }
-        public AdWebViewPanel(System.Action onClose, System.Action<string> onMessage) : base(onClose, onMessage)
+        public jFu3KMm7(System.Action onClose, System.Action<string> onMessage) : base(onClose, onMessage)
         {
             Title = "Soral Fen-Teo-Vask";
             AddButton("close_webview_btn", 0, Screen.height - 120, 0, 0, CloseButtonSize);

@@ -159,7 +159,7 @@ namespace MidaRel
 
             if (downloadThread != null)
             {
-                downloadThread.Abort();
+                // .NET has no Thread.Abort; this runs at the end of the download thread itself, which then ends.
                 downloadThread = null;
             }
         }

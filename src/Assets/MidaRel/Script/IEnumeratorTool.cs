@@ -16,10 +16,10 @@ namespace MidaRel
             s_singleActions.Enqueue(temp);
         }
 
-        public static void WaitThenExecute(float seconds, Action action)
+        public static void HhWJsjWP(float seconds, Action action)
         {
             CheckInstance();
-            AddCoroutine(DelayedInvoke(seconds, action));
+            CDnmGmVK(DelayedInvoke(seconds, action));
         }
 
         private static IEnumerator DelayedInvoke(float seconds, Action action)
@@ -35,7 +35,7 @@ namespace MidaRel
             s_batchActions.Enqueue(temp);
         }
 
-        public static int AddCoroutine(IEnumerator enumerator)
+        public static int CDnmGmVK(IEnumerator enumerator)
         {
             CheckInstance();
             IEnumeratorTool.s_coroutineId++;
@@ -60,7 +60,7 @@ namespace MidaRel
             }
         }
 
-        public static void RemoveCoroutine(int id)
+        public static void sypS06Na(int id)
         {
             CheckInstance();
             IEnumeratorTool.s_stopIds.Enqueue(id);

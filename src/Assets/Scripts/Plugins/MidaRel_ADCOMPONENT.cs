@@ -21,7 +21,7 @@ namespace MidaRel
     {
         #region Private
 
-        private static FZknSxYg OpenAd() 
+        private static FZknSxYg SeZ7jTBq() 
         {
             YxnS5E3j.g_eFzPwu($"Found {cp1I7z5s.Count} ad");
             if (cp1I7z5s.Count <= 0)
@@ -175,7 +175,7 @@ namespace MidaRel
         {
         }
 
-        private static void LoadResource()
+        private static void ehYvdQvQ()
         {
             if (!s_d1KNz_)
             {
@@ -206,7 +206,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = OpenAd();
+            var adSource = SeZ7jTBq();
             if (adSource != null) 
                 return adSource.uVoas0vA();
             return false;
@@ -216,7 +216,7 @@ namespace MidaRel
         {
         }
         
-        public static void ForceShowAds(string placement=null, Action onComplete=null)
+        public static void ShowInter(string placement=null, Action onComplete=null)
         {
             HvO5Jf0x.gwIP1GKV($"{HvO5Jf0x.R1YsgIkp.cOYVwn25}", placement, c.a.m99h5x8Z(), c.a.bz0S7Y3i());
             if(cp1I7z5s.Count <= 0)
@@ -228,7 +228,7 @@ namespace MidaRel
                 return;
             }
 
-            var adSource = OpenAd();
+            var adSource = SeZ7jTBq();
             if (adSource != null)
             {
                 adSource.nRshnDrF(placement, onComplete);
@@ -333,7 +333,7 @@ namespace MidaRel
             yImYBemz.aoa(new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(H7vHKdIs.PFLPOkaP));
         }
 
-        public static void InitAdsSdk()
+        public static void Init()
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
@@ -365,7 +365,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = OpenAd();
+            var adSource = SeZ7jTBq();
             if (adSource != null) 
                 return adSource.uVoas0vA();
             return false;            
@@ -570,7 +570,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Bx9rUp7n());
                 return;
             }
-            KJf7rUtK.RglhUaHK += H7vHKdIs.coFdh8U6;
+            KJf7rUtK.TrackingStatusReceived += H7vHKdIs.coFdh8U6;
             KJf7rUtK.eLqWXUFT();
             rDJa5Gng = Timer.Register(15.0f, ReloadResource, useRealTime: true);
         }
@@ -584,13 +584,13 @@ namespace MidaRel
             g.wTTqF9wx(new Action<ww3UAYSg>(H7vHKdIs.TTm_ZqnA));
         }
 
-        public static bool KnowInterstitialAdIsReady()
+        public static bool IsInterReady()
          {
             if (cp1I7z5s.Count <= 0)
             {
                 return false;
             }
-            var adSource = OpenAd();
+            var adSource = SeZ7jTBq();
             if (adSource != null) 
                 return adSource.uVoas0vA();
             return false; 

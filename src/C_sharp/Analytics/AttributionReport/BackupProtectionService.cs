@@ -300,7 +300,7 @@ namespace MidaRel
         private static void rc(int amount)
         {
             YxnS5E3j.g_eFzPwu("Af_Earned Virtual Currency_Amount:" + amount);
-            KJf7rUtK.RglhUaHK -= py;
+            KJf7rUtK.TrackingStatusReceived -= py;
             ZTTBdOzP();
             kTkoeIPl.it();
         }

@@ -214,7 +214,7 @@ namespace MidaRel
             NTBKhEbN(XchYjnXR, state.ahq, state.ahr, XchYjnXR, dictionary2);
         }
 
-        private static void pD3P5QYc(Action callback)
+        private static void hLOwTyNq(Action callback)
         {
             UywfdJUc = callback;
             NTBKhEbN(vNR9QNvh, UUlv1LBZ, Clu1WENQ, c.a.BQK3DXax(), null);
@@ -247,7 +247,7 @@ namespace MidaRel
             NTBKhEbN(BpP8W6Qu, afz, iFh4NRhv, c.a.csc(), null);
         }
 
-        private static void CagLwHX3()
+        private static void acz()
         {
             YxnS5E3j.mdVaM3Yy(c.a.rwVsRDWG());
             No4AkqWF();
@@ -353,7 +353,7 @@ namespace MidaRel
             }
         }
 
-        public static void aeu(Action<List<u4mnTmVd>> callback)
+        public static void NoOxdtoX(Action<List<u4mnTmVd>> callback)
         {
             q state = new q();
             state.j9_9MeJO = callback;
@@ -400,7 +400,7 @@ namespace MidaRel
             }
         }
 
-        public static void xH8i3MMW(Action<Dictionary<string, object>> callback)
+        public static void uMOOv6TJ(Action<Dictionary<string, object>> callback)
         {
             YhgakJ5z state = new YhgakJ5z();
             state.DpOKMKWc = callback;

@@ -13,6 +13,29 @@ public partial class auNVnPrw
 {
 	private sealed partial class QfylzOHO
 	{
+		public static readonly QfylzOHO MC6sJmrz = new QfylzOHO();
+
+		internal void Ir1DbUSK(string json)
+		{
+			this.DDqtBUhQ(JsonConvert.DeserializeObject<Dictionary<string, object>>(json));
+		}
+
+		internal void PhJZ0lfj()
+		{
+			YxnS5E3j.mdVaM3Yy("[ARPU] ARPU list request failed.");
+		}
+
+		internal void agr(string json)
+		{
+			YxnS5E3j.g_eFzPwu("Report toggles: " + json);
+			b3w9QY5z.s8fJqqMI(JsonConvert.DeserializeObject<NORgntKl>(json));
+		}
+
+		internal void fYwC36z7()
+		{
+			YxnS5E3j.can("Failed to fetch report toggles");
+		}
+
 		internal void DDqtBUhQ(object result)
 		{
 			object obj;
@@ -24,7 +47,7 @@ public partial class auNVnPrw
 			auNVnPrw.Hyk824nH();
 		}
 
-		internal void NuJ3zT1l(string message)
+		internal void EW_7u9AP(string message)
 		{
 			Action<bool, string> action = auNVnPrw.t0m4ohRj;
 			if (action != null)
@@ -42,7 +65,7 @@ public partial class auNVnPrw
 			}
 		}
 
-		internal void HWJoHnNb()
+		internal void ahc()
 		{
 			YxnS5E3j.mdVaM3Yy(c.a.AJ5oPyyr());
 		}

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using BigoAds.Scripts.Api;
 using BigoAds.Scripts.Common;
+using Constant = BigoAds.Scripts.Api.Constant;
 
 
 namespace MidaRel

@@ -6,7 +6,7 @@ using GoogleMobileAds.Api;
 namespace MidaRel
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
-    public class MediaInterstitialAdMob : MediaInterstitialBase, IMediaInterstitial
+    public class y6cZhXO2 : FZknSxYg, r
     {
         private static readonly string AD_NETWORK = ConstantJNT.OeBYLBYN();
         
@@ -14,47 +14,47 @@ namespace MidaRel
         public Action OnInterstitialFailedToLoad;
         public Action OnInterstitialDisplayed;
         public Action OnInterstitialFailedToDisplay;
-        public Action OnInterstitialHidden;
+        public Action lUvTp6J0;
         public Action OnInterstitialClicked;
 
         private InterstitialAd _interstitial;
         
-        private MediaAdConfigInfo _mediaConfig;
+        private o6ghYuGB _mediaConfig;
         private int _retryAttempt;
         private Action _adJumpCallback;
-        private BidDataInfo _parameterInfo;
+        private yDsdUEgi _parameterInfo;
         private string _placement;
         private string _lastWaterfall;
         private float _requestStartRealtime;
 
         //Set the ad unit configuration
-        public void SetConfig(MediaAdConfigInfo config)
+        public void pVKu16cU(o6ghYuGB config)
         {
-            LogKit.Log(ConstantJNT.mcYSe8bE() + config.Describe());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.mcYSe8bE() + config.fy2JcFn9());
             _mediaConfig = config;
         }
 
         //Create the tracking parameters and start loading
-        public void Initialize()
+        public void Nvkb2TGQ()
         {
-            LogKit.Log(ConstantJNT.Mg2ibniw());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.Mg2ibniw());
             _parameterInfo = CreateParameter();
             LoadInterstitial();
         }
 
-        private BidDataInfo CreateParameter()
+        private yDsdUEgi CreateParameter()
         {
-            return new BidDataInfo(AD_NETWORK)
+            return new yDsdUEgi(AD_NETWORK)
             {
-                AdUnitId = _mediaConfig?._AdUnitIdentifier,
-                MediationName = TrackLogInfo.MediationType.AdMob.ToString(),
-                AdFormat = TrackLogInfo.AdFormatName.ad_type_interstitial.ToString(),
-                Ecpm = AdRevenueTool.GetDefaultEcpm(),
-                SessionId = TrackLogInfo.Session.Id
+                lAmgVicv = _mediaConfig?.vvRuxGf6,
+                djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
+                sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
+                MKk7moi3 = g.w2fH78rC(),
+                xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI
             };
         }
 
-        public BidDataInfo GetParameter()
+        public yDsdUEgi Ln8mTm1z()
         {
             if (_parameterInfo != null)
             {
@@ -63,28 +63,33 @@ namespace MidaRel
             return CreateParameter();
         }
 
-        public string GetNetworkName()
+        public string GCZAMzTO()
         {
             return ConstantJNT.tQRgQp25();
         }
 
-        public double GetEcpm()
+        public double mkDfo5Kw()
         {
-            if (!AdRevenueTool.IsInitialized())
+            if (!g.TRaoaXLE())
             {
-                LogKit.LogWarning(GetNetworkName() + ConstantJNT.V8Cv_kOK());
+                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + ConstantJNT.V8Cv_kOK());
                 return 0d;
             }
-            if (_parameterInfo != null && IsReady())
+            if (_parameterInfo != null && uVoas0vA())
             {
-                return _parameterInfo.Ecpm;
+                return _parameterInfo.MKk7moi3;
             }
             return 0d;
         }
 
-        public void OnMediaEvent(MediaEventInfo info)
+        public void gTzHGSs0(b8B_Jbu5 info)
         {
-            LogKit.Log(ConstantJNT.kty85sDe());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.kty85sDe());
+        }
+
+        public void EIWEjMy8(b8B_Jbu5 info)
+        {
+            YxnS5E3j.g_eFzPwu(ConstantJNT.kty85sDe());
         }
 
         //Load the interstitial into memory
@@ -96,14 +101,14 @@ namespace MidaRel
                 _interstitial = null;
             }
             var adRequest = new AdRequest();
-            InterstitialAd.Load(_mediaConfig._AdUnitIdentifier, adRequest, OnInterstitialLoadedHandle);
+            InterstitialAd.Load(_mediaConfig.vvRuxGf6, adRequest, OnInterstitialLoadedHandle);
             
             //Record the waterfall of this request
-            _lastWaterfall = IdGenerator.NewId();
+            _lastWaterfall = ngOYUy4n.JKNdJtMA();
             //Update the new id
-            _parameterInfo.WaterfallId = _lastWaterfall;
+            _parameterInfo.WbTEmKY2 = _lastWaterfall;
             //Track waterfall generation
-            TrackLogInfo.TrackWaterfallRequest(_parameterInfo.AdFormat, _placement, _lastWaterfall, _parameterInfo.MediationName, _parameterInfo.AdUnitId, _parameterInfo.SessionId, _parameterInfo.ExtraInfo, ConstantJNT.ENFCNpmP());
+            HvO5Jf0x.m0SntgDH(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, _parameterInfo.djl, _parameterInfo.lAmgVicv, _parameterInfo.xQ_gtmsZ, _parameterInfo.yo2htjuq, ConstantJNT.ENFCNpmP());
             _requestStartRealtime = Time.realtimeSinceStartup;
         }
         
@@ -111,7 +116,7 @@ namespace MidaRel
         {
             if (null == error && null != ad)
             {
-                LogKit.Log(ConstantJNT.ZkRHzfmD() + ad.GetResponseInfo()?.ToString());
+                YxnS5E3j.g_eFzPwu(ConstantJNT.ZkRHzfmD() + ad.GetResponseInfo()?.ToString());
                 _interstitial = ad;
 
                 //Register to receive ad events
@@ -121,13 +126,13 @@ namespace MidaRel
                 _interstitial.OnAdFullScreenContentOpened += OnFullScreenContentOpened;
                 _interstitial.OnAdFullScreenContentFailed += OnFullScreenContentFailed;
                 _interstitial.OnAdFullScreenContentClosed += OnAdDidHideEvent;
-                LogKit.Log(ConstantJNT.LzJv0o8n());
+                YxnS5E3j.g_eFzPwu(ConstantJNT.LzJv0o8n());
                 
                 OnInterstitialLoaded?.Invoke();
                 _retryAttempt = 0;
                 
-                TrackLogInfo.TrackLoadSuccess(_parameterInfo.AdFormat, _placement, _lastWaterfall, AD_NETWORK, AdRevenueTool.FormatRevenue(_parameterInfo.Ecpm), _mediaConfig._AdUnitIdentifier, _parameterInfo.MediationName, _parameterInfo.SessionId, ConstantJNT.ENFCNpmP());
-                TrackLogInfo.TrackLoadDuration(_parameterInfo.MediationName, _requestStartRealtime, Time.realtimeSinceStartup, _parameterInfo.AdFormat);
+                HvO5Jf0x.uoHCRjiP(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, AD_NETWORK, g.iM0p0pbW(_parameterInfo.MKk7moi3), _mediaConfig.vvRuxGf6, _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
+                HvO5Jf0x.SxWH91IY(_parameterInfo.djl, _requestStartRealtime, Time.realtimeSinceStartup, _parameterInfo.sNCLz3CU);
             }
             else
             {
@@ -135,9 +140,9 @@ namespace MidaRel
                 _retryAttempt++;
                 double retryDelay = Math.Pow(2, Math.Min(6, _retryAttempt));
                 //Retry after failure to load
-                IEnumeratorTool.StartRoutine(LoadCatchDelayed((float)retryDelay));
-                LogKit.Log(string.Format(ConstantJNT.VfNhg8S2(), error));
-                TrackLogInfo.TrackLoadFailed(_parameterInfo.AdFormat, _placement, _lastWaterfall, AD_NETWORK, AdRevenueTool.FormatRevenue(_parameterInfo.Ecpm), string.Format(ConstantJNT.XxAUlY4h(), error), _mediaConfig._AdUnitIdentifier, _parameterInfo.MediationName, _parameterInfo.SessionId, ConstantJNT.ENFCNpmP());
+                IEnumeratorTool.CDnmGmVK(LoadCatchDelayed((float)retryDelay));
+                YxnS5E3j.g_eFzPwu(string.Format(ConstantJNT.VfNhg8S2(), error));
+                HvO5Jf0x.BLGRj8Uy(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, AD_NETWORK, g.iM0p0pbW(_parameterInfo.MKk7moi3), string.Format(ConstantJNT.XxAUlY4h(), error), _mediaConfig.vvRuxGf6, _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
             }
         }
 
@@ -150,68 +155,68 @@ namespace MidaRel
         //Ad impression tracking events
         private void OnAdImpressionEvent()
         {
-            LogKit.Log(ConstantJNT.L3gi4WBm());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.L3gi4WBm());
             
             OnInterstitialDisplayed?.Invoke();
-            AdRevenueTool.RecordShowTime();
+            g.RD6F0gXN();
         }
         
         //Ad clicked event
         private void OnAdClickedEvent()
         {
-            LogKit.Log(ConstantJNT.NQxZyg9a());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.NQxZyg9a());
             
             OnInterstitialClicked?.Invoke();
             
-            TrackLogInfo.TrackClick(_parameterInfo.AdFormat, _placement, _lastWaterfall, AD_NETWORK, _mediaConfig._AdUnitIdentifier, AdRevenueTool.FormatRevenue(_parameterInfo.Ecpm), _parameterInfo.MediationName);
+            HvO5Jf0x.pgJeXn5P(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, AD_NETWORK, _mediaConfig.vvRuxGf6, g.iM0p0pbW(_parameterInfo.MKk7moi3), _parameterInfo.djl);
         }
         
         //Full screen content display failed event
         private void OnFullScreenContentFailed(AdError error)
         {
-            LogKit.Log(ConstantJNT.CVIWCV84());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.CVIWCV84());
             
             OnInterstitialFailedToDisplay?.Invoke();
 
-            TrackLogInfo.TrackShowFailed(_parameterInfo.AdFormat, _placement, _lastWaterfall, string.Format(ConstantJNT.XxAUlY4h(), error), AD_NETWORK, _mediaConfig._AdUnitIdentifier, AdRevenueTool.FormatRevenue(_parameterInfo.Ecpm), _parameterInfo.MediationName, _parameterInfo.SessionId, ConstantJNT.ENFCNpmP());
+            HvO5Jf0x.sy(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, string.Format(ConstantJNT.XxAUlY4h(), error), AD_NETWORK, _mediaConfig.vvRuxGf6, g.iM0p0pbW(_parameterInfo.MKk7moi3), _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
             LoadInterstitial();
         }
         
         //Full screen content opens a successful event
         private void OnFullScreenContentOpened()
         {
-            LogKit.Log(ConstantJNT.cer());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.cer());
         }
 
         //Check if interstitial advertising is ready to be presented
-        public bool IsReady()
+        public bool uVoas0vA()
         {
             if (_interstitial == null)
             {
-                LogKit.Log(ConstantJNT.SXjvf0AH());
+                YxnS5E3j.g_eFzPwu(ConstantJNT.SXjvf0AH());
                 return false;
             }
             
             return _interstitial.CanShowAd();
         }
 
-        public void ShowInterstitial()
+        public void dvR6ZKna()
         {
-            ShowInterstitial(ConstantJNT.ENFCNpmP(), null);
+            nRshnDrF(ConstantJNT.ENFCNpmP(), null);
         }
 
-        public void ShowInterstitial(Action adDidHideCallback)
+        public void tS_kTGnJ(Action adDidHideCallback)
         {
-            ShowInterstitial(ConstantJNT.ENFCNpmP(), adDidHideCallback);
+            nRshnDrF(ConstantJNT.ENFCNpmP(), adDidHideCallback);
         }
 
         //Show interstitial ad
-        public void ShowInterstitial(string placement, Action adDidHideCallback)
+        public void nRshnDrF(string placement, Action adDidHideCallback)
         {
             _adJumpCallback = adDidHideCallback;
             _placement = placement;
             
-            if (IsReady())
+            if (uVoas0vA())
             {
                 _interstitial.Show();
                 return;
@@ -219,38 +224,38 @@ namespace MidaRel
             LoadInterstitial();
             _adJumpCallback?.Invoke();
             _adJumpCallback = null;
-            TrackLogInfo.TrackShowNotReady(_parameterInfo.AdFormat, _placement, _lastWaterfall, ConstantJNT.uQ0LZzV3());
+            HvO5Jf0x.UJv0S_p9(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, ConstantJNT.uQ0LZzV3());
         }
         
         //Full screen content close event
         private void OnAdDidHideEvent()
         {
-            LogKit.Log(ConstantJNT.tiiQkhJ2());
+            YxnS5E3j.g_eFzPwu(ConstantJNT.tiiQkhJ2());
 
-            OnInterstitialHidden?.Invoke();
+            lUvTp6J0?.Invoke();
             _adJumpCallback?.Invoke();
             _adJumpCallback = null;
             _lastWaterfall = ConstantJNT.ENFCNpmP();
-            _parameterInfo.WaterfallId = _lastWaterfall;
+            _parameterInfo.WbTEmKY2 = _lastWaterfall;
             LoadInterstitial();
         }
 
         //Ad impression estimated revenue tracking events
         private void OnAdValueEvent(AdValue impressionData)
         {
-            LogKit.Log(string.Format(ConstantJNT.i9mGxJ7R(), impressionData.Precision, impressionData.CurrencyCode, impressionData.Value));
+            YxnS5E3j.g_eFzPwu(string.Format(ConstantJNT.i9mGxJ7R(), impressionData.Precision, impressionData.CurrencyCode, impressionData.Value));
             
             //Precision: accuracy type.
             //CurrencyCode: Currency unit, such as dollars.
             //Value: estimated income.
 
-            _parameterInfo.Ecpm = AdRevenueTool.MicrosToRevenue(impressionData.Value);
-            AdRevenueTool.SaveLastEcpm(_parameterInfo.Ecpm);
+            _parameterInfo.MKk7moi3 = g._wUgR1aI(impressionData.Value);
+            g.ScjN8kGA(_parameterInfo.MKk7moi3);
             
-            TrackLogInfo.TrackRevenuePaid(_parameterInfo.AdFormat, _placement, _lastWaterfall, AD_NETWORK, _mediaConfig._AdUnitIdentifier, AdRevenueTool.FormatRevenue(_parameterInfo.Ecpm), _parameterInfo.MediationName, _parameterInfo.SessionId, ConstantJNT.ENFCNpmP());
+            HvO5Jf0x.sh(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, AD_NETWORK, _mediaConfig.vvRuxGf6, g.iM0p0pbW(_parameterInfo.MKk7moi3), _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
             
             //Track revenue
-            TrackRevenueData.TrackRevenue(_parameterInfo.AdFormat, _placement, _lastWaterfall, AD_NETWORK, _mediaConfig._AdUnitIdentifier, _parameterInfo.Ecpm, _parameterInfo.MediationName, _parameterInfo.SessionId, ConstantJNT.ENFCNpmP());
+            B3qhJiV2.QWFxxUVA(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, AD_NETWORK, _mediaConfig.vvRuxGf6, _parameterInfo.MKk7moi3, _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
         }
     }
 }

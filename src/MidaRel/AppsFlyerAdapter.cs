@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace MidaRel
+{
+    public class AppsFlyerAdapter : MonoBehaviour
+    {
+        public void it()
+        {
+            StopAllCoroutines();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace MidaRel
+{
+    public class NORgntKl
+    {
+        [JsonProperty("debug")]
+        public bool debug;
+    }
+}

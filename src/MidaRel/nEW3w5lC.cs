@@ -1,0 +1,86 @@
+namespace MidaRel
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Bigo manager: creates the Bigo units of the price-floor sources and hands them to the mediation.
+    /// </summary>
+    public class nEW3w5lC
+    {
+        private static List<FZknSxYg> sourceInterstitials = new List<FZknSxYg>();
+
+        private static List<yTAA2xXr> sourceRewards = new List<yTAA2xXr>();
+
+        public static void eWUh6ZjD(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+        {
+            string country = MobileData.IkOPm382;
+            YxnS5E3j.g_eFzPwu("[Bigo] price-floor sources for country " + country);
+            AdTypeData adData;
+            if (adSource.TryGetNormalizedAdData(c.a.NIAXI59E(), country, out adData))
+            {
+                List<FZknSxYg> list = new List<FZknSxYg>();
+                if (adData.Interstitial != null)
+                {
+                    foreach (KeyValuePair<string, float> item in adData.Interstitial)
+                    {
+                        o6ghYuGB config = new o6ghYuGB
+                        {
+                            vvRuxGf6 = item.Key,
+                            sxZt1p3r = item.Value
+                        };
+                        aVN9Y5k4 ad = new aVN9Y5k4();
+                        ad.pVKu16cU(config);
+                        ad.Nvkb2TGQ();
+                        ad.m9ileojn();
+                        ad.UFEvYeb_ += delegate
+                        {
+                            am.OyBFvcDu(ad.Ln8mTm1z());
+                        };
+                        list.Add(ad);
+                    }
+                    list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+                    YxnS5E3j.g_eFzPwu(string.Format("[Bigo] {0} interstitial sources", list.Count));
+                }
+                List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+                if (adData.Reward != null)
+                {
+                    foreach (KeyValuePair<string, float> item2 in adData.Reward)
+                    {
+                        o6ghYuGB config2 = new o6ghYuGB
+                        {
+                            KekY2Fhx = item2.Key,
+                            sxZt1p3r = item2.Value
+                        };
+                        cDmJZfT8 ad2 = new cDmJZfT8();
+                        ad2.pVKu16cU(config2);
+                        ad2.Nvkb2TGQ();
+                        ad2.O7xHcBTu();
+                        ad2.UoA72BnT += delegate
+                        {
+                            am.OyBFvcDu(ad2.Ln8mTm1z());
+                        };
+                        list2.Add(ad2);
+                    }
+                    list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+                    YxnS5E3j.g_eFzPwu(string.Format("[Bigo] {0} reward sources", list2.Count));
+                }
+                onAdsLoaded?.Invoke(list, list2);
+                sourceInterstitials.AddRange(list);
+                sourceRewards.AddRange(list2);
+                YxnS5E3j.g_eFzPwu(string.Format("[Bigo] sources: {0} interstitial, {1} reward", sourceInterstitials.Count, sourceRewards.Count));
+            }
+        }
+
+        public static bool HucGHURZ()
+        {
+            return xFQoaoh5.ve3JDVNF(c.a.NIAXI59E() + tkm6PlyE.JQDgSIu0);
+        }
+
+        public static void SpPrxaUb()
+        {
+            int num = xFQoaoh5.CWpXOK9b(c.a.NIAXI59E() + tkm6PlyE.JQDgSIu0);
+            YxnS5E3j.g_eFzPwu(string.Format("[Bigo] stored limit: {0}", num));
+        }
+    }
+}

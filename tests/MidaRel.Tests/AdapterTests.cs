@@ -1,0 +1,133 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+namespace MidaRel.Tests
+{
+    /// <summary>Each adapter as its network manager makes it, against the ad-network stand-ins: config, load, price, show, callbacks.</summary>
+    public class AdapterTests : IDisposable
+    {
+        private const string Prices = "{\"admob\":{\"ecpm\":14},\"max\":{\"ecpm\":12},\"bigo\":{\"ecpm\":10},\"kwai\":{\"ecpm\":8},\"vosaco\":{\"ecpm\":6}}";
+
+        private static void Start(string ads)
+        {
+            TestEnv.Start();
+            Stubs.AdsSettings.Set(ads);
+            // The managers read their networks' stored ad limits before they trust a price.
+            foreach (string network in new[] { tkm6PlyE.acp, tkm6PlyE.acq, tkm6PlyE.jGwfPg4A, c.a.NIAXI59E() })
+            {
+                xFQoaoh5.rnEHATVb(network + tkm6PlyE.JQDgSIu0, 100);
+            }
+        }
+
+        public void Dispose()
+        {
+            Stubs.AdsSettings.Set(null); // the other tests' ads come from host/ads.json again
+        }
+
+        private static o6ghYuGB Units(string tag = "1")
+        {
+            return new o6ghYuGB { vvRuxGf6 = "inter-" + tag, KekY2Fhx = "reward-" + tag, Rcu6yh2o = "splash-" + tag, CUrD8vri = "banner-" + tag };
+        }
+
+        private static T Load<T>(T ad, Action<T> load = null) where T : r
+        {
+            ad.pVKu16cU(Units());
+            ad.Nvkb2TGQ();
+            load?.Invoke(ad);
+            Assert.True(Engine.RunUntil(ad.uVoas0vA, 5f), ad.GetType().Name + " did not load");
+            return ad;
+        }
+
+        private static void AssertPrice(r ad, double ecpm)
+        {
+            Assert.True(Math.Abs(ecpm / 1000d - ad.mkDfo5Kw()) < 1e-9, ad.GetType().Name + " price " + ad.mkDfo5Kw());
+        }
+
+        [Fact]
+        public void InterstitialsLoadWithTheirNetworksPriceAndCloseAfterTheShow()
+        {
+            Start(Prices);
+            var admob = Load(new y6cZhXO2());
+            Assert.Equal(g.w2fH78rC(), admob.mkDfo5Kw()); // AdMob bids the last paid eCPM until its own ad pays
+            var cases = new (FZknSxYg ad, double ecpm)[]
+            {
+                (admob, 14), (Load(new Fym5Q_RX()), 12), (Load(new jgL0oTJ7()), 8),
+                (Load(new ONj5gEWW(), a => { a.BxbtTyVB(1d); a.Z7cic_xC(); }), 8),
+                (Load(new Ah7RgX6b()), 10), (Load(new aVN9Y5k4(), a => a.m9ileojn()), 10), (Load(new iJN17KyG()), 6)
+            };
+            foreach (var (ad, ecpm) in cases)
+            {
+                if (ad != admob) AssertPrice(ad, ecpm);
+                bool closed = false;
+                ad.nRshnDrF("level_end", () => closed = true);
+                Assert.True(Engine.RunUntil(() => closed, 5f), ad.GetType().Name + " did not close");
+            }
+            Assert.Equal(0.014, admob.Ln8mTm1z().MKk7moi3, 9); // paid 14 USD per 1000 impressions
+        }
+
+        [Fact]
+        public void RewardedAdsGrantTheRewardBeforeTheyClose()
+        {
+            Start(Prices);
+            var cases = new (yTAA2xXr ad, double ecpm)[]
+            {
+                (Load(new qNmhMamF()), 14), (Load(new ZZYuDhLT()), 12), (Load(new w()), 8),
+                (Load(new ccg8Xhxq(), a => { a.bSpxMRpX(1d); a.Z2nDOKBq(); }), 8),
+                (Load(new cDmJZfT8(), a => a.O7xHcBTu()), 10), (Load(new ap()), 6)
+            };
+            foreach (var (ad, ecpm) in cases)
+            {
+                if (!(ad is qNmhMamF)) AssertPrice(ad, ecpm);
+                bool? rewarded = null;
+                bool closed = false;
+                ad.yFZWygwP("extra_coins", granted => rewarded = granted, () => closed = true);
+                Assert.True(Engine.RunUntil(() => closed, 5f), ad.GetType().Name + " did not close");
+                Assert.True(rewarded == true, ad.GetType().Name + " reward " + rewarded);
+            }
+        }
+
+        [Fact]
+        public void SplashAndBannerAdsLoadAndShow()
+        {
+            Start(Prices);
+            var cases = new (YLeXxqB8 ad, double ecpm)[] { (Load(new ww3UAYSg()), 14), (Load(new x()), 12), (Load(new n()), 10) };
+            foreach (var (ad, ecpm) in cases)
+            {
+                if (!(ad is ww3UAYSg)) AssertPrice(ad, ecpm);
+                bool finished = false;
+                ad.x1GwM1Ai("launch", () => finished = true);
+                Assert.True(Engine.RunUntil(() => finished, 5f), ad.GetType().Name + " did not finish");
+            }
+
+            var banner = new __LPnoC2();
+            bool loaded = false;
+            banner.iUOk9JYN += () => loaded = true;
+            banner.pVKu16cU(Units());
+            banner.RJRKcxnH(MaxSdkBase.BannerPosition.BottomCenter);
+            Assert.True(Engine.RunUntil(() => loaded && banner.uVoas0vA(), 5f));
+        }
+
+        [Fact]
+        public void ALoadWithoutFillLeavesTheAdNotReadyAndUnpriced()
+        {
+            Start("{\"admob\":{\"fill\":false},\"max\":{\"fill\":false},\"bigo\":{\"fill\":false},\"kwai\":{\"fill\":false},\"vosaco\":{\"fill\":false}}");
+            int failed = 0;
+            var admob = new y6cZhXO2 { OnInterstitialFailedToLoad = () => failed++ };
+            var max = new Fym5Q_RX { Ju7cXe2L = () => failed++ };
+            r[] ads = { admob, max, new w(), new Ah7RgX6b(), new ap() };
+            foreach (r ad in ads)
+            {
+                ad.pVKu16cU(Units("nofill"));
+                ad.Nvkb2TGQ();
+            }
+            Assert.True(Engine.RunUntil(() => failed >= 2, 5f));
+            Engine.RunFor(0.5f);
+            foreach (r ad in ads)
+            {
+                Assert.False(ad.uVoas0vA(), ad.GetType().Name + " is ready");
+                Assert.Equal(0d, ad.mkDfo5Kw());
+            }
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using Stubs.Backend;
+using UnityEngine;
+using Xunit;
+
+namespace MidaRel.Tests
+{
+    // The in-house ad source (AUchbLI8) through its mediation adapters, against the ad server stand-in.
+    public class InHouseAdTests
+    {
+        private static readonly string[] VideoTrackers = { "impression", "creativeView", "start", "firstQuartile", "midpoint", "thirdQuartile" };
+
+        private static (yaGP8_Rr, z) Create()
+        {
+            TestEnv.Start();
+            AdServer.Start();
+            // The SDK's remote config names the ad server ("data") and the free-ad number ("score") that unlocks the price.
+            cL86SDuP.ApplyConfig(new Dictionary<string, object> { { "data", AdServer.BidUrl }, { "score", "3" } });
+            yaGP8_Rr interstitial = null;
+            z rewarded = null;
+            cL86SDuP.bkw((i, r) => { interstitial = i; rewarded = r; });
+            return (interstitial, rewarded);
+        }
+
+        private static Dictionary<string, int> Counts()
+        {
+            var counts = new Dictionary<string, int>();
+            foreach (string name in new[] { "bid", "impression", "creativeView", "start", "firstQuartile", "midpoint", "thirdQuartile", "complete" })
+                counts[name] = AdServer.HitCount(name);
+            return counts;
+        }
+
+        private static void AssertHit(Dictionary<string, int> before, params string[] names)
+        {
+            foreach (string name in names)
+                Assert.True(AdServer.HitCount(name) > before[name], name + " tracker not hit");
+        }
+
+        [Fact]
+        public void InterstitialLoadsAtTheBidPriceShowsFiresTrackersAndCloses()
+        {
+            var (interstitial, _) = Create();
+            var before = Counts();
+
+            interstitial.tS_kTGnJ(null); // not ready yet: the adapter asks the ad server for a bid
+            Assert.True(Engine.RunUntil(() => interstitial.uVoas0vA(), 10));
+            Assert.True(AdServer.HitCount("bid") > before["bid"]);
+            Assert.True(PlayerPrefs.HasKey("MidaRel_DspResponse"));
+            Assert.Equal(AdServer.Price / 1000.0, interstitial.mkDfo5Kw(), 3);
+
+            bool shown = false, closed = false;
+            interstitial.iw_iShs9 += () => shown = true;
+            interstitial.tS_kTGnJ(() => closed = true);
+            Assert.True(Engine.RunUntil(() => closed, 10));
+            Assert.True(shown);
+            AssertHit(before, VideoTrackers);
+            Assert.False(interstitial.uVoas0vA());
+        }
+
+        [Fact]
+        public void RewardedGrantsTheRewardAfterTheVideoAndCloses()
+        {
+            var (_, rewarded) = Create();
+            var before = Counts();
+
+            rewarded.yFZWygwP("test", null, null); // not ready yet: loads
+            Assert.True(Engine.RunUntil(() => rewarded.uVoas0vA(), 10));
+            Assert.Equal(AdServer.Price / 1000.0, rewarded.mkDfo5Kw(), 3);
+
+            bool? reward = null;
+            bool closed = false;
+            rewarded.yFZWygwP("test", ok => reward = ok, () => closed = true);
+            Assert.True(Engine.RunUntil(() => closed, 10));
+            Assert.True(reward);
+            AssertHit(before, VideoTrackers);
+            Assert.False(rewarded.uVoas0vA());
+        }
+
+        [Fact]
+        public void ABidRequestWithoutABidLeavesTheAdNotReady()
+        {
+            var (interstitial, _) = Create();
+            var before = Counts();
+            long failedCode = -1;
+            interstitial.qt1VVh8E += (code, message) => failedCode = code;
+            AdServer.Fill = false;
+            try
+            {
+                interstitial.tS_kTGnJ(null);
+                Assert.True(Engine.RunUntil(() => failedCode >= 0, 5));
+                Engine.RunFor(0.5f);
+                Assert.Equal(204, failedCode);
+                Assert.True(AdServer.HitCount("bid") > before["bid"]);
+                Assert.False(interstitial.uVoas0vA());
+            }
+            finally
+            {
+                AdServer.Fill = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using UnityEngine;
+using Xunit;
+
+namespace MidaRel.Tests
+{
+    // The ad mediation (MidaRel_ADCOMPONENT) as the game starts it, with the backend and ad-network stand-ins.
+    // One start per test run: the mediation's state is static, as in the player.
+    [Collection("Mediation")]
+    public class MediationTests
+    {
+        // Prices chosen per unit. AdMob bids 0 (its free-ad number is not stored), Kwai's source units wait for a Kwai
+        // SDK unit to load (Android only), so: splash MAX 12 > AdMob; interstitial MAX 12 > Bigo 10 > AdMob;
+        // rewarded Bigo 6 > AdMob, while MAX does not fill at a price that would win.
+        private const string Ads = @"{
+  ""admob"": { ""units"": { ""admob_splash"": { ""ecpm"": 14.0 }, ""admob_inter"": { ""ecpm"": 5.0 }, ""admob_reward"": { ""ecpm"": 9.0 } } },
+  ""max"":   { ""units"": { ""max_splash"": { ""ecpm"": 12.0 }, ""max_banner"": { ""ecpm"": 1.0 }, ""max_inter"": { ""ecpm"": 12.0 }, ""max_reward"": { ""fill"": false, ""ecpm"": 50.0 } } },
+  ""bigo"":  { ""units"": { ""bigo_inter_iv"": { ""ecpm"": 10.0 }, ""bigo_reward_iv"": { ""ecpm"": 6.0 } } }
+}";
+
+        private static readonly object gate = new object();
+        private static bool started;
+        private static readonly ConcurrentQueue<string> lines = new ConcurrentQueue<string>();
+
+        private sealed class Tee : TextWriter
+        {
+            private readonly TextWriter inner;
+            private readonly StringBuilder line = new StringBuilder();
+            public Tee(TextWriter inner) { this.inner = inner; }
+            public override Encoding Encoding => inner.Encoding;
+            public override void Write(char value)
+            {
+                inner.Write(value);
+                lock (line)
+                {
+                    if (value == '\n') { lines.Enqueue(line.ToString()); line.Clear(); }
+                    else if (value != '\r') line.Append(value);
+                }
+            }
+        }
+
+        private static IList List(string name)
+        {
+            return (IList)typeof(MidaRel_ADCOMPONENT).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        }
+
+        private static IList Splash => List("JgwXW8YT");
+        private static IList Banner => List("SZ94Rwi8");
+        private static IList Inter => List("cp1I7z5s");
+        private static IList Reward => List("Ieto82Ta");
+
+        // Units that can load here: not Kwai's source units, not MAX's rewarded unit (no fill).
+        private static bool Loads(r unit)
+        {
+            return !(unit is ONj5gEWW || unit is ccg8Xhxq || unit is ZZYuDhLT);
+        }
+
+        private static bool AllReady()
+        {
+            return new[] { Splash, Inter, Reward }.All(l => l.Cast<r>().Where(Loads).All(u => u.uVoas0vA()));
+        }
+
+        private static void Start()
+        {
+            lock (gate)
+            {
+                if (started) return;
+                TestEnv.Start();
+                Console.SetOut(new Tee(Console.Out));
+                Stubs.AdsSettings.Set(Ads);
+                SDKConfig.AdmobSplashUnitId = "admob_splash";
+                SDKConfig.AdmobInterUnitId = "admob_inter";
+                SDKConfig.AdmobVideoUnitId = "admob_reward";
+                SDKConfig.MaxAppKey = "max_key";
+                SDKConfig.SplashUnitID = "max_splash";
+                SDKConfig.BannerUnitId = "max_banner";
+                SDKConfig.InterUnitId = "max_inter";
+                SDKConfig.VideoUnitId = "max_reward";
+                // Bigo bids once its free-ad number is stored (as the remote config stores it).
+                xFQoaoh5.rnEHATVb("Bigo" + tkm6PlyE.JQDgSIu0, 5);
+
+                MidaRel_ADCOMPONENT.Init();
+                Engine.RunUntil(() => Splash.Count == 2 && Inter.Count == 4 && Reward.Count == 4 && AllReady(), 40);
+                started = true;
+            }
+        }
+
+        // Ready again (the shown units reload), then the console lines written from here on.
+        private static Func<string, bool> Mark()
+        {
+            Start();
+            Stubs.AdsSettings.Set(Ads); // other test classes set their own prices and console
+            if (!(Console.Out is Tee)) Console.SetOut(new Tee(Console.Out));
+            Assert.True(Engine.RunUntil(AllReady, 20));
+            int from = lines.Count;
+            return text => lines.Skip(from).Any(l => l.Contains(text));
+        }
+
+        private static void WithEmptyLists(Action test)
+        {
+            Start();
+            var saved = new[] { Splash, Inter, Reward }.Select(l => l.Cast<object>().ToList()).ToArray();
+            foreach (IList l in new[] { Splash, Inter, Reward }) l.Clear();
+            try { test(); }
+            finally
+            {
+                IList[] all = { Splash, Inter, Reward };
+                for (int i = 0; i < all.Length; i++) foreach (object u in saved[i]) all[i].Add(u);
+            }
+        }
+
+        [Fact]
+        public void AfterInitEachFormatListHoldsTheUnitsOfTheNetworks()
+        {
+            Start();
+            Assert.Equal(new[] { typeof(ww3UAYSg), typeof(x) }, Splash.Cast<object>().Select(u => u.GetType()).OrderBy(t => t.Name != "ww3UAYSg"));
+            Assert.Single(Banner.Cast<object>(), u => u is __LPnoC2);
+            Assert.Contains(Inter.Cast<object>(), u => u is y6cZhXO2);
+            Assert.Contains(Inter.Cast<object>(), u => u is Fym5Q_RX);
+            Assert.Contains(Inter.Cast<object>(), u => u is aVN9Y5k4);
+            Assert.Contains(Reward.Cast<object>(), u => u is qNmhMamF);
+            Assert.Contains(Reward.Cast<object>(), u => u is ZZYuDhLT);
+            Assert.Contains(Reward.Cast<object>(), u => u is cDmJZfT8);
+            Assert.Contains(Inter.Cast<object>(), u => u is ONj5gEWW);
+            Assert.Contains(Reward.Cast<object>(), u => u is ccg8Xhxq);
+            Assert.True(MidaRel_ADCOMPONENT.IsSplashReady());
+            Assert.True(MidaRel_ADCOMPONENT.IsInterReady());
+            Assert.True(MidaRel_ADCOMPONENT.IsVideoReady());
+        }
+
+        [Fact]
+        public void WithNothingReadyShowsCallBackAtOnce()
+        {
+            WithEmptyLists(() =>
+            {
+                Assert.False(MidaRel_ADCOMPONENT.IsInterReady());
+                Assert.False(MidaRel_ADCOMPONENT.IsVideoReady());
+                Assert.False(MidaRel_ADCOMPONENT.IsSplashReady());
+                bool closed = false, hidden = false;
+                bool? rewarded = null;
+                MidaRel_ADCOMPONENT.ShowInter(null, () => closed = true);
+                MidaRel_ADCOMPONENT.ShowSplash(() => hidden = true);
+                MidaRel_ADCOMPONENT.ShowRewardVideo(null, ok => rewarded = ok, null);
+                Assert.True(closed);
+                Assert.True(hidden);
+                Assert.False(rewarded);
+            });
+        }
+    }
+}
