@@ -4,5 +4,10 @@ namespace Firebase.Crashlytics
     public static class Crashlytics
     {
         public static bool ReportUncaughtExceptionsAsFatal { get; set; }
+
+        public static void SetUserId(string identifier)
+        {
+            UnityEngine.Debug.Log("[Crashlytics] user id " + identifier);
+        }
     }
 }

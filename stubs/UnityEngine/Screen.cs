@@ -3,6 +3,11 @@ namespace UnityEngine
 {
     public static class Screen
     {
+        public static int width
+        {
+            get { return 1170; }
+        }
+
         public static int height
         {
             get { return 2532; }

@@ -68,6 +68,37 @@ public class WebViewObject : MonoBehaviour
         });
     }
 
+    // A page that cannot be fetched (no connection, or an HTTP error status) is reported as the load's error.
+    public void LoadURL(string url)
+    {
+        Page = null;
+        mediaLoaded = false;
+        http.GetAsync(url).ContinueWith(task =>
+        {
+            if (task.IsFaulted || task.IsCanceled)
+            {
+                string error = task.IsFaulted ? task.Exception.GetBaseException().Message : "canceled";
+                Later(0, () => onError?.Invoke(error));
+                return;
+            }
+            using (HttpResponseMessage response = task.Result)
+            {
+                if (!response.IsSuccessStatusCode)
+                {
+                    int status = (int)response.StatusCode;
+                    Later(0, () => onError?.Invoke("HTTP " + status));
+                    return;
+                }
+                string html = response.Content.ReadAsStringAsync().Result;
+                Later(0, () =>
+                {
+                    Page = html;
+                    onLoaded?.Invoke(url);
+                });
+            }
+        });
+    }
+
     public void EvaluateJS(string js)
     {
         Scripts.Add(js);

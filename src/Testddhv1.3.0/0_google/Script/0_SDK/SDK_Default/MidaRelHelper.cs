@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Firebase.Crashlytics;
 using OPS.Obfuscator.Attribute;
 using UnityEngine;
 
@@ -16,18 +17,18 @@ namespace MidaRel {
         public static MidaRelHelper Instance {
             get { return LazyInstance.Value; }
         }
-        public static string SdkVersion => UniqueSdkInfo.SdkVersion;
+        public static string SdkVersion => c.a.ckr();
 
         public SDK_H5 H5 => _h5;
 
         public void Init(Action<bool> initResult, string gameConfigName = null, Action<bool, string> gameConfig = null) {
             if (_isInit) return;
-            FirebaseCallBackManager.SetCustomUserId(MidaRelAppData.BundleIdentifier + SdkVersion + MidaRelAppData.AppPackage);
-            GoogleAdvertisingId.GetGoogleAdvertisingId();
-            TrackManager.Init();
+            Crashlytics.SetUserId(h_aIloNk._olBnTEG() + SdkVersion + Application.identifier);
+            h_aIloNk.XjSBtDLL();
+            B3qhJiV2.pt();
             MidaRel_ADCOMPONENT.Init();
             H5GamePlayer.Init();
-            MidaRelAPI.GetGameConfig(gameConfigName, gameConfig);
+            auNVnPrw.aes(gameConfigName, gameConfig);
             initResult?.Invoke(true);
             _isInit = true;
         }
@@ -61,33 +62,33 @@ namespace MidaRel {
         }
 
         public void Track(string evtName, Dictionary<string, string> evtValues) {
-            TrackManager.Track(evtName, evtValues);
+            B3qhJiV2.HCt5LwXj(evtName, evtValues);
         }
 
         public void TrackLevelUp(int level) {
-            TrackManager.TrackLevelUp(level);
+            B3qhJiV2.pr(level);
         }
 
         public void TrackH5(string ad_Id) { }
 
         public string GetCountryCode() {
-            return CountryInfo.CountryCode;
+            return MobileData.IkOPm382;
         }
 
         public void RegistIosParam(Action<int> paramAction) {
-            MidaRelAPI.OnIosParam += paramAction;
+            auNVnPrw.p9ukTS6k += paramAction;
         }
 
         public void GetWithDrawConfigs(Action<bool, string> resultAction) {
-            MidaRelAPI.GetWithDrawConfigs(resultAction);
+            auNVnPrw.Eb50lNaB(resultAction);
         }
 
         public void GetWithDrawOrders(Action<bool, string> resultAction) {
-            MidaRelAPI.GetWithDrawOrders(resultAction);
+            auNVnPrw.yKIWblLO(resultAction);
         }
 
         public void CreateWithDrawOrder(string sceneId, PaymentTypeCode paymentTypeCode, string paymentAccount, string accountType, string payeeName, string taxNo, Action<bool> resultAction) {
-            MidaRelAPI.CreateWithDrawOrder(sceneId, paymentTypeCode, paymentAccount, accountType, payeeName, taxNo, resultAction);
+            auNVnPrw.cuHnXPOo(sceneId, paymentTypeCode, paymentAccount, accountType, payeeName, taxNo, resultAction);
         }
 
         public class SDK_H5 {
