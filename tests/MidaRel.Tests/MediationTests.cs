@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -15,18 +16,20 @@ namespace MidaRel.Tests
     [Collection("Mediation")]
     public class MediationTests
     {
-        // Prices chosen per unit. AdMob bids 0 (its free-ad number is not stored), Kwai's source units wait for a Kwai
-        // SDK unit to load (Android only), so: splash MAX 12 > AdMob; interstitial MAX 12 > Bigo 10 > AdMob;
-        // rewarded Bigo 6 > AdMob, while MAX does not fill at a price that would win.
+        // Prices chosen per unit, above any that other test classes pay (AdMob bids its last paid price once its free-ad
+        // number is stored, as other classes store it). Kwai's source units wait for a Kwai SDK unit to load (Android only),
+        // so: splash MAX 30 > AdMob; interstitial MAX 30 > Bigo 25 > AdMob; rewarded Bigo 20 > AdMob, while MAX does not
+        // fill at a price that would win.
         private const string Ads = @"{
   ""admob"": { ""units"": { ""admob_splash"": { ""ecpm"": 14.0 }, ""admob_inter"": { ""ecpm"": 5.0 }, ""admob_reward"": { ""ecpm"": 9.0 } } },
-  ""max"":   { ""units"": { ""max_splash"": { ""ecpm"": 12.0 }, ""max_banner"": { ""ecpm"": 1.0 }, ""max_inter"": { ""ecpm"": 12.0 }, ""max_reward"": { ""fill"": false, ""ecpm"": 50.0 } } },
-  ""bigo"":  { ""units"": { ""bigo_inter_iv"": { ""ecpm"": 10.0 }, ""bigo_reward_iv"": { ""ecpm"": 6.0 } } }
+  ""max"":   { ""units"": { ""max_splash"": { ""ecpm"": 30.0 }, ""max_banner"": { ""ecpm"": 1.0 }, ""max_inter"": { ""ecpm"": 30.0 }, ""max_reward"": { ""fill"": false, ""ecpm"": 50.0 } } },
+  ""bigo"":  { ""units"": { ""bigo_inter_iv"": { ""ecpm"": 25.0 }, ""bigo_reward_iv"": { ""ecpm"": 20.0 } } }
 }";
 
         private static readonly object gate = new object();
         private static bool started;
         private static readonly ConcurrentQueue<string> lines = new ConcurrentQueue<string>();
+        private static TextWriter tee;
 
         private sealed class Tee : TextWriter
         {
@@ -55,10 +58,13 @@ namespace MidaRel.Tests
         private static IList Inter => List("cp1I7z5s");
         private static IList Reward => List("Ieto82Ta");
 
-        // Units that can load here: not Kwai's source units, not MAX's rewarded unit (no fill).
+        // Bigo's price-floor units load once, when the floors come (nEW3w5lC): once shown, they do not reload.
+        private static readonly List<r> shown = new List<r>();
+
+        // Units that can load here: not Kwai's source units, not MAX's rewarded unit (no fill), not a shown Bigo source.
         private static bool Loads(r unit)
         {
-            return !(unit is ONj5gEWW || unit is ccg8Xhxq || unit is ZZYuDhLT);
+            return !(unit is ONj5gEWW || unit is ccg8Xhxq || unit is ZZYuDhLT || shown.Contains(unit));
         }
 
         private static bool AllReady()
@@ -72,8 +78,7 @@ namespace MidaRel.Tests
             {
                 if (started) return;
                 TestEnv.Start();
-                Console.SetOut(new Tee(Console.Out));
-                Stubs.AdsSettings.Set(Ads);
+                Own();
                 SDKConfig.AdmobSplashUnitId = "admob_splash";
                 SDKConfig.AdmobInterUnitId = "admob_inter";
                 SDKConfig.AdmobVideoUnitId = "admob_reward";
@@ -91,12 +96,18 @@ namespace MidaRel.Tests
             }
         }
 
+        // Other test classes set their own prices and console.
+        private static void Own()
+        {
+            Stubs.AdsSettings.Set(Ads);
+            if (Console.Out != tee) { Console.SetOut(new Tee(Console.Out)); tee = Console.Out; }
+        }
+
         // Ready again (the shown units reload), then the console lines written from here on.
         private static Func<string, bool> Mark()
         {
             Start();
-            Stubs.AdsSettings.Set(Ads); // other test classes set their own prices and console
-            if (!(Console.Out is Tee)) Console.SetOut(new Tee(Console.Out));
+            Own();
             Assert.True(Engine.RunUntil(AllReady, 20));
             int from = lines.Count;
             return text => lines.Skip(from).Any(l => l.Contains(text));
@@ -132,6 +143,56 @@ namespace MidaRel.Tests
             Assert.True(MidaRel_ADCOMPONENT.IsSplashReady());
             Assert.True(MidaRel_ADCOMPONENT.IsInterReady());
             Assert.True(MidaRel_ADCOMPONENT.IsVideoReady());
+        }
+
+        [Fact]
+        public void InterstitialAuctionPicksTheHighestPriceAndSendsNotices()
+        {
+            var logged = Mark();
+            Assert.True(MidaRel_ADCOMPONENT.IsInterReady());
+            // MAX 30 wins; Bigo 25 loses and hears the winner's price; the bidders are reported.
+            Assert.True(logged("[Bigo] bigo_inter_iv loss at 25, first price 30"));
+            Assert.True(logged("[AppsFlyer]"));
+            Assert.False(logged("[Bigo] bigo_inter_iv win"));
+        }
+
+        [Fact]
+        public void ShowInterShowsTheWinnerAndCallsItsClose()
+        {
+            var logged = Mark();
+            var max = Inter.OfType<Fym5Q_RX>().Single();
+            bool closed = false;
+            MidaRel_ADCOMPONENT.ShowInter("level_end", () => closed = true);
+            Assert.True(Engine.RunUntil(() => closed, 10));
+            Assert.False(max.uVoas0vA()); // shown, reloading
+            Assert.True(Inter.OfType<aVN9Y5k4>().Single().uVoas0vA()); // the loser was not shown
+        }
+
+        [Fact]
+        public void RewardedShowRewardsTheWinnerAndANetworkThatDoesNotFillNeverWins()
+        {
+            var logged = Mark();
+            bool? rewarded = null;
+            bool closed = false;
+            MidaRel_ADCOMPONENT.ShowRewardVideo("chest", ok => rewarded = rewarded ?? ok, () => closed = true);
+            Assert.True(Engine.RunUntil(() => closed && rewarded != null, 10));
+            Assert.True(rewarded);
+            // Bigo 20 beat AdMob and MAX, whose unit did not fill although its price would have won.
+            Assert.True(logged("[Bigo] bigo_reward_iv win at 20"));
+            Assert.False(Reward.OfType<ZZYuDhLT>().Single().uVoas0vA());
+            shown.Add(Reward.OfType<cDmJZfT8>().Single());
+        }
+
+        [Fact]
+        public void ShowSplashShowsTheWinnerAndCallsHide()
+        {
+            var logged = Mark();
+            var max = Splash.OfType<x>().Single();
+            bool hidden = false;
+            MidaRel_ADCOMPONENT.ShowSplash(() => hidden = true);
+            Assert.True(Engine.RunUntil(() => hidden, 10));
+            Assert.False(max.uVoas0vA()); // the MAX app-open ad won and was shown
+            Assert.True(Splash.OfType<ww3UAYSg>().Single().uVoas0vA());
         }
 
         [Fact]
