@@ -201,5 +201,17 @@ namespace MidaRel.Tests
                 yield return null;
             }
         }
+
+        [Fact]
+        public void ARemoteConfigKeyIsFoundWhateverItsCaseAndSpaces()
+        {
+            var config = new System.Collections.Generic.Dictionary<string, object> { { "Inter Unit", "unit-7" }, { "SCORE", 3 } };
+            Assert.True(config.hENZam9Q("interunit", out object unit));
+            Assert.Equal("unit-7", unit);
+            Assert.True(config.hENZam9Q("score", out object score));
+            Assert.Equal(3, score);
+            Assert.False(config.hENZam9Q("inter_unit", out _));
+            Assert.False(((System.Collections.Generic.Dictionary<string, object>)null).hENZam9Q("score", out _));
+        }
     }
 }
