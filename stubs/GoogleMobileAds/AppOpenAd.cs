@@ -1,25 +1,12 @@
 // Stand-in for GoogleMobileAds.Api.AppOpenAd (Google Mobile Ads Unity plugin): an app-open ad; loads and shows on later frames, paying the eCPM of host/ads.json.
 using System;
-using UnityEngine;
 
 namespace GoogleMobileAds.Api
 {
-    public class AppOpenAd
+    public class AppOpenAd : AdMobFullScreenAd
     {
-        private readonly double ecpm;
-        private readonly ResponseInfo responseInfo = new ResponseInfo();
-        private bool used;
-
-        public event Action<AdValue> OnAdPaid;
-        public event Action OnAdImpressionRecorded;
-        public event Action OnAdClicked;
-        public event Action OnAdFullScreenContentOpened;
-        public event Action OnAdFullScreenContentClosed;
-        public event Action<AdError> OnAdFullScreenContentFailed;
-
-        private AppOpenAd(double ecpm)
+        private AppOpenAd(double ecpm) : base(ecpm)
         {
-            this.ecpm = ecpm;
         }
 
         public static void Load(string adUnitId, AdRequest request, Action<AppOpenAd, LoadAdError> adLoadCallback)
@@ -27,39 +14,9 @@ namespace GoogleMobileAds.Api
             AdMobNetwork.Load(adUnitId, ecpm => new AppOpenAd(ecpm), adLoadCallback);
         }
 
-        public bool CanShowAd()
-        {
-            return !used;
-        }
-
         public void Show()
         {
-            if (used)
-            {
-                Engine.Schedule(() => OnAdFullScreenContentFailed?.Invoke(AdMobNetwork.AlreadyUsed()));
-                return;
-            }
-            used = true;
-            Engine.Schedule(() =>
-            {
-                OnAdFullScreenContentOpened?.Invoke();
-                OnAdImpressionRecorded?.Invoke();
-                OnAdPaid?.Invoke(AdMobNetwork.Paid(ecpm));
-                Engine.Schedule(() =>
-                {
-                    OnAdFullScreenContentClosed?.Invoke();
-                });
-            });
-        }
-
-        public void Destroy()
-        {
-            used = true;
-        }
-
-        public ResponseInfo GetResponseInfo()
-        {
-            return responseInfo;
+            Present(null);
         }
     }
 }

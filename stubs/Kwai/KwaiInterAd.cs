@@ -1,70 +1,7 @@
 // Stand-in for the Kwai Ads Unity SDK: an interstitial ad.
-using System.Globalization;
-using UnityEngine;
-
-public class KwaiInterAd
+public class KwaiInterAd : KwaiAd
 {
-    private readonly string unitId;
-    private readonly IKwaiAdListener listener;
-    private bool ready;
-
-    public KwaiInterAd(string unitId, IKwaiAdListener listener)
+    public KwaiInterAd(string unitId, IKwaiAdListener listener) : base(unitId, listener, false)
     {
-        this.unitId = unitId;
-        this.listener = listener;
-    }
-
-    /// <summary>Loads an ad; a bid floor (eCPM) that parses as a number turns away bids below it.</summary>
-    public void Load(string bidFloor)
-    {
-        ready = false;
-        Engine.Schedule(() =>
-        {
-            double ecpm;
-            double floor;
-            if (!Stubs.AdsSettings.Fills("kwai", unitId, out ecpm))
-            {
-                listener.OnLoadFailed(unitId, 40001, "no fill");
-            }
-            else if (double.TryParse(bidFloor, NumberStyles.Float, CultureInfo.InvariantCulture, out floor) && ecpm < floor)
-            {
-                listener.OnLoadFailed(unitId, 40002, "bid below floor " + bidFloor);
-            }
-            else
-            {
-                ready = true;
-                listener.OnLoaded(unitId, ecpm.ToString(CultureInfo.InvariantCulture));
-            }
-        });
-    }
-
-    public bool IsReady()
-    {
-        return ready;
-    }
-
-    public void Show()
-    {
-        if (!ready)
-        {
-            Engine.Schedule(() => listener.OnShowFailed(40003, "ad not ready"));
-            return;
-        }
-        ready = false;
-        Engine.Schedule(() =>
-        {
-            listener.OnShow();
-            Engine.Schedule(() => listener.OnClosed());
-        });
-    }
-
-    public void NotifyWin(string price)
-    {
-        Debug.Log("[Kwai] " + unitId + " win, second price " + price);
-    }
-
-    public void NotifyLoss(string price)
-    {
-        Debug.Log("[Kwai] " + unitId + " loss, winning price " + price);
     }
 }

@@ -1,115 +1,17 @@
 // Stand-in for the Vosaco ad SDK: a rewarded video ad, which grants its reward when played to the end.
 using System;
-using UnityEngine;
 
 namespace AD.VosacoSDK
 {
-    public class VosacoRewardAd
+    public class VosacoRewardAd : VosacoAd
     {
-        private readonly string unitId;
-        private Action loaded;
-        private Action loadFailed;
-        private Action clicked;
-        private Action rewarded;
-        private Action closed;
-        private Action videoStart;
-        private Action videoEnd;
-        private Action videoError;
-        private bool ready;
-        private double price;
-
-        public VosacoRewardAd(string unitId)
+        public VosacoRewardAd(string unitId) : base(unitId)
         {
-            this.unitId = unitId;
-        }
-
-        public void AddLoadedListener(Action listener)
-        {
-            loaded += listener;
-        }
-
-        public void AddLoadFailedListener(Action listener)
-        {
-            loadFailed += listener;
-        }
-
-        public void AddClickedListener(Action listener)
-        {
-            clicked += listener;
         }
 
         public void AddRewardListener(Action listener)
         {
             rewarded += listener;
-        }
-
-        public void AddCloseListener(Action listener)
-        {
-            closed += listener;
-        }
-
-        public void AddVideoStartListener(Action listener)
-        {
-            videoStart += listener;
-        }
-
-        public void AddVideoEndListener(Action listener)
-        {
-            videoEnd += listener;
-        }
-
-        public void AddVideoErrorListener(Action listener)
-        {
-            videoError += listener;
-        }
-
-        public void LoadAd()
-        {
-            ready = false;
-            Engine.Schedule(() =>
-            {
-                if (Stubs.AdsSettings.Fills("vosaco", unitId, out price))
-                {
-                    ready = true;
-                    loaded?.Invoke();
-                }
-                else
-                {
-                    Debug.Log("[Vosaco] " + unitId + " no fill");
-                    loadFailed?.Invoke();
-                }
-            });
-        }
-
-        public bool IsAdReady()
-        {
-            return ready;
-        }
-
-        /// <summary>The loaded ad's price as eCPM.</summary>
-        public double GetAdPrice()
-        {
-            return ready ? price : 0;
-        }
-
-        public void ShowAd()
-        {
-            if (!ready)
-            {
-                Engine.Schedule(() => videoError?.Invoke());
-                return;
-            }
-            ready = false;
-            Engine.Schedule(() =>
-            {
-                videoStart?.Invoke();
-                Engine.Schedule(() =>
-                {
-                    videoEnd?.Invoke();
-                    rewarded?.Invoke();
-                    Engine.Schedule(() => closed?.Invoke());
-                });
-            });
         }
     }
 }
