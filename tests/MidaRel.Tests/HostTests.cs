@@ -56,10 +56,10 @@ namespace MidaRel.Tests
         [Fact]
         public void EachShowPicksTheReadyUnitAndCallsBack()
         {
-            // host/ads.json: MAX 12 is the priciest bid (AdMob bids 0 until remote config stores its free-ad number).
+            // The winner's show is reported as an interstitial (cOYVwn25) impression; the auction itself: MediationTests.
             string[] inter = Job(AllJobs.Value, "inter");
             Assert.Contains("inter ready: True", inter);
-            Assert.Contains(inter, l => l.StartsWith("[AppsFlyer] ad_show {") && l.Contains("\"max-inter\""));
+            Assert.Contains(inter, l => l.StartsWith("[AppsFlyer] ad_show {\"S01\":\"Y\",\"S02\":\"cOYVwn25\""));
             Assert.Contains("inter closed", inter);
             string[] reward = Job(AllJobs.Value, "reward");
             Assert.Contains("reward granted: True", reward);
