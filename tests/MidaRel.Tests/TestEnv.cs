@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using UnityEngine;
 using Xunit;
+using Xunit.Abstractions;
 
-// One engine stand-in for all tests: its frames are stepped by one test at a time.
+// One engine stand-in for all tests: its frames are stepped by one test at a time, the test classes in a fixed order
+// (the MAX stand-in, like MAX, calls back every MAX adapter still alive, so the mediation's run before the adapters' own).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("MidaRel.Tests.TestCollectionsByName", "MidaRel.Tests")]
 
 namespace MidaRel.Tests
 {
@@ -28,6 +33,14 @@ namespace MidaRel.Tests
                 SDKConfig.LogReportUrl = Backend.BackendServer.Start(SDKConfig.AppKey, SDKConfig.AppSecret);
                 started = true;
             }
+        }
+    }
+
+    public class TestCollectionsByName : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(collection => collection.DisplayName, StringComparer.Ordinal);
         }
     }
 }
