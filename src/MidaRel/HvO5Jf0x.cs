@@ -27,56 +27,17 @@ namespace MidaRel
 
         public static void m0SntgDH(string adFormat, string placement, string requestId, string mediation, string adUnitId, string bidType, string extraInfo, string extra)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", mediation },
-                { "S06", adUnitId },
-                { "S07", bidType },
-                { "S08", extraInfo },
-                { "S09", extra }
-            };
-            B3qhJiV2.HCt5LwXj("ad_load_request", parameters);
+            Report("ad_load_request", adFormat, placement, requestId, mediation, adUnitId, bidType, extraInfo, extra);
         }
 
         public static void uoHCRjiP(string adFormat, string placement, string requestId, string network, string revenue, string adUnitId, string mediation, string bidType, string extra)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", network },
-                { "S06", revenue },
-                { "S07", adUnitId },
-                { "S08", mediation },
-                { "S09", bidType },
-                { "S10", extra }
-            };
-            B3qhJiV2.HCt5LwXj("ad_load_success", parameters);
+            Report("ad_load_success", adFormat, placement, requestId, network, revenue, adUnitId, mediation, bidType, extra);
         }
 
         public static void BLGRj8Uy(string adFormat, string placement, string requestId, string network, string revenue, string error, string adUnitId, string mediation, string bidType, string extra)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", network },
-                { "S06", revenue },
-                { "S07", error },
-                { "S08", adUnitId },
-                { "S09", mediation },
-                { "S10", bidType },
-                { "S11", extra }
-            };
-            B3qhJiV2.HCt5LwXj("ad_load_failed", parameters);
+            Report("ad_load_failed", adFormat, placement, requestId, network, revenue, error, adUnitId, mediation, bidType, extra);
         }
 
         public static void SxWH91IY(string mediation, float startTime, float endTime, string adFormat)
@@ -95,109 +56,48 @@ namespace MidaRel
 
         public static void gwIP1GKV(string adFormat, string placement, string requestId, string reason)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", reason }
-            };
-            B3qhJiV2.HCt5LwXj("ad_show_request", parameters);
+            Report("ad_show_request", adFormat, placement, requestId, reason);
         }
 
         public static void UJv0S_p9(string adFormat, string placement, string requestId, string reason)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", reason }
-            };
-            B3qhJiV2.HCt5LwXj("ad_show_not_ready", parameters);
+            Report("ad_show_not_ready", adFormat, placement, requestId, reason);
         }
 
         public static void fg1GkASi(string adFormat, string placement, string requestId, string revenue)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", revenue }
-            };
-            B3qhJiV2.HCt5LwXj("ad_show_start", parameters);
+            Report("ad_show_start", adFormat, placement, requestId, revenue);
         }
 
         public static void sh(string adFormat, string placement, string requestId, string network, string adUnitId, string revenue, string mediation, string bidType, string extra)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", network },
-                { "S06", adUnitId },
-                { "S07", revenue },
-                { "S08", mediation },
-                { "S09", bidType },
-                { "S10", extra }
-            };
-            B3qhJiV2.HCt5LwXj("ad_show", parameters);
+            Report("ad_show", adFormat, placement, requestId, network, adUnitId, revenue, mediation, bidType, extra);
         }
 
         public static void sy(string adFormat, string placement, string requestId, string error, string network, string adUnitId, string revenue, string mediation, string bidType, string extra)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", error },
-                { "S06", network },
-                { "S07", adUnitId },
-                { "S08", revenue },
-                { "S09", mediation },
-                { "S10", bidType },
-                { "S11", extra }
-            };
-            B3qhJiV2.HCt5LwXj("ad_show_failed", parameters);
+            Report("ad_show_failed", adFormat, placement, requestId, error, network, adUnitId, revenue, mediation, bidType, extra);
         }
 
         public static void pgJeXn5P(string adFormat, string placement, string requestId, string network, string adUnitId, string revenue, string mediation)
         {
-            var parameters = new Dictionary<string, string>
-            {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", network },
-                { "S06", adUnitId },
-                { "S07", revenue },
-                { "S08", mediation }
-            };
-            B3qhJiV2.HCt5LwXj("ad_click", parameters);
+            Report("ad_click", adFormat, placement, requestId, network, adUnitId, revenue, mediation);
         }
 
         public static void KvE_wx0j(string adFormat, string placement, string requestId, string network, string adUnitId, string revenue)
         {
-            var parameters = new Dictionary<string, string>
+            Report("ad_reward", adFormat, placement, requestId, network, adUnitId, revenue);
+        }
+
+        // An ad event: S01 = "Y", then S02, S03… the values in order.
+        private static void Report(string eventName, params string[] values)
+        {
+            var parameters = new Dictionary<string, string> { { "S01", "Y" } };
+            for (int i = 0; i < values.Length; i++)
             {
-                { "S01", "Y" },
-                { "S02", adFormat },
-                { "S03", placement },
-                { "S04", requestId },
-                { "S05", network },
-                { "S06", adUnitId },
-                { "S07", revenue }
-            };
-            B3qhJiV2.HCt5LwXj("ad_reward", parameters);
+                parameters.Add("S" + (i + 2).ToString("00"), values[i]);
+            }
+            B3qhJiV2.HCt5LwXj(eventName, parameters);
         }
 
         public static string sm(string adFormat, string requestId, string extraInfo, string adUnitId, string revenue, bool isWinner, string mediation)
