@@ -1,4 +1,4 @@
-// The host: plays the game's part. Sets the data folder, starts the backend stand-in, fills SDKConfig from sdkconfig.json,
+// The host: plays the game's part. Sets the data folder, starts the backend and ad server stand-ins, fills SDKConfig from sdkconfig.json,
 // boots the engine stand-in, calls MidaRelHelper and runs the jobs named on the command line, printing each result.
 using System;
 using System.Collections.Generic;
@@ -24,6 +24,7 @@ namespace MidaRel.Host
             LoadSdkConfig(Path.Combine(here, "sdkconfig.json"));
             SDKConfig.LogReportUrl = Backend.BackendServer.Start(SDKConfig.AppKey, SDKConfig.AppSecret);
             Console.WriteLine("backend stand-in: " + SDKConfig.LogReportUrl);
+            Console.WriteLine("ad server stand-in: " + Stubs.Backend.AdServer.Start());
             Engine.Boot();
             MidaRelHelper sdk = MidaRelHelper.Instance;
             foreach (string arg in args)
@@ -90,6 +91,9 @@ namespace MidaRel.Host
                 case "levelup":
                     sdk.TrackLevelUp(int.Parse(value));
                     Engine.RunFor(0.1f);
+                    break;
+                case "wait":
+                    Engine.RunFor(float.Parse(value, System.Globalization.CultureInfo.InvariantCulture));
                     break;
                 case "country":
                     Console.WriteLine("country: " + sdk.GetCountryCode());

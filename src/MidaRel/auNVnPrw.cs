@@ -52,15 +52,15 @@ namespace MidaRel
             action?.Invoke();
         }
 
-        // Ad SDKs start (gate passed or start timer run out), then the remote data, from the login variables or the backend.
+        // Gate passed or start timer run out: the remote data (from the login variables at once, else from the backend later), then the ad SDKs start.
         private static void yAsPl8nZ()
         {
             if (FkBg6vll)
                 return;
             FkBg6vll = true;
-            dir?.Invoke();
             afv();
             adk(tXwwuedT, QfylzOHO.MC6sJmrz.N2zBG0FP, QfylzOHO.MC6sJmrz.rMDB9sDS);
+            dir?.Invoke();
             adk(BpP8W6Qu, QfylzOHO.MC6sJmrz.TsS3SFxl, XeU4HKsg);
             adk(SrHnZfNi, QfylzOHO.MC6sJmrz.Tw23RqKa, AzlTexh2);
             adk(KlYuHkav, QfylzOHO.MC6sJmrz.Agq9qgmA, P7tq4M2r);

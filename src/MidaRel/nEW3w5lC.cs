@@ -72,6 +72,22 @@ namespace MidaRel
             }
         }
 
+        public static void ApplyRemoteConfig(Dictionary<string, object> config)
+        {
+            if (dWdGMdss.hENZam9Q(config, c.a.cgg(), out object value))
+            {
+                string text = value.ToString();
+                if (int.TryParse(text, out int result))
+                {
+                    xFQoaoh5.rnEHATVb(c.a.NIAXI59E() + tkm6PlyE.JQDgSIu0, result);
+                }
+                else
+                {
+                    YxnS5E3j.g_eFzPwu("[Bigo] Could not parse score: " + text);
+                }
+            }
+        }
+
         public static bool HucGHURZ()
         {
             return xFQoaoh5.ve3JDVNF(c.a.NIAXI59E() + tkm6PlyE.JQDgSIu0);

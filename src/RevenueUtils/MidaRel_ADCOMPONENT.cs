@@ -129,6 +129,7 @@ namespace MidaRel
 
         static void lt1enNxZ()
         {
+            j0xKpY35.Initialize(cp1I7z5s.Add, Ieto82Ta.Add);
         }
 
         static void avv()
@@ -927,6 +928,26 @@ namespace MidaRel
 
         static void b9JDTU6V(FE80V8_o data)
         {
+        }
+
+        /// <summary>
+        /// Remote config: each network's settings, found by the network's name, go to its manager.
+        /// </summary>
+        static void xiTEbVk3(Dictionary<string, object> remoteConfig)
+        {
+            g.I5Z5erG2(hmr2AXdc(remoteConfig, tkm6PlyE.acp));
+            nI116sQW.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.acq));
+            yImYBemz.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.f6NIWAjq));
+            j0xKpY35.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.jGwfPg4A));
+            cL86SDuP.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.Prefix));
+            iPBoFzZE.bww(hmr2AXdc(remoteConfig, tkm6PlyE.Ot0uObmX));
+            nEW3w5lC.ApplyRemoteConfig(hmr2AXdc(remoteConfig, c.a.NIAXI59E()));
+        }
+
+        static Dictionary<string, object> hmr2AXdc(Dictionary<string, object> remoteConfig, string network)
+        {
+            dWdGMdss.hENZam9Q(remoteConfig, network, out object settings);
+            return JsonConvert.DeserializeObject<Dictionary<string, object>>(settings?.ToString() ?? "{}");
         }
 
         static void coFdh8U6(int status)

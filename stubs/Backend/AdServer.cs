@@ -25,7 +25,7 @@ namespace Stubs.Backend
         /// <summary>Whether bid requests get a bid (from the data file until set).</summary>
         public static bool Fill { get; set; } = true;
 
-        /// <summary>Bid price (CPM in thousandths of USD, as the SDK divides it by 1000), from the data file until set.</summary>
+        /// <summary>Bid price (CPM in USD, as the eCPMs of ads.json: the SDK divides it by 1000 into the price of one impression), from the data file until set.</summary>
         public static float Price { get; set; }
 
         public static int HitCount(string name) => Hits.TryGetValue(name, out int n) ? n : 0;

@@ -1,4 +1,4 @@
-// Stand-in for the SDK's backend (the game's server): HTTPS on 127.0.0.1 with a self-signed certificate, AES-GCM requests answered from backend.json.
+// Stand-in for the SDK's backend (the game's server): HTTPS on 127.0.0.1 with a self-signed certificate, AES-GCM requests answered from backend.json ("{adserver}" there is the ad server stand-in's URL).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -125,7 +125,7 @@ namespace Backend
                         read += n;
                     }
                     headers.TryGetValue("AgainTypeValue", out string sign);
-                    byte[] answer = Encoding.UTF8.GetBytes(Answer(sign, Encoding.UTF8.GetString(body)).ToString(Newtonsoft.Json.Formatting.None));
+                    byte[] answer = Encoding.UTF8.GetBytes(Answer(sign, Encoding.UTF8.GetString(body)).ToString(Newtonsoft.Json.Formatting.None).Replace("{adserver}", Stubs.Backend.AdServer.BaseUrl));
                     byte[] top = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + answer.Length + "\r\nConnection: close\r\n\r\n");
                     ssl.Write(top);
                     ssl.Write(answer);

@@ -134,7 +134,8 @@ namespace MidaRel.Tests
             {
                 auNVnPrw.x6UquVDI();
                 Assert.True(Engine.RunUntil(() => remote != null && prices != null && segment >= 0, 10));
-                Assert.Equal(new[] { "OTFfxHmK", "DhYPVppW", "dir" }, order.Take(3));
+                // The remote data comes with the login, so the networks have their settings before they start.
+                Assert.Equal(new[] { "OTFfxHmK", "DhYPVppW", "fTO2usLR", "dir" }, order.Take(4));
                 Assert.Equal(5, order.Count);
                 Assert.Null(Get("powmPY7T"));
                 Assert.Contains("segment", ((Dictionary<string, object>)Get("acu")).Keys);

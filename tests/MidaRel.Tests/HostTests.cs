@@ -12,7 +12,7 @@ namespace MidaRel.Tests
         private static readonly Lazy<string> AllJobs = new Lazy<string>(() => Host(null,
             "init inter reward splash track:level_start:lvl=1 levelup:3 levelup:3 country withdraw-configs withdraw-create:scene_1,PAYPAL,me@example.com,email,Me,T1 withdraw-orders"));
 
-        private static string Host(string ads, string jobs)
+        private static string Host(string ads, string jobs, string adServer = null)
         {
             string dir = Path.Combine(Path.GetTempPath(), "midarel-host-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -27,6 +27,11 @@ namespace MidaRel.Tests
             {
                 File.WriteAllText(Path.Combine(dir, "ads.json"), ads);
                 start.Environment["MIDAREL_ADS"] = Path.Combine(dir, "ads.json");
+            }
+            if (adServer != null)
+            {
+                File.WriteAllText(Path.Combine(dir, "adserver.json"), adServer);
+                start.Environment["MIDAREL_ADSERVER"] = Path.Combine(dir, "adserver.json");
             }
             using (Process host = Process.Start(start))
             {
@@ -97,10 +102,23 @@ namespace MidaRel.Tests
         [Fact]
         public void WithNoAdFilledTheShowsCallBackAtOnceAndNoRewardIsGranted()
         {
-            string output = Host("{}", "init inter reward");
+            string output = Host("{}", "init inter reward", "{\"fill\": false}");
             Assert.Contains("inter ready: False", Job(output, "inter"));
             Assert.Contains("inter closed", Job(output, "inter"));
             Assert.Contains("reward granted: False", Job(output, "reward"));
+        }
+
+        [Fact]
+        public void EachShowGoesToTheHighestPriceOfTheSettingsVosacoAndTheInHouseAdsIncluded()
+        {
+            // AdMob does not fill; Vosaco's interstitial (20) and the ad server's bid (15) outbid MAX (12) and Bigo (10).
+            string output = Host("{\"max\":{\"ecpm\":12},\"bigo\":{\"ecpm\":10},\"vosaco\":{\"units\":{\"vosaco-inter\":{\"ecpm\":20},\"vosaco-reward\":{\"ecpm\":1}}}}",
+                "init wait:2 inter reward", "{\"fill\": true, \"price\": 15, \"seat\": \"dsp\"}");
+            Assert.Contains(Job(output, "inter"), l => l.StartsWith("[AppsFlyer] ad_show {\"S01\":\"Y\",\"S02\":\"cOYVwn25\"") && l.Contains("\"S05\":\"Vosaco\",\"S06\":\"vosaco-inter\""));
+            string[] reward = Job(output, "reward");
+            Assert.Contains(reward, l => l.StartsWith("[AppsFlyer] ad_show {\"S01\":\"Y\",\"S02\":\"a3bW5GN0\"") && l.Contains("\"S05\":\"mixreward\""));
+            Assert.Contains(reward, l => l.StartsWith("[AdServer] tracker HEAD /track/impression?price=15"));
+            Assert.Contains("reward granted: True", reward);
         }
     }
 }

@@ -13,7 +13,6 @@ namespace MidaRel.Tests
         private static (yaGP8_Rr, z) Create()
         {
             TestEnv.Start();
-            AdServer.Start();
             // The SDK's remote config names the ad server ("data") and the free-ad number ("score") that unlocks the price.
             cL86SDuP.ApplyConfig(new Dictionary<string, object> { { "data", AdServer.BidUrl }, { "score", "3" } });
             yaGP8_Rr interstitial = null;
@@ -39,10 +38,8 @@ namespace MidaRel.Tests
         [Fact]
         public void InterstitialLoadsAtTheBidPriceShowsFiresTrackersAndCloses()
         {
-            var (interstitial, _) = Create();
             var before = Counts();
-
-            interstitial.tS_kTGnJ(null); // not ready yet: the adapter asks the ad server for a bid
+            var (interstitial, _) = Create(); // created, the adapter asks the ad server for a bid
             Assert.True(Engine.RunUntil(() => interstitial.uVoas0vA(), 10));
             Assert.True(AdServer.HitCount("bid") > before["bid"]);
             Assert.True(PlayerPrefs.HasKey("MidaRel_DspResponse"));
@@ -60,10 +57,8 @@ namespace MidaRel.Tests
         [Fact]
         public void RewardedGrantsTheRewardAfterTheVideoAndCloses()
         {
-            var (_, rewarded) = Create();
             var before = Counts();
-
-            rewarded.yFZWygwP("test", null, null); // not ready yet: loads
+            var (_, rewarded) = Create();
             Assert.True(Engine.RunUntil(() => rewarded.uVoas0vA(), 10));
             Assert.Equal(AdServer.Price / 1000.0, rewarded.mkDfo5Kw(), 3);
 
@@ -79,14 +74,15 @@ namespace MidaRel.Tests
         [Fact]
         public void ABidRequestWithoutABidLeavesTheAdNotReady()
         {
-            var (interstitial, _) = Create();
-            var before = Counts();
-            long failedCode = -1;
-            interstitial.qt1VVh8E += (code, message) => failedCode = code;
+            TestEnv.Start();
             AdServer.Fill = false;
             try
             {
-                interstitial.tS_kTGnJ(null);
+                var (interstitial, _) = Create();
+                var before = Counts();
+                long failedCode = -1;
+                interstitial.qt1VVh8E += (code, message) => failedCode = code;
+                interstitial.tS_kTGnJ(null); // not ready: asks again
                 Assert.True(Engine.RunUntil(() => failedCode >= 0, 5));
                 Engine.RunFor(0.5f);
                 Assert.Equal(204, failedCode);

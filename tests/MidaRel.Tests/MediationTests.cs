@@ -16,14 +16,15 @@ namespace MidaRel.Tests
     [Collection("Mediation")]
     public class MediationTests
     {
-        // Prices chosen per unit, above any that other test classes pay (AdMob bids its last paid price once its free-ad
-        // number is stored, as other classes store it). Kwai's source units wait for a Kwai SDK unit to load (Android only),
-        // so: splash MAX 30 > AdMob; interstitial MAX 30 > Bigo 25 > AdMob; rewarded Bigo 20 > AdMob, while MAX does not
-        // fill at a price that would win.
+        // Prices chosen per unit, above any that other test classes pay (AdMob bids its last paid price once the remote
+        // config has stored its free-ad number). Kwai's source units wait for a Kwai SDK unit to load (Android only), so:
+        // splash MAX 30 > AdMob; interstitial MAX 30 > Bigo 25 > AdMob, Vosaco, in-house; rewarded Bigo 20 > AdMob, Vosaco,
+        // in-house, while MAX does not fill at a price that would win.
         private const string Ads = @"{
   ""admob"": { ""units"": { ""admob_splash"": { ""ecpm"": 14.0 }, ""admob_inter"": { ""ecpm"": 5.0 }, ""admob_reward"": { ""ecpm"": 9.0 } } },
   ""max"":   { ""units"": { ""max_splash"": { ""ecpm"": 30.0 }, ""max_banner"": { ""ecpm"": 1.0 }, ""max_inter"": { ""ecpm"": 30.0 }, ""max_reward"": { ""fill"": false, ""ecpm"": 50.0 } } },
-  ""bigo"":  { ""units"": { ""bigo_inter_iv"": { ""ecpm"": 25.0 }, ""bigo_reward_iv"": { ""ecpm"": 20.0 } } }
+  ""bigo"":  { ""units"": { ""bigo_inter_iv"": { ""ecpm"": 25.0 }, ""bigo_reward_iv"": { ""ecpm"": 20.0 } } },
+  ""vosaco"": { ""ecpm"": 2.0 }
 }";
 
         private static readonly object gate = new object();
@@ -87,11 +88,11 @@ namespace MidaRel.Tests
                 SDKConfig.BannerUnitId = "max_banner";
                 SDKConfig.InterUnitId = "max_inter";
                 SDKConfig.VideoUnitId = "max_reward";
-                // Bigo bids once its free-ad number is stored (as the remote config stores it).
-                xFQoaoh5.rnEHATVb("Bigo" + tkm6PlyE.JQDgSIu0, 5);
+                // AdMob has paid before: it bids that price, not the 9999 of its first show.
+                g.ScjN8kGA(0.005);
 
                 MidaRel_ADCOMPONENT.Init();
-                Engine.RunUntil(() => Splash.Count == 2 && Inter.Count == 4 && Reward.Count == 4 && AllReady(), 40);
+                Engine.RunUntil(() => Splash.Count == 2 && Inter.Count == 6 && Reward.Count == 6 && AllReady(), 40);
                 started = true;
             }
         }
@@ -140,6 +141,10 @@ namespace MidaRel.Tests
             Assert.Contains(Reward.Cast<object>(), u => u is cDmJZfT8);
             Assert.Contains(Inter.Cast<object>(), u => u is ONj5gEWW);
             Assert.Contains(Reward.Cast<object>(), u => u is ccg8Xhxq);
+            Assert.Contains(Inter.Cast<object>(), u => u is iJN17KyG);
+            Assert.Contains(Reward.Cast<object>(), u => u is ap);
+            Assert.Contains(Inter.Cast<object>(), u => u is yaGP8_Rr);
+            Assert.Contains(Reward.Cast<object>(), u => u is z);
             Assert.True(MidaRel_ADCOMPONENT.IsSplashReady());
             Assert.True(MidaRel_ADCOMPONENT.IsInterReady());
             Assert.True(MidaRel_ADCOMPONENT.IsVideoReady());

@@ -31,6 +31,7 @@ namespace MidaRel.Tests
                 SDKConfig.AppKey = "midarel-test-key";
                 SDKConfig.AppSecret = "0123456789abcdef0123456789abcdef";
                 SDKConfig.LogReportUrl = Backend.BackendServer.Start(SDKConfig.AppKey, SDKConfig.AppSecret);
+                Stubs.Backend.AdServer.Start(); // named by the backend's remote data
                 started = true;
             }
         }

@@ -192,6 +192,7 @@ namespace MidaRel
 
         private static void EsIGGYyc()
         {
+            nI116sQW.InitializeKwaiAds(qK3R8_5B);
         }
 
         public static void x8CrtxAB(string FJX_2cU4 = null, Action r6JIN4mD = null)

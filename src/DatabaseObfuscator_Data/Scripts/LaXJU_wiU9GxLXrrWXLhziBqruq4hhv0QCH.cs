@@ -615,6 +615,7 @@ namespace MidaRel
             _ad.v3GO6Mxo += OnAdClicked;
             _ad.lTDBdu92 += OnAdShowFailed;
             _ad.QF2ZqkkI += OnAdEventReceived;
+            LoadAd();
         }
 
         public yDsdUEgi DQ7XsDtv()
@@ -859,6 +860,7 @@ namespace MidaRel
             }
 
             LoadAd();
+            onResult?.Invoke(false);
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _placement, _requestId, c.a.uQ0LZzV3());
         }
 

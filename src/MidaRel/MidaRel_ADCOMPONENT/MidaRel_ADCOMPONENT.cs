@@ -317,6 +317,7 @@ namespace MidaRel
 		
 		private static void FU4ULys6()
 		{
+			cL86SDuP.bkw(dHry95Hy);
 		}
 		
 		private static void W13Qx4Qi()

@@ -231,6 +231,7 @@ interstitialAd.V2vSE5iE += OnAdShown;
 interstitialAd.div += OnAdClosed;
 interstitialAd.v3GO6Mxo += OnAdClicked;
 interstitialAd.lTDBdu92 += OnAdShowFailed;
+ReloadAd();
 }
 public void __ncb26b6ac31f09751b53ad8f2(o6ghYuGB options) {
 }
@@ -263,6 +264,7 @@ interstitialAd.IUNji8sD(onComplete);
 return;
 }
 ReloadAd();
+onComplete?.Invoke();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
 public void Y8eicOga() {

@@ -339,6 +339,7 @@ namespace MidaRel
             auNVnPrw.CPhAOa3E += awd;
             auNVnPrw.OTFfxHmK += H7vHKdIs.b9JDTU6V;
             auNVnPrw.DhYPVppW += StartInitSDK;
+            auNVnPrw.fTO2usLR += xiTEbVk3;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
         }
