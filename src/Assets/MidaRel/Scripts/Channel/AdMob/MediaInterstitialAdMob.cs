@@ -177,6 +177,8 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(ConstantJNT.CVIWCV84());
             
             OnInterstitialFailedToDisplay?.Invoke();
+            _adJumpCallback?.Invoke();
+            _adJumpCallback = null;
 
             HvO5Jf0x.sy(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, string.Format(ConstantJNT.XxAUlY4h(), error), AD_NETWORK, _mediaConfig.vvRuxGf6, g.iM0p0pbW(_parameterInfo.MKk7moi3), _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
             LoadInterstitial();
