@@ -35,7 +35,7 @@ namespace MidaRel
             var max = Ieto82Ta[maxIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
                 Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
-            var second = 9521.0;
+            var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
@@ -124,7 +124,7 @@ namespace MidaRel
             var max = Ieto82Ta[maxIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
                 Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
-            var second = 1883.0;
+            var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
@@ -183,7 +183,7 @@ namespace MidaRel
             var max = Ieto82Ta[maxIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
                 Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
-            var second = 6871.0;
+            var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
@@ -242,7 +242,7 @@ namespace MidaRel
             var max = Ieto82Ta[maxIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
                 Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
-            var second = 2126.0;
+            var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
@@ -301,7 +301,7 @@ namespace MidaRel
             var max = Ieto82Ta[maxIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
                 Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
-            var second = 479.0;
+            var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
@@ -501,7 +501,7 @@ namespace MidaRel
             var max = Ieto82Ta[maxIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format(c.a.cyn(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
                 Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
-            var second = 1153.0;
+            var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
