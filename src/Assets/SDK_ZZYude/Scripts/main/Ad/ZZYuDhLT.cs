@@ -271,10 +271,10 @@ namespace MidaRel
             else
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxl());
-                Paobk7Ki();
+                if (adConfig != null) Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
-                HvO5Jf0x.UJv0S_p9(adData.sNCLz3CU, placementName, requestId, c.a.uQ0LZzV3());
+                if (adData != null) HvO5Jf0x.UJv0S_p9(adData.sNCLz3CU, placementName, requestId, c.a.uQ0LZzV3());
             }
         }
 
