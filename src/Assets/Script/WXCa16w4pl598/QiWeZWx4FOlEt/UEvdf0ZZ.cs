@@ -53,7 +53,7 @@ namespace MidaRel
         public static void OnMessageReceived(object sender, MessageReceivedEventArgs args)
         {
             Debug.Log("Received Message from: " + args.Message.From + " Data: " +
-                      Encoding.UTF8.GetString(args.Message.RawData));
+                      (args.Message.RawData != null ? Encoding.UTF8.GetString(args.Message.RawData) : string.Empty));
         }
     }
 }
