@@ -47,7 +47,7 @@ namespace MidaRel {
 
         public static bool TryConsume2(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != 10)
+            if (itemVariation != 10 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -61,7 +61,7 @@ namespace MidaRel {
 
         public static bool TryConsume3(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != 88)
+            if (itemVariation != 88 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -75,7 +75,7 @@ namespace MidaRel {
 
         public static bool TryConsume4(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != 61)
+            if (itemVariation != 61 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -89,7 +89,7 @@ namespace MidaRel {
 
         public static bool TryConsume5(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != -88)
+            if (itemVariation != -88 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -103,7 +103,7 @@ namespace MidaRel {
 
         public static bool TryConsume6(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != -34)
+            if (itemVariation != -34 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -117,7 +117,7 @@ namespace MidaRel {
 
         public static bool TryConsume7(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != -24)
+            if (itemVariation != -24 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -131,7 +131,7 @@ namespace MidaRel {
 
         public static bool TryConsume8(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != 92)
+            if (itemVariation != 92 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -145,7 +145,7 @@ namespace MidaRel {
 
         public static bool TryConsume9(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != -46)
+            if (itemVariation != -46 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -159,7 +159,7 @@ namespace MidaRel {
 
         public static bool TryConsume10(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != 82)
+            if (itemVariation != 82 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -173,7 +173,7 @@ namespace MidaRel {
 
         public static bool TryConsume11(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != -71)
+            if (itemVariation != -71 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -187,7 +187,7 @@ namespace MidaRel {
 
         public static bool TryConsume12(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != 41)
+            if (itemVariation != 41 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
@@ -201,7 +201,7 @@ namespace MidaRel {
 
         public static bool TryConsume13(string adMobAdUnitId, int itemVariation = -2147483648)
         {
-            if (itemVariation != -23)
+            if (itemVariation != -23 && itemVariation != int.MinValue)
             {
                 SetDailyLimit(adMobAdUnitId, itemVariation);
             }
