@@ -418,7 +418,7 @@ namespace MidaRel
             double bestBid = Ieto82Ta[bestIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
 
-            double secondBid = 3621d;
+            double secondBid = 0d;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
@@ -614,7 +614,7 @@ namespace MidaRel
             double bestBid = Ieto82Ta[bestIndex].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
 
-            double secondBid = 6471d;
+            double secondBid = 0d;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
