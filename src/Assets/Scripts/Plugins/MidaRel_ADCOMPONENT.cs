@@ -92,7 +92,7 @@ namespace MidaRel
             var index = 0;
             var maxPrice = SZ94Rwi8[index].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[0].GCZAMzTO()} instance value  {SZ94Rwi8[index].Ln8mTm1z().lAmgVicv} - {SZ94Rwi8[index].Ln8mTm1z().yo2htjuq} predict {maxPrice}");
-            double secondMaxPrice = 9469;
+            double secondMaxPrice = 0;
             int secondIndex = 0;
             for (var z = 1; z < SZ94Rwi8.Count; z++)
             {
@@ -260,7 +260,7 @@ namespace MidaRel
             var index = 0;
             var maxPrice = cp1I7z5s[index].mkDfo5Kw();
             YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GCZAMzTO()} instance value  {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq} predict {maxPrice}");
-            double secondMaxPrice = 5368;
+            double secondMaxPrice = 0;
             int secondIndex = 0;
 
             for (var z = 1; z < cp1I7z5s.Count; z++)
