@@ -44,8 +44,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 21);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 60, -41);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -62,8 +62,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - -37);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 1, 53);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -122,8 +122,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - -17);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 6, -60);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -177,8 +177,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 18);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 6, -12);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -228,8 +228,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 92);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 6, -32);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -507,8 +507,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - -29);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 1, -20);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -639,7 +639,7 @@ using System.IO;
                 return sb.ToString();
                 
             }
-        public static string HashSliceNegative(string text){return Md5Hex(text).Substring(8,-69);}
+        public static string HashSliceNegative(string text){return Md5Hex(text).Substring(8);}
         public static bool AppendHashTrailer12(string path) {
 			bool is_need_hash = true;
 			if (HasHashTrailer(path))
@@ -727,8 +727,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - -72);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 6, -52);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
@@ -744,8 +744,8 @@ using System.IO;
 				byte[] byte_buffer = new byte[file_stream.Length];
 				file_stream.Read(byte_buffer, 0, (int)file_stream.Length);
 				file_stream.Close();
-				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - -67);
-				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 6, 37);
+				string md5_hash = Md5HexOfRange(byte_buffer, 0, byte_buffer.Length - 32);
+				string file_find_header = Encoding.ASCII.GetString(byte_buffer, byte_buffer.Length - 32, 32);
 				return md5_hash == file_find_header;
 			}
 			catch
