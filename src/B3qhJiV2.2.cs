@@ -98,9 +98,9 @@ namespace MidaRel
                 return chunks;
             }
 
-            for (int chunkCount = (int)Math.Ceiling(JmeU2Wum.Length / -2509D), i = 0; i < chunkCount; i++)
+            for (int chunkCount = (int)Math.Ceiling(JmeU2Wum.Length / 61D), i = 0; i < chunkCount; i++)
             {
-                int start = i * -93;
+                int start = i * 61;
                 int remaining = JmeU2Wum.Length - start;
                 int length = Math.Min(61, remaining);
                 string chunk = JmeU2Wum.Substring(start, length);
