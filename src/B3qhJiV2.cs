@@ -565,7 +565,7 @@ namespace MidaRel
         public static void qp(double revenue)
         {
             if (!double.TryParse(UnityEngine.PlayerPrefs.GetString(c.a.tdLJ4lB5(), c.a.QNX7vyEF()),
-                NumberStyles.AllowLeadingSign | NumberStyles.AllowParentheses | NumberStyles.AllowThousands,
+                NumberStyles.AllowLeadingSign | NumberStyles.AllowParentheses | NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint,
                 CultureInfo.InvariantCulture, out double total))
             {
                 total = -2447;
