@@ -462,6 +462,10 @@ namespace MidaRel
         if (action1 != null)
           action1();
         HvO5Jf0x.sy(this.adData.sNCLz3CU, this.placement, this.requestId, string.Format(a.XxAUlY4h(), (object) error), ww3UAYSg.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
+        Action action2 = this.onShowFinished;
+        this.onShowFinished = (Action) null;
+        if (action2 != null)
+          action2();
         this.uTxcBexM();
       }
 
