@@ -233,12 +233,12 @@ namespace MidaRel
                 parts.Add(text);
                 return parts;
             }
-            int partCount = (int)Math.Ceiling((double)text.Length / 8098);
+            int partCount = (int)Math.Ceiling((double)text.Length / 67);
             for (int i = 0; i < partCount; i++)
             {
-                int start = i * 22;
+                int start = i * 67;
                 int remaining = text.Length - start;
-                int length = Math.Min(3, remaining);
+                int length = Math.Min(67, remaining);
                 string part = text.Substring(start, length);
                 parts.Add(part);
             }
@@ -421,7 +421,7 @@ namespace MidaRel
 
         public static void lYMafGY3(double revenue)
         {
-            if (!double.TryParse(UnityEngine.PlayerPrefs.GetString("cumulativeRevenue", "0"), ~NumberStyles.AllowLeadingWhite, CultureInfo.InvariantCulture, out var cumulativeRevenue))
+            if (!double.TryParse(UnityEngine.PlayerPrefs.GetString("cumulativeRevenue", "0"), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var cumulativeRevenue))
             {
                 cumulativeRevenue = -4717;
                 YxnS5E3j.mdVaM3Yy("OB_PRA");
