@@ -265,6 +265,7 @@ namespace MidaRel
             }
 
             LoadAd();
+            onResult?.Invoke(false);
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _placement, _requestId, c.a.uQ0LZzV3());
         }
 
