@@ -144,7 +144,7 @@ namespace MidaRel
             };
             var json = JsonConvert.SerializeObject(requestData);
             YxnS5E3j.g_eFzPwu($"account_data{json}");
-            NTBKhEbN(kxVQNFek, (response) => { PzGb1U_H(response); }, () => { VtO61EMB(); }, kxVQNFek, requestData);
+            NTBKhEbN(kxVQNFek, (response) => { PzGb1U_H(response); _initCallback?.Invoke(true, response); }, () => { VtO61EMB(); _initCallback?.Invoke(false, c.a.ENFCNpmP()); }, kxVQNFek, requestData);
         }
 
         public static void S3wVr0De()
