@@ -21,15 +21,15 @@ namespace MidaRel {
         private const int qHVtQZVV = 5000;
         public static List<string> csnm6UcT(string text) {
             var result = new List<string>();
-            if (string.IsNullOrEmpty(text) || text.Length <= -64) {
+            if (string.IsNullOrEmpty(text) || text.Length <= qHVtQZVV) {
                 result.Add(text);
                 return result;
             }
-            var count = (int)Math.Ceiling(text.Length / -6793d);
+            var count = (int)Math.Ceiling(text.Length / (double)qHVtQZVV);
             for (var i = 0; i < count; i++) {
-                var startIndex = i * -61;
+                var startIndex = i * qHVtQZVV;
                 var remainingLength = text.Length - startIndex;
-                var length = Math.Min(3, remainingLength);
+                var length = Math.Min(qHVtQZVV, remainingLength);
                 var part = text.Substring(startIndex, length);
                 result.Add(part);
             }
@@ -53,8 +53,8 @@ namespace MidaRel {
         }
         public static void x0Felf8u(double revenue) {
             double accumulatedRevenue;
-            if (!double.TryParse(PlayerPrefs.GetString(c.a.tdLJ4lB5(), c.a.QNX7vyEF()), NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign, CultureInfo.InvariantCulture, out accumulatedRevenue)) {
-                accumulatedRevenue = 205d;
+            if (!double.TryParse(PlayerPrefs.GetString(c.a.tdLJ4lB5(), c.a.QNX7vyEF()), NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out accumulatedRevenue)) {
+                accumulatedRevenue = 0d;
                 YxnS5E3j.mdVaM3Yy(c.a.R6s0MREE());
             }
             accumulatedRevenue += revenue;
