@@ -114,7 +114,8 @@ namespace MidaRel
             else
             {
                 p8M8uLSt.A9aOEran bidResponse = JsonConvert.DeserializeObject<p8M8uLSt.A9aOEran>(response);
-                if (bidResponse != null)
+                if (bidResponse != null && bidResponse.jv2M8u8c != null && bidResponse.jv2M8u8c.Length > 0
+                    && bidResponse.jv2M8u8c[0].vlcF_BRM != null && bidResponse.jv2M8u8c[0].vlcF_BRM.Length > 0)
                 {
                     isLoaded = true;
                     fF0lmN6s.B8jeqjyn(bidResponse.MON7V4yA);
@@ -211,6 +212,8 @@ namespace MidaRel
 
         private void OnAdClosed()
         {
+            isShowing = false;
+            isLoaded = adMarkupQueue.Count > 0;
             if (adView != null)
             {
                 fF0lmN6s.RI6eT1fG(c.a.kjDOmW8V());
