@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using OPS.Obfuscator.Attribute;
 namespace MidaRel
 {
@@ -13,7 +14,13 @@ namespace MidaRel
         public float Value;
         public string ToCsvLine()
         {
-            return string.Format("{0},{1},{2},{3},{4}", Key, Source, Target, Detail, Value);
+            return string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4}", CsvField(Key), CsvField(Source), CsvField(Target), CsvField(Detail), Value);
+        }
+
+        private static string CsvField(string s)
+        {
+            if (s == null || s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) < 0) return s;
+            return "\"" + s.Replace("\"", "\"\"") + "\"";
         }
     }
 }
