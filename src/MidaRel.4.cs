@@ -24,7 +24,7 @@ namespace MidaRel
 
         private bool isEnabled;
 
-        private System.Collections.Generic.List<KbrTz5QU> units;
+        private System.Collections.Generic.List<KbrTz5QU> units = new System.Collections.Generic.List<KbrTz5QU>();
 
         public string AppId
         {
