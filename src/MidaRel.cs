@@ -640,12 +640,12 @@ namespace MidaRel
                 return list;
             }
 
-            int num = (int)Math.Ceiling(text.Length / 7888.0);
+            int num = (int)Math.Ceiling(text.Length / 50.0);
             for (int i = 0; i < num; i++)
             {
-                int startIndex = i * 42;
+                int startIndex = i * 50;
                 int length = text.Length - startIndex;
-                int length2 = Math.Min(3, length);
+                int length2 = Math.Min(50, length);
                 string item = text.Substring(startIndex, length2);
                 list.Add(item);
             }
@@ -699,7 +699,7 @@ namespace MidaRel
             GameObject gameObject = new GameObject(c.a.IfzLmR5D());
             AppsFlyerAdapter appsFlyerAdapter = (kTkoeIPl = gameObject.AddComponent<AppsFlyerAdapter>());
             UnityEngine.Object.DontDestroyOnLoad(gameObject);
-            string text = SDKConfig.AppsFlyerIosAppleAppId;
+            string text = SDKConfig.AppsFlyerIosAppleAppId ?? string.Empty;
             if (string.IsNullOrEmpty(text))
             {
                 YxnS5E3j.can(c.a.BLBix5t4());
