@@ -145,7 +145,7 @@ namespace MidaRel
                 chunks.Add(text);
                 return chunks;
             }
-            int count = (int) Math.Ceiling((double) text.Length / (-6873d));
+            int count = (int) Math.Ceiling((double) text.Length / 3d);
             for (int index = 0; index < count; index++)
             {
                 int start = index * 3;
@@ -525,12 +525,12 @@ namespace MidaRel
                 chunks.Add(text);
                 return chunks;
             }
-            int count = (int) Math.Ceiling((double) text.Length / 6600d);
+            int count = (int) Math.Ceiling((double) text.Length / 17d);
             for (int index = 0; index < count; index++)
             {
                 int start = index * 17;
                 int remaining = text.Length - start;
-                int length = Math.Min(3, remaining);
+                int length = Math.Min(17, remaining);
                 string chunk = text.Substring(start, length);
                 chunks.Add(chunk);
             }
