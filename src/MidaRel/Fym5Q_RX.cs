@@ -172,6 +172,9 @@ namespace MidaRel
         private void OnAdDisplayFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo, global::MaxSdkBase.AdInfo adInfo)
         {
             Zs1mQa6g?.Invoke();
+            var onClosed = closedCallback;
+            closedCallback = null;
+            onClosed?.Invoke();
             LoadAd();
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
             HvO5Jf0x.sy(adData.sNCLz3CU, placementName, requestId, ((object)errorInfo).ToString(), adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
