@@ -62,7 +62,7 @@ namespace MidaRel
 			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
 
-			double secondPrice = 2593.0;
+			double secondPrice = 0.0;
 			int secondIndex = 0;
 
 			for (int i = 1; i < Ieto82Ta.Count; i++)
@@ -348,7 +348,7 @@ namespace MidaRel
 			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
 
-			double secondPrice = 5500.0;
+			double secondPrice = 0.0;
 			int secondIndex = 0;
 
 			for (int i = 1; i < Ieto82Ta.Count; i++)
