@@ -26,6 +26,7 @@ namespace MidaRel
         private readonly bool useEncryption;
         private bool isProcessingQueue;
         private readonly Queue<Action> operationQueue = new Queue<Action>();
+        private readonly object keysLock = new object();
         private static readonly byte[] Salt = Encoding.UTF8.GetBytes("SALT_PLACEHOLDER");
 
         [Serializable]
@@ -93,11 +94,14 @@ namespace MidaRel
 
         private void AddKey(string key)
         {
-            List<string> keys = LoadKeys();
-            if (!keys.Contains(key))
+            lock (keysLock)
             {
-                keys.Add(key);
-                SaveKeys(keys);
+                List<string> keys = LoadKeys();
+                if (!keys.Contains(key))
+                {
+                    keys.Add(key);
+                    SaveKeys(keys);
+                }
             }
         }
 
@@ -368,17 +372,20 @@ namespace MidaRel
         {
             try
             {
-                List<string> keys = LoadKeys();
-                foreach (string key in keys)
+                lock (keysLock)
                 {
-                    string filePath = GetFilePath(key);
-                    if (File.Exists(filePath))
+                    List<string> keys = LoadKeys();
+                    foreach (string key in keys)
                     {
-                        File.Delete(filePath);
+                        string filePath = GetFilePath(key);
+                        if (File.Exists(filePath))
+                        {
+                            File.Delete(filePath);
+                        }
                     }
-                }
 
-                File.Delete(Path.Combine(storagePath, c.a._WbkhnQN()));
+                    File.Delete(Path.Combine(storagePath, c.a._WbkhnQN()));
+                }
 
                 Debug.Log(c.a.jki43_gS());
                 return true;
@@ -490,25 +497,28 @@ namespace MidaRel
 
         private List<string> LoadKeys()
         {
-            string path = Path.Combine(storagePath, c.a._WbkhnQN());
-            if (File.Exists(path))
+            lock (keysLock)
             {
-                try
+                string path = Path.Combine(storagePath, c.a._WbkhnQN());
+                if (File.Exists(path))
                 {
-                    byte[] array = File.ReadAllBytes(path);
-                    if (useEncryption)
+                    try
                     {
-                        array = Decrypt(array);
+                        byte[] array = File.ReadAllBytes(path);
+                        if (useEncryption)
+                        {
+                            array = Decrypt(array);
+                        }
+                        string json = Encoding.UTF8.GetString(array);
+                        return JsonUtility.FromJson<SerializableList<string>>(json).oBFYkhsS;
                     }
-                    string json = Encoding.UTF8.GetString(array);
-                    return JsonUtility.FromJson<SerializableList<string>>(json).oBFYkhsS;
+                    catch
+                    {
+                        return new List<string>();
+                    }
                 }
-                catch
-                {
-                    return new List<string>();
-                }
+                return new List<string>();
             }
-            return new List<string>();
         }
 
         private void SaveKeys(List<string> keys)
@@ -531,10 +541,13 @@ namespace MidaRel
 
         private void RemoveKey(string key)
         {
-            List<string> keys = LoadKeys();
-            if (keys.Remove(key))
+            lock (keysLock)
             {
-                SaveKeys(keys);
+                List<string> keys = LoadKeys();
+                if (keys.Remove(key))
+                {
+                    SaveKeys(keys);
+                }
             }
         }
 
