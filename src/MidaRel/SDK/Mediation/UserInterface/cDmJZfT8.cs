@@ -667,7 +667,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
-        bid.notifyLoss(bidResult.HFWVOkxz * -9962, c.a.Gd0Ymhqd(), (Constant.BGAdLossReason)17);
+        bid.notifyLoss(bidResult.HFWVOkxz * 1000, c.a.Gd0Ymhqd(), (Constant.BGAdLossReason)17);
     }
 
     public void __n892c43c9d2d4c921d3e68cba(b8B_Jbu5 bidResult)
