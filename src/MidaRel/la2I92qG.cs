@@ -248,9 +248,17 @@ namespace MidaRel
                 Debug.LogError(c.a._E2c3SlD());
                 return;
             }
+            if (config == null)
+            {
+                Debug.LogError(c.a._E2c3SlD());
+                return;
+            }
 
             global::fF0lmN6s.M4LW2b16(config.MON7V4yA);
-            global::fF0lmN6s.M4LW2b16(config.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            if (config.jv2M8u8c.Length > 0 && config.jv2M8u8c[0].vlcF_BRM.Length > 0)
+            {
+                global::fF0lmN6s.M4LW2b16(config.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            }
             FUWGViCM(config);
             configHistory.Enqueue(config);
 
@@ -490,7 +498,10 @@ namespace MidaRel
             }
 
             global::fF0lmN6s.M4LW2b16(config.MON7V4yA);
-            global::fF0lmN6s.M4LW2b16(config.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            if (config.jv2M8u8c.Length > 0 && config.jv2M8u8c[0].vlcF_BRM.Length > 0)
+            {
+                global::fF0lmN6s.M4LW2b16(config.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            }
             FUWGViCM(config);
             configHistory.Enqueue(config);
 
