@@ -44,7 +44,7 @@ namespace MidaRel
 
         private void LoadAd()
         {
-            if (string.IsNullOrEmpty(adConfig.Rcu6yh2o))
+            if (adConfig == null || string.IsNullOrEmpty(adConfig.Rcu6yh2o))
             {
                 YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.w7Hd9Tmr());
             }
@@ -68,7 +68,7 @@ namespace MidaRel
         {
             return new yDsdUEgi(adFormat)
             {
-                lAmgVicv = adConfig.Rcu6yh2o,
+                lAmgVicv = adConfig?.Rcu6yh2o,
                 djl = HvO5Jf0x.tl8e7Kxl.jRBLBb2n.ToString(),
                 sNCLz3CU = HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(),
                 xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI
@@ -127,7 +127,7 @@ namespace MidaRel
                 LoadAd();
                 finishedCallback?.Invoke();
                 finishedCallback = null;
-                HvO5Jf0x.UJv0S_p9(adData.sNCLz3CU, placementName, requestId, c.a.uQ0LZzV3());
+                HvO5Jf0x.UJv0S_p9(adData?.sNCLz3CU, placementName, requestId, c.a.uQ0LZzV3());
             }
         }
 
@@ -172,6 +172,8 @@ namespace MidaRel
         private void OnAdDisplayFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo, global::MaxSdkBase.AdInfo adInfo)
         {
             Wy0bHu7r?.Invoke();
+            finishedCallback?.Invoke();
+            finishedCallback = null;
             LoadAd();
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
             HvO5Jf0x.sy(adData.sNCLz3CU, placementName, requestId, ((object)errorInfo).ToString(), adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
