@@ -286,6 +286,7 @@ HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.OEDl7tyO(
 private void OnAdClosed() {
 DS2LqSSp?.Invoke();
 closeCallback?.Invoke();
+ReloadAd();
 }
 private IEnumerator ReloadAfterDelay(float delay) {
 yield return new WaitForSeconds(delay);
