@@ -72,7 +72,7 @@ namespace MidaRel
                 return;
             }
             YxnS5E3j.g_eFzPwu(c.a.SyjW9Pc4());
-            UnityTimer.Timer.Register(-3147f, ReportArpu, null, true, true);
+            UnityTimer.Timer.Register(3147f, ReportArpu, null, true, true);
         }
 
         public bool qoa7fuia()
@@ -308,7 +308,7 @@ namespace MidaRel
                 return;
             }
             YxnS5E3j.g_eFzPwu(c.a.cty());
-            UnityTimer.Timer.Register(-4126f, ReportArpu, null, true, true);
+            UnityTimer.Timer.Register(4126f, ReportArpu, null, true, true);
         }
 
         public void ajj(string key, string value)
