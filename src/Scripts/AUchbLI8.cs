@@ -431,8 +431,17 @@ namespace MidaRel
                 return;
             }
 
+            if (response == null)
+            {
+                Debug.LogError(a.wfMxQZoc());
+                return;
+            }
+
             fF0lmN6s.M4LW2b16(response.MON7V4yA);
-            fF0lmN6s.M4LW2b16(response.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            if (response.jv2M8u8c.Length != 0 && response.jv2M8u8c[0].vlcF_BRM.Length != 0)
+            {
+                fF0lmN6s.M4LW2b16(response.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            }
             FUWGViCM(response);
             azr.Enqueue(response);
             if (azr.Count > J2kRoD5T)
@@ -645,8 +654,17 @@ namespace MidaRel
                 return;
             }
 
+            if (response == null)
+            {
+                Debug.LogError(a._E2c3SlD());
+                return;
+            }
+
             fF0lmN6s.M4LW2b16(response.MON7V4yA);
-            fF0lmN6s.M4LW2b16(response.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            if (response.jv2M8u8c.Length != 0 && response.jv2M8u8c[0].vlcF_BRM.Length != 0)
+            {
+                fF0lmN6s.M4LW2b16(response.jv2M8u8c[0].vlcF_BRM[0].rOqwGKkP);
+            }
             FUWGViCM(response);
 
             azr.Enqueue(response);
