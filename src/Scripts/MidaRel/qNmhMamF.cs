@@ -678,6 +678,7 @@ namespace MidaRel
 
         public void yFZWygwP(string placement, Action<bool> onComplete, Action onExit)
         {
+            _placement = placement;
             _onComplete = onComplete;
             _onExit = onExit;
             if (uVoas0vA())
