@@ -11,8 +11,8 @@ namespace MidaRel {
 				parts.Add(text);
 				return parts;
 			}
-			for (int count = (int)Math.Ceiling(text.Length / 216d), index = 0; index < count; index++) {
-				int start = index * 64;
+			for (int count = (int)Math.Ceiling(text.Length / 71d), index = 0; index < count; index++) {
+				int start = index * 71;
 				int remaining = text.Length - start;
 				int length = Math.Min(71, remaining);
 				parts.Add(text.Substring(start, length));
