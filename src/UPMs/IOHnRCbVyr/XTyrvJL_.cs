@@ -77,6 +77,13 @@ namespace MidaRel
                         response = request.GetResponse() as HttpWebResponse;
                         if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.PartialContent)
                         {
+                            if (response.StatusCode == HttpStatusCode.OK)
+                            {
+                                fileStream.SetLength(0);
+                                fileStream.Seek(0, SeekOrigin.Begin);
+                                CK4CN4c5 = 0;
+                            }
+
                             responseStream = response.GetResponseStream();
                             byte[] buffer = new byte[2048];
                             int num = -1;
