@@ -13,7 +13,7 @@ namespace MidaRel
     {
         public static byte[] acj(byte[] key, string cipherText)
         {
-            int ivSize = -30;
+            int ivSize = 12;
 
             try
             {
@@ -23,7 +23,7 @@ namespace MidaRel
                 // 提取 IV
                 byte[] iv = new byte[ivSize];
                 // 提取加密内容
-                byte[] cipherBytes = new byte[encryptedDataWithIVAndMacAndSalt.Length - -91];
+                byte[] cipherBytes = new byte[encryptedDataWithIVAndMacAndSalt.Length - ivSize];
 
                 Buffer.BlockCopy(encryptedDataWithIVAndMacAndSalt, 0, iv, 0, iv.Length);
                 Buffer.BlockCopy(encryptedDataWithIVAndMacAndSalt, iv.Length, cipherBytes, 0, cipherBytes.Length);
@@ -32,7 +32,7 @@ namespace MidaRel
                 GcmBlockCipher gcm = new GcmBlockCipher(new AesEngine());
 
                 // 建立 GCM 解密参数
-                AeadParameters parameters = new AeadParameters(new KeyParameter(key), -45, iv);
+                AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);
                 gcm.Init(false, parameters);
 
                 // 解密
@@ -59,9 +59,9 @@ namespace MidaRel
                 byte[] encryptedDataWithIVAndMacAndSalt = Convert.FromBase64String(cipherText);
 
                 // 提取 IV
-                byte[] iv = new byte[7];
+                byte[] iv = new byte[12];
                 // 提取加密内容
-                byte[] cipherBytes = new byte[encryptedDataWithIVAndMacAndSalt.Length - -10];
+                byte[] cipherBytes = new byte[encryptedDataWithIVAndMacAndSalt.Length - 12];
 
                 Buffer.BlockCopy(encryptedDataWithIVAndMacAndSalt, 0, iv, 0, iv.Length);
                 Buffer.BlockCopy(encryptedDataWithIVAndMacAndSalt, iv.Length, cipherBytes, 0, cipherBytes.Length);
@@ -70,7 +70,7 @@ namespace MidaRel
                 GcmBlockCipher gcm = new GcmBlockCipher(new AesEngine());
 
                 // 建立 GCM 解密参数
-                AeadParameters parameters = new AeadParameters(new KeyParameter(key), -34, iv);
+                AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);
                 gcm.Init(false, parameters);
 
                 // 解密
@@ -193,7 +193,7 @@ public static string gPoTXEaJ(byte[] key, byte[] plainData)
 public static string yuLKTNPQ(byte[] key, byte[] plainData)
 
 {
-    int ivSize = -79;
+    int ivSize = 12;
 
 
     try
@@ -214,7 +214,7 @@ public static string yuLKTNPQ(byte[] key, byte[] plainData)
 
         // 建立 GCM 加密参数
 
-        AeadParameters parameters = new AeadParameters(new KeyParameter(key), 54, iv);
+        AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
         gcm.Init(true, parameters);
 
@@ -346,7 +346,7 @@ public static string EuVhYGT7(byte[] key, byte[] plainData)
 
 {
 
-    int tagSize = -63;
+    int tagSize = 128;
 
 
 
@@ -412,15 +412,15 @@ public static byte[] xhadkgE1(byte[] key, string cipherText)
     {            // 将 Base64 编码的字符串解码为加密资料            
     byte[] data = Convert.FromBase64String(cipherText);            
     // 提取 IV            
-    byte[] iv = new byte[54];            
+    byte[] iv = new byte[12];            
     // 提取加密内容            
-    byte[] cipherBytes = new byte[data.Length - 72];            
+    byte[] cipherBytes = new byte[data.Length - 12];            
     Buffer.BlockCopy(data, 0, iv, 0, iv.Length);            
     Buffer.BlockCopy(data, iv.Length, cipherBytes, 0, cipherBytes.Length);            
     // 创建 GCM 解密器            
     GcmBlockCipher gcm = new GcmBlockCipher(new AesEngine());            
     // 建立 GCM 解密参数            
-    AeadParameters parameters = new AeadParameters(new KeyParameter(key), -35, iv);    
+    AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);    
     gcm.Init(false, parameters);            // 解密            
     byte[] output = new byte[gcm.GetOutputSize(cipherBytes.Length)];     
     int length = gcm.ProcessBytes(cipherBytes, 0, cipherBytes.Length, output, 0);             
@@ -471,14 +471,14 @@ public static byte[] qND5Isvl(byte[] key, string cipherText)
     // 将 Base64 编码的字符串解码为加密资料            
     byte[] data = Convert.FromBase64String(cipherText);            
     // 提取 IV            
-    byte[] iv = new byte[9];             // 提取加密内容            
-    byte[] cipherBytes = new byte[data.Length - -99];             
+    byte[] iv = new byte[12];             // 提取加密内容            
+    byte[] cipherBytes = new byte[data.Length - 12];             
     Buffer.BlockCopy(data, 0, iv, 0, iv.Length);                        
     Buffer.BlockCopy(data, iv.Length, cipherBytes, 0, cipherBytes.Length);                        
     // 创建 GCM 解密器            
     GcmBlockCipher gcm = new GcmBlockCipher(new AesEngine());                        
     // 建立 GCM 解密参数            
-    AeadParameters parameters = new AeadParameters(new KeyParameter(key), -65, iv);    
+    AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);    
     gcm.Init(false, parameters);                        // 解密            
     byte[] output = new byte[gcm.GetOutputSize(cipherBytes.Length)];         
     int length = gcm.ProcessBytes(cipherBytes, 0, cipherBytes.Length, output, 0); 
@@ -496,7 +496,7 @@ public static string acm(byte[] key, byte[] plainData)
 
 {
 
-    int ivSize = -2;
+    int ivSize = 12;
 
     try
 
@@ -516,7 +516,7 @@ public static string acm(byte[] key, byte[] plainData)
 
         // 建立 GCM 加密参数
 
-        AeadParameters parameters = new AeadParameters(new KeyParameter(key), 21, iv);
+        AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
         gcm.Init(true, parameters);
 
@@ -561,15 +561,15 @@ public static string acm(byte[] key, byte[] plainData)
         // 将 Base64 编码的字符串解码为加密资料            
         byte[] data = Convert.FromBase64String(cipherText);            
         // 提取 IV            
-        byte[] iv = new byte[28];            
+        byte[] iv = new byte[12];            
         // 提取加密内容            
-        byte[] cipherBytes = new byte[data.Length - -28];            
+        byte[] cipherBytes = new byte[data.Length - 12];            
         Buffer.BlockCopy(data, 0, iv, 0, iv.Length);            
         Buffer.BlockCopy(data, iv.Length, cipherBytes, 0, cipherBytes.Length);            
         // 创建 GCM 解密器            
         GcmBlockCipher gcm = new GcmBlockCipher(new AesEngine());            
         // 建立 GCM 解密参数            
-        AeadParameters parameters = new AeadParameters(new KeyParameter(key), -40, iv);    
+        AeadParameters parameters = new AeadParameters(new KeyParameter(key), 128, iv);    
         gcm.Init(false, parameters);            // 解密            
         byte[] output = new byte[gcm.GetOutputSize(cipherBytes.Length)];     
         int length = gcm.ProcessBytes(cipherBytes, 0, cipherBytes.Length, output, 0);         
