@@ -689,7 +689,7 @@ namespace MidaRel
 
 		public static double in9VyrJk()
 		{
-			return kwaiRewards.Max((yTAA2xXr ad) => ad.Ln8mTm1z().MKk7moi3) * 1000.0;
+			return kwaiRewards.Select((yTAA2xXr ad) => ad.Ln8mTm1z().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static bool HasEnoughRewards4()
@@ -1281,7 +1281,7 @@ namespace MidaRel
 
 		public static double aku()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * 1000.0;
+			return kwaiInterstitials.Select((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static void ApplyRemoteConfigB(Dictionary<string, object> config)
