@@ -64,6 +64,7 @@ namespace MidaRel
         private readonly Queue<RequestContext> _requestQueue = new Queue<RequestContext>(16);
         private readonly Dictionary<string, UnityWebRequest> _activeRequests = 
             new Dictionary<string, UnityWebRequest>();
+        private readonly HashSet<string> _cancelledRequests = new HashSet<string>();
         private int _currentActiveRequests;
 
 
@@ -120,6 +121,7 @@ namespace MidaRel
             {
                 if (_activeRequests.TryGetValue(requestId, out UnityWebRequest www))
                 {
+                    _cancelledRequests.Add(requestId);
                     www.Abort();
                     _activeRequests.Remove(requestId);
                 }
@@ -175,13 +177,16 @@ namespace MidaRel
                         yield return null;
                     }
                     
+                    bool cancelled;
                     lock (_activeRequests)
                     {
                         _activeRequests.Remove(requestId);
+                        cancelled = _cancelledRequests.Remove(requestId);
                     }
 
-                    if (ctx.Cancellation.IsCancellationRequested)
+                    if (ctx.Cancellation.IsCancellationRequested || cancelled)
                     {
+                        ProcessNextRequest();
                         yield break; // 请求已被取消
                     }
 
