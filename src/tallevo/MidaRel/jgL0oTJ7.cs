@@ -63,6 +63,9 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
             YxnS5E3j.g_eFzPwu (c.a.cuc ());
             LoadAd ();
             HvO5Jf0x.UJv0S_p9 (adInfo.sNCLz3CU, placement, sessionId, c.a.uQ0LZzV3 ());
+            var pendingCallback = closeCallback;
+            closeCallback = null;
+            pendingCallback?.Invoke ();
         }
     }
     public void V46ys02a ()
@@ -567,6 +570,10 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         YxnS5E3j.g_eFzPwu (string.Format (c.a._NjLO6Yy (), code, msg));
         faF7eP64?.Invoke ();
         HvO5Jf0x.sy (adInfo.sNCLz3CU, placement, sessionId, string.Format (c.a.wz2n50SN (), code, msg), networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
+        var pendingCallback = closeCallback;
+        closeCallback = null;
+        pendingCallback?.Invoke ();
+        LoadAd ();
     }
     public void tLkQZXh_ ()
     {
