@@ -416,6 +416,7 @@ namespace MidaRel
             {
                 _onClosed();
             }
+            LoadAd();
         }
 
         public void szdl0c04(o6ghYuGB args)
