@@ -123,6 +123,13 @@ namespace MidaRel
                 videoError();
             }
             HvO5Jf0x.sy(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.ENFCNpmP(), networkName, this.adConfig.vvRuxGf6, this.adData.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adData.djl, this.adData.xQ_gtmsZ, c.a.ENFCNpmP());
+            Action callback = this.closeCallback;
+            this.closeCallback = null;
+            if (callback != null)
+            {
+                callback();
+            }
+            this.RequestAd();
         }
 
         private void RequestAd()
@@ -376,6 +383,12 @@ namespace MidaRel
                 YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhc());
                 this.RequestAd();
                 HvO5Jf0x.UJv0S_p9(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.uQ0LZzV3());
+                Action callback = this.closeCallback;
+                this.closeCallback = null;
+                if (callback != null)
+                {
+                    callback();
+                }
             }
         }
 
