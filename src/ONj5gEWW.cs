@@ -203,6 +203,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GCZAMzTO(), code, msg));
 			amx?.Invoke();
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
+			closeCallback?.Invoke();
+			closeCallback = null;
 		}
 
 		public void dR3ArXXs() {
@@ -418,6 +420,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 				interstitialAd.Show();
 			} else {
 				HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
+				closeCallback?.Invoke();
+				closeCallback = null;
 			}
 		}
 
