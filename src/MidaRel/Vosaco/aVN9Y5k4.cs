@@ -902,7 +902,8 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(string.Format(c.a.BnhNji1s(), this.GCZAMzTO(), code, message));
             qN5ZTZot?.Invoke();
             HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placement, this.requestId, string.Format(c.a.wz2n50SN(), code, message), aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-
+            onClose?.Invoke();
+            this.onClose = null;
         }
 
         public void __nb066de8f304670e83ab51715(Action callback)
