@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -81,8 +82,13 @@ namespace MidaRel.Tests
                 if (!(ad is qNmhMamF)) AssertPrice(ad, ecpm);
                 bool? rewarded = null;
                 bool closed = false;
-                ad.yFZWygwP("extra_coins", granted => rewarded = granted, () => closed = true);
-                Assert.True(Engine.RunUntil(() => closed, 5f), ad.GetType().Name + " did not close");
+                using (var capture = new Capture())
+                {
+                    ad.yFZWygwP("extra_coins", granted => rewarded = granted, () => closed = true);
+                    Assert.True(Engine.RunUntil(() => closed, 5f), ad.GetType().Name + " did not close");
+                    // The show is reported with the game's placement.
+                    Assert.Contains(capture.Events("ad_show"), e => e.Value["S03"] == "extra_coins");
+                }
                 Assert.True(rewarded == true, ad.GetType().Name + " reward " + rewarded);
             }
         }
@@ -115,7 +121,7 @@ namespace MidaRel.Tests
             int failed = 0;
             var admob = new y6cZhXO2 { OnInterstitialFailedToLoad = () => failed++ };
             var max = new Fym5Q_RX { Ju7cXe2L = () => failed++ };
-            r[] ads = { admob, max, new w(), new Ah7RgX6b(), new ap() };
+            r[] ads = { admob, max, new w(), new Ah7RgX6b(), new ap(), new jgL0oTJ7(), new ONj5gEWW(), new iJN17KyG() };
             foreach (r ad in ads)
             {
                 ad.pVKu16cU(Units("nofill"));
@@ -127,6 +133,13 @@ namespace MidaRel.Tests
             {
                 Assert.False(ad.uVoas0vA(), ad.GetType().Name + " is ready");
                 Assert.Equal(0d, ad.mkDfo5Kw());
+            }
+            // A show with nothing loaded still hands the game its close.
+            foreach (FZknSxYg ad in ads.OfType<FZknSxYg>())
+            {
+                bool closed = false;
+                ad.nRshnDrF("level_end", () => closed = true);
+                Assert.True(closed, ad.GetType().Name + " did not call back");
             }
         }
     }

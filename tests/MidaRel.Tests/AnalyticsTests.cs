@@ -83,6 +83,16 @@ namespace MidaRel.Tests
         }
 
         [Fact]
+        public void AppsFlyerStartsWithoutAnIosAppId()
+        {
+            TestEnv.Start();
+            SDKConfig.AppsFlyerDevKey = "test-dev-key";
+            SDKConfig.AppsFlyerIosAppleAppId = null; // an Android build has none
+            typeof(B3qhJiV2).GetMethod("DEi9U8DG", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Engine.RunFor(1f); // the tracking permission's answer
+        }
+
+        [Fact]
         public void AppsFlyerStartsAfterThePermissionAnswerOrByTheFallback()
         {
             TestEnv.Start();

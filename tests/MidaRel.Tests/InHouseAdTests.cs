@@ -52,6 +52,7 @@ namespace MidaRel.Tests
             Assert.True(shown);
             AssertHit(before, VideoTrackers);
             Assert.False(interstitial.uVoas0vA());
+            Assert.True(Engine.RunUntil(() => interstitial.uVoas0vA(), 10)); // the next ad loads after the close
         }
 
         [Fact]
@@ -69,6 +70,7 @@ namespace MidaRel.Tests
             Assert.True(reward);
             AssertHit(before, VideoTrackers);
             Assert.False(rewarded.uVoas0vA());
+            Assert.True(Engine.RunUntil(() => rewarded.uVoas0vA(), 10)); // the next ad loads after the close
         }
 
         [Fact]
