@@ -615,7 +615,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -628,7 +628,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -641,7 +641,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -654,7 +654,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -667,7 +667,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -680,7 +680,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -693,7 +693,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -706,7 +706,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -719,7 +719,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = ngOYUy4n.JKNdJtMA();
+            sessionTag = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -1093,7 +1093,7 @@ namespace MidaRel
             tS_kTGnJ(onClosed);
         }
 
-        public void EIWEjMy8(b8B_Jbu5 result)
+        public void EIWEjMy8(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1103,7 +1103,7 @@ namespace MidaRel
             }
         }
 
-        public void djtORTn8(b8B_Jbu5 result)
+        public void djtORTn8(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1113,7 +1113,7 @@ namespace MidaRel
             }
         }
 
-        public void EtvMhLnR(b8B_Jbu5 result)
+        public void EtvMhLnR(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1123,7 +1123,7 @@ namespace MidaRel
             }
         }
 
-        public void dtlE8X9d(b8B_Jbu5 result)
+        public void dtlE8X9d(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1133,7 +1133,7 @@ namespace MidaRel
             }
         }
 
-        public void z8R2fr_N(b8B_Jbu5 result)
+        public void z8R2fr_N(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1143,7 +1143,7 @@ namespace MidaRel
             }
         }
 
-        public void vCgEnqB0(b8B_Jbu5 result)
+        public void vCgEnqB0(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1153,7 +1153,7 @@ namespace MidaRel
             }
         }
 
-        public void kPWXvRfK(b8B_Jbu5 result)
+        public void kPWXvRfK(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1163,7 +1163,7 @@ namespace MidaRel
             }
         }
 
-        public void YBt02ZRq(b8B_Jbu5 result)
+        public void YBt02ZRq(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1173,7 +1173,7 @@ namespace MidaRel
             }
         }
 
-        public void QqUiuAFu(b8B_Jbu5 result)
+        public void QqUiuAFu(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1183,7 +1183,7 @@ namespace MidaRel
             }
         }
 
-        public void J3tXvsfH(b8B_Jbu5 result)
+        public void J3tXvsfH(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1193,7 +1193,7 @@ namespace MidaRel
             }
         }
 
-        public void gTzHGSs0(b8B_Jbu5 result)
+        public void gTzHGSs0(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1203,7 +1203,7 @@ namespace MidaRel
             }
         }
 
-        public void __n744eb5779255d1756668f10b(b8B_Jbu5 result)
+        public void __n744eb5779255d1756668f10b(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1213,7 +1213,7 @@ namespace MidaRel
             }
         }
 
-        public void __n20f95794017a31fd131937bb(b8B_Jbu5 result)
+        public void __n20f95794017a31fd131937bb(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1223,7 +1223,7 @@ namespace MidaRel
             }
         }
 
-        public void jqUW9LMu(b8B_Jbu5 result)
+        public void jqUW9LMu(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1233,7 +1233,7 @@ namespace MidaRel
             }
         }
 
-        public void rMEvu1cF(b8B_Jbu5 result)
+        public void rMEvu1cF(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1243,7 +1243,7 @@ namespace MidaRel
             }
         }
 
-        public void ijBSW4UZ(b8B_Jbu5 result)
+        public void ijBSW4UZ(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1253,7 +1253,7 @@ namespace MidaRel
             }
         }
 
-        public void oIZFXjvy(b8B_Jbu5 result)
+        public void oIZFXjvy(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1263,7 +1263,7 @@ namespace MidaRel
             }
         }
 
-        public void F1ZjhO8y(b8B_Jbu5 result)
+        public void F1ZjhO8y(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1273,7 +1273,7 @@ namespace MidaRel
             }
         }
 
-        public void yqLWSVF_(b8B_Jbu5 result)
+        public void yqLWSVF_(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1283,7 +1283,7 @@ namespace MidaRel
             }
         }
 
-        public void IkOB5k6u(b8B_Jbu5 result)
+        public void IkOB5k6u(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1293,7 +1293,7 @@ namespace MidaRel
             }
         }
 
-        public void QKSFw2fk(b8B_Jbu5 result)
+        public void QKSFw2fk(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1303,7 +1303,7 @@ namespace MidaRel
             }
         }
 
-        public void OZKFi4S6(b8B_Jbu5 result)
+        public void OZKFi4S6(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)

@@ -440,9 +440,9 @@ namespace MidaRel
                 }
             };
 
-            Dictionary<string, string> params2 = ngOYUy4n.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params3 = ngOYUy4n.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params4 = ngOYUy4n.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params2 = SdkUtility.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params3 = SdkUtility.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params4 = SdkUtility.kkP_ufwN<string, string>(eventData);
             HCt5LwXj(c.a.pfA5drkF(), eventData);
             HCt5LwXj(c.a.Cl9hBo5o(), params2);
             HCt5LwXj(c.a.yUMC9h3T(), params3);
@@ -622,9 +622,9 @@ namespace MidaRel
                 { c.a.lbgXIKbr(), vary },
                 { c.a.sgfi33_9(), encoding }
             };
-            Dictionary<string, string> params2 = ngOYUy4n.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params3 = ngOYUy4n.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params4 = ngOYUy4n.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params2 = SdkUtility.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params3 = SdkUtility.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params4 = SdkUtility.kkP_ufwN<string, string>(eventData);
             HCt5LwXj(c.a.QEefB1sq(), eventData);
             HCt5LwXj(c.a.FOYRfAGV(), params2);
             HCt5LwXj(c.a.W4wOkmho(), params3);
@@ -711,8 +711,8 @@ namespace MidaRel
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, text, appsFlyerAdapter);
             appsFlyerAdapter.StartCoroutine(SCOcnk34());
-            KJf7rUtK.TrackingStatusReceived += py;
-            KJf7rUtK.eLqWXUFT();
+            TrackingConsent.TrackingStatusReceived += py;
+            TrackingConsent.eLqWXUFT();
             FirebaseMessagingSetup.Init();
         }
 
@@ -733,7 +733,7 @@ namespace MidaRel
         private static void Z_XSiBV7(int status)
         {
             YxnS5E3j.g_eFzPwu(c.a.qmlHKbx_() + status.ToString());
-            KJf7rUtK.TrackingStatusReceived -= py;
+            TrackingConsent.TrackingStatusReceived -= py;
             ZTTBdOzP();
             kTkoeIPl.it();
         }

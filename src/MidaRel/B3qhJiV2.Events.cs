@@ -116,9 +116,9 @@ namespace MidaRel {
         { c.a.lbgXIKbr(), value3 },
         { c.a.sgfi33_9(), value4 }
     };
-            var firstCopy = ngOYUy4n.kkP_ufwN(parameters);
-            var secondCopy = ngOYUy4n.kkP_ufwN(parameters);
-            var thirdCopy = ngOYUy4n.kkP_ufwN(parameters);
+            var firstCopy = SdkUtility.kkP_ufwN(parameters);
+            var secondCopy = SdkUtility.kkP_ufwN(parameters);
+            var thirdCopy = SdkUtility.kkP_ufwN(parameters);
             HCt5LwXj(c.a.QEefB1sq(), parameters);
             HCt5LwXj(c.a.FOYRfAGV(), firstCopy);
             HCt5LwXj(c.a.W4wOkmho(), secondCopy);
@@ -168,9 +168,9 @@ namespace MidaRel {
         { c.a.lbgXIKbr(), value3 },
         { c.a.sgfi33_9(), value4 }
     };
-            var firstCopy = ngOYUy4n.kkP_ufwN(parameters);
-            var secondCopy = ngOYUy4n.kkP_ufwN(parameters);
-            var thirdCopy = ngOYUy4n.kkP_ufwN(parameters);
+            var firstCopy = SdkUtility.kkP_ufwN(parameters);
+            var secondCopy = SdkUtility.kkP_ufwN(parameters);
+            var thirdCopy = SdkUtility.kkP_ufwN(parameters);
             HCt5LwXj(c.a.QEefB1sq(), parameters);
             HCt5LwXj(c.a.FOYRfAGV(), firstCopy);
             HCt5LwXj(c.a.W4wOkmho(), secondCopy);
@@ -239,9 +239,9 @@ namespace MidaRel {
         { c.a.SqGqgZnG(), value3 },
         { c.a.iiFi80GV(), value4 }
     };
-            var firstCopy = ngOYUy4n.kkP_ufwN(parameters);
-            var secondCopy = ngOYUy4n.kkP_ufwN(parameters);
-            var thirdCopy = ngOYUy4n.kkP_ufwN(parameters);
+            var firstCopy = SdkUtility.kkP_ufwN(parameters);
+            var secondCopy = SdkUtility.kkP_ufwN(parameters);
+            var thirdCopy = SdkUtility.kkP_ufwN(parameters);
             HCt5LwXj(c.a.ik00Bhff(), parameters);
             HCt5LwXj(c.a.u4HZHC3R(), firstCopy);
             HCt5LwXj(c.a.LTx9e6ii(), secondCopy);
@@ -421,7 +421,7 @@ namespace MidaRel {
         }
         private static void py(int code) {
             YxnS5E3j.g_eFzPwu(c.a.qmlHKbx_() + code.ToString());
-            KJf7rUtK.TrackingStatusReceived -= py;
+            TrackingConsent.TrackingStatusReceived -= py;
             ZTTBdOzP();
             kTkoeIPl.it();
         }

@@ -213,7 +213,7 @@ namespace MidaRel
         private static void roC1R2xs(int code)
         {
             YxnS5E3j.g_eFzPwu(c.a.z65mFVb1() + code.ToString());
-			KJf7rUtK.TrackingStatusReceived -= py;
+			TrackingConsent.TrackingStatusReceived -= py;
 			ZTTBdOzP();
 			kTkoeIPl.it();
         }
@@ -272,9 +272,9 @@ namespace MidaRel
             values.Add(c.a.SqGqgZnG(), third);
             values.Add(c.a.iiFi80GV(), fourth);
             Dictionary<string, string> parameters = values;
-            Dictionary<string, string> secondCopy = ngOYUy4n.kkP_ufwN<string, string>(parameters);
-            Dictionary<string, string> thirdCopy = ngOYUy4n.kkP_ufwN<string, string>(parameters);
-            Dictionary<string, string> fourthCopy = ngOYUy4n.kkP_ufwN<string, string>(parameters);
+            Dictionary<string, string> secondCopy = SdkUtility.kkP_ufwN<string, string>(parameters);
+            Dictionary<string, string> thirdCopy = SdkUtility.kkP_ufwN<string, string>(parameters);
+            Dictionary<string, string> fourthCopy = SdkUtility.kkP_ufwN<string, string>(parameters);
             HCt5LwXj(c.a.ik00Bhff(), parameters);
             HCt5LwXj(c.a.u4HZHC3R(), secondCopy);
             HCt5LwXj(c.a.LTx9e6ii(), thirdCopy);
@@ -404,7 +404,7 @@ namespace MidaRel
         private static void LsGCSCS3(int code)
         {
             YxnS5E3j.g_eFzPwu(c.a.z65mFVb1() + code.ToString());
-			KJf7rUtK.TrackingStatusReceived -= py;
+			TrackingConsent.TrackingStatusReceived -= py;
 			ZTTBdOzP();
 			kTkoeIPl.it();
         }

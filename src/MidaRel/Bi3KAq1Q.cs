@@ -5,14 +5,14 @@ namespace MidaRel
 {
     public static class Bi3KAq1Q
     {
-        private static List<u4mnTmVd> arpuEntries = new List<u4mnTmVd>();
+        private static List<AdRevenueInfo> arpuEntries = new List<AdRevenueInfo>();
 
         public static void JT3dtarc(string response)
         {
-            arpuEntries = JsonConvert.DeserializeObject<List<u4mnTmVd>>(response) ?? new List<u4mnTmVd>();
+            arpuEntries = JsonConvert.DeserializeObject<List<AdRevenueInfo>>(response) ?? new List<AdRevenueInfo>();
         }
 
-        public static List<u4mnTmVd> QiRg7SVY()
+        public static List<AdRevenueInfo> QiRg7SVY()
         {
             return arpuEntries;
         }

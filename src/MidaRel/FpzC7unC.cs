@@ -10,7 +10,7 @@ namespace MidaRel
         private bool isBusy;
         private bool isBlocked;
 
-        private List<u4mnTmVd> arpuEntries = new List<u4mnTmVd>();
+        private List<AdRevenueInfo> arpuEntries = new List<AdRevenueInfo>();
 
         private static readonly string EventName = c.a.ENFCNpmP();
 
@@ -32,10 +32,10 @@ namespace MidaRel
         {
             try
             {
-                string country = ngOYUy4n.Identifier;
+                string country = SdkUtility.Identifier;
                 string network = B3qhJiV2.n1Vgd9zz;
                 float arpu = 0;
-                u4mnTmVd entry = BLS7g7QC(arpuEntries, country, network);
+                AdRevenueInfo entry = BLS7g7QC(arpuEntries, country, network);
                 if (entry != null)
                 {
                     arpu = entry.arpu;
@@ -64,7 +64,7 @@ namespace MidaRel
         {
         }
 
-        public void hMHqojVP(List<u4mnTmVd> entries)
+        public void hMHqojVP(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -130,7 +130,7 @@ namespace MidaRel
         {
         }
 
-        public void cODSOvzQ(List<u4mnTmVd> entries)
+        public void cODSOvzQ(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -214,7 +214,7 @@ namespace MidaRel
         {
         }
 
-        public void ZkBI0zdQ(List<u4mnTmVd> entries)
+        public void ZkBI0zdQ(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -229,7 +229,7 @@ namespace MidaRel
         {
         }
 
-        public void rWTtpwkz(List<u4mnTmVd> entries)
+        public void rWTtpwkz(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -260,7 +260,7 @@ namespace MidaRel
         {
         }
 
-        public void ajc(List<u4mnTmVd> entries)
+        public void ajc(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -275,7 +275,7 @@ namespace MidaRel
         {
         }
 
-        public void X1s55YAh(List<u4mnTmVd> entries)
+        public void X1s55YAh(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -295,12 +295,12 @@ namespace MidaRel
             auNVnPrw.NoOxdtoX(rWTtpwkz);
         }
 
-        public u4mnTmVd aji(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo aji(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
 
-        public void YCBgediM(List<u4mnTmVd> entries)
+        public void YCBgediM(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -365,7 +365,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd poOn4unQ(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo poOn4unQ(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -386,7 +386,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd rgTmUO40(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo rgTmUO40(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -399,7 +399,7 @@ namespace MidaRel
         {
         }
 
-        public void oIfENyJZ(List<u4mnTmVd> entries)
+        public void oIfENyJZ(List<AdRevenueInfo> entries)
         {
             arpuEntries = entries;
             if (UnityEngine.Application.isEditor)
@@ -414,23 +414,23 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd BLS7g7QC(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo BLS7g7QC(List<AdRevenueInfo> entries, string country, string network)
         {
             string countryKey = Normalize(country);
             string networkKey = Normalize(network);
-            List<u4mnTmVd> countryMatches = entries.Where(e => Normalize(e.country) == countryKey).ToList();
+            List<AdRevenueInfo> countryMatches = entries.Where(e => Normalize(e.country) == countryKey).ToList();
             if (countryMatches.Count > 0)
             {
-                u4mnTmVd match = countryMatches.FirstOrDefault(e => Normalize(e.networkNameStr) == networkKey);
+                AdRevenueInfo match = countryMatches.FirstOrDefault(e => Normalize(e.networkNameStr) == networkKey);
                 if (match != null)
                 {
                     return match;
                 }
             }
-            List<u4mnTmVd> defaultMatches = entries.Where(e => Normalize(e.country) == Normalize(c.a.H_Gm7bkM())).ToList();
+            List<AdRevenueInfo> defaultMatches = entries.Where(e => Normalize(e.country) == Normalize(c.a.H_Gm7bkM())).ToList();
             if (defaultMatches.Count > 0)
             {
-                u4mnTmVd match = defaultMatches.FirstOrDefault(e => Normalize(e.networkNameStr) == networkKey);
+                AdRevenueInfo match = defaultMatches.FirstOrDefault(e => Normalize(e.networkNameStr) == networkKey);
                 if (match != null)
                 {
                     return match;
@@ -451,7 +451,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd rg0NAfgX(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo rg0NAfgX(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -476,7 +476,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd zq0BFjPw(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo zq0BFjPw(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -542,7 +542,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd PHk_Xc06(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo PHk_Xc06(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -551,7 +551,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd TgdNB074(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo TgdNB074(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -573,7 +573,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd TgNTagNc(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo TgNTagNc(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -595,7 +595,7 @@ namespace MidaRel
         {
         }
 
-        public u4mnTmVd lJKkvqjE(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo lJKkvqjE(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }
@@ -629,7 +629,7 @@ namespace MidaRel
             auNVnPrw.NoOxdtoX(rWTtpwkz);
         }
 
-        public u4mnTmVd rQRlZCe8(List<u4mnTmVd> entries, string country, string network)
+        public AdRevenueInfo rQRlZCe8(List<AdRevenueInfo> entries, string country, string network)
         {
             return BLS7g7QC(entries, country, network);
         }

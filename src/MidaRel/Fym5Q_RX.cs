@@ -50,8 +50,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.LoadInterstitial1(adConfig.vvRuxGf6);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.LoadInterstitial1(adConfig.vvRuxGf6);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -93,7 +93,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.bHvPz8EW());
                 return false;
             }
-            return RboORKPE.IsInterstitialReady(adConfig.vvRuxGf6);
+            return MaxSdkiOSBridge.IsInterstitialReady(adConfig.vvRuxGf6);
         }
 
         public double mkDfo5Kw()
@@ -102,12 +102,12 @@ namespace MidaRel
             return 0.0;
         }
 
-        public void gTzHGSs0(b8B_Jbu5 info)
+        public void gTzHGSs0(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
         }
 
-        public void EIWEjMy8(b8B_Jbu5 info)
+        public void EIWEjMy8(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
         }
@@ -124,7 +124,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
-                RboORKPE.ShowInterstitial1(adConfig.vvRuxGf6);
+                MaxSdkiOSBridge.ShowInterstitial1(adConfig.vvRuxGf6);
             }
             else
             {

@@ -6,7 +6,7 @@ using GoogleMobileAds.Api;
 namespace MidaRel
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
-    public class y6cZhXO2 : FZknSxYg, r
+    public class MediaInterstitialAdMob : FZknSxYg, r
     {
         private static readonly string AD_NETWORK = ConstantJNT.OeBYLBYN();
         
@@ -82,12 +82,12 @@ namespace MidaRel
             return 0d;
         }
 
-        public void gTzHGSs0(b8B_Jbu5 info)
+        public void gTzHGSs0(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.kty85sDe());
         }
 
-        public void EIWEjMy8(b8B_Jbu5 info)
+        public void EIWEjMy8(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.kty85sDe());
         }
@@ -104,7 +104,7 @@ namespace MidaRel
             InterstitialAd.Load(_mediaConfig.vvRuxGf6, adRequest, OnInterstitialLoadedHandle);
             
             //Record the waterfall of this request
-            _lastWaterfall = ngOYUy4n.JKNdJtMA();
+            _lastWaterfall = SdkUtility.JKNdJtMA();
             //Update the new id
             _parameterInfo.WbTEmKY2 = _lastWaterfall;
             //Track waterfall generation

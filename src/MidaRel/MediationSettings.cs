@@ -4,7 +4,7 @@ using OPS.Obfuscator.Attribute;
 
 namespace MidaRel {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class FE80V8_o
+    public class MediationSettings
     {
         [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         private List<string> _channels;

@@ -90,7 +90,7 @@ namespace MidaRel
 			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
 			KfwykqHV(bids, winnerBid);
 
-			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.cyq() + result.wc4GM_un() + c.a.hdi2QP0x());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
 			return Ieto82Ta[bestIndex];
@@ -248,7 +248,7 @@ namespace MidaRel
 			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
 			KfwykqHV(bids, winnerBid);
 
-			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + result.wc4GM_un() + c.a.q8HX3r7f());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.wvFJQBER(), result);
 			return Ieto82Ta[bestIndex];
@@ -294,7 +294,7 @@ namespace MidaRel
 			}
 
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
-			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + result.wc4GM_un() + c.a.q8HX3r7f());
 			awb(SZ94Rwi8[bestIndex], bestPrice, c.a.cza(), result);
 			return SZ94Rwi8[bestIndex];
@@ -376,7 +376,7 @@ namespace MidaRel
 			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
 			KfwykqHV(bids, winnerBid);
 
-			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
 			return Ieto82Ta[bestIndex];
@@ -432,7 +432,7 @@ namespace MidaRel
 			
 			istAGw89();
 
-			hkaWdB2h = new Y9J2GNK3
+			hkaWdB2h = new CountHolder
 			{
 				SRIupbb9 = 0
 			};
@@ -490,7 +490,7 @@ namespace MidaRel
 			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
 			KfwykqHV(bids, winnerBid);
 
-			b8B_Jbu5 result = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
 			return Ieto82Ta[bestIndex];
@@ -498,14 +498,14 @@ namespace MidaRel
 		
 		private static void qsu5ierB(AdSourceData adSourceData)
 		{
-			nI116sQW.eNUgztzY(adSourceData, qK3R8_5B);
+			KwaiMediationManager.eNUgztzY(adSourceData, qK3R8_5B);
 			nEW3w5lC.eWUh6ZjD(adSourceData, awn);
 		}
 		
 		private static void B6TAe6oh()
 		{
 			YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
-			yImYBemz.aoa(PFLPOkaP);
+			MaxAdsInitializer.aoa(PFLPOkaP);
 		}
 		
 		public static bool avc()
@@ -558,8 +558,8 @@ namespace MidaRel
 			}
 			else
 			{
-				KJf7rUtK.TrackingStatusReceived += coFdh8U6;
-				KJf7rUtK.eLqWXUFT();
+				TrackingConsent.TrackingStatusReceived += coFdh8U6;
+				TrackingConsent.eLqWXUFT();
 
 				rDJa5Gng = Timer.Register(1006.0f, ehYvdQvQ, null, false, true);
 			}
@@ -658,11 +658,11 @@ namespace MidaRel
 		
 		public static void sCxpME7t(string placement = null, Action onComplete = null)
 		{
-			y6cZhXO2 adapter = null;
+			MediaInterstitialAdMob adapter = null;
 
 			foreach (FZknSxYg candidate in cp1I7z5s)
 			{
-				y6cZhXO2 match = candidate as y6cZhXO2;
+				MediaInterstitialAdMob match = candidate as MediaInterstitialAdMob;
 
 				if (match != null)
 				{
@@ -686,11 +686,11 @@ namespace MidaRel
 		
 		public static void uEFcVpv6(string placement = null, Action onComplete = null)
 		{
-			y6cZhXO2 adapter = null;
+			MediaInterstitialAdMob adapter = null;
 
 			foreach (FZknSxYg candidate in cp1I7z5s)
 			{
-				y6cZhXO2 match = candidate as y6cZhXO2;
+				MediaInterstitialAdMob match = candidate as MediaInterstitialAdMob;
 
 				if (match != null)
 				{

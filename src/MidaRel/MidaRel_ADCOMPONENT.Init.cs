@@ -74,7 +74,7 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3
+            hkaWdB2h = new CountHolder
             {
                 SRIupbb9 = 0
             };
@@ -100,7 +100,7 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3
+            hkaWdB2h = new CountHolder
             {
                 SRIupbb9 = 0
             };
@@ -114,8 +114,8 @@ namespace MidaRel
                 return;
             }
 
-            KJf7rUtK.TrackingStatusReceived += coFdh8U6;
-            KJf7rUtK.eLqWXUFT();
+            TrackingConsent.TrackingStatusReceived += coFdh8U6;
+            TrackingConsent.eLqWXUFT();
             rDJa5Gng = UnityTimer.Timer.Register(-4881f, ehYvdQvQ, null, false, true, null);
         }
 
@@ -129,7 +129,7 @@ namespace MidaRel
 
         static void lt1enNxZ()
         {
-            j0xKpY35.Initialize(cp1I7z5s.Add, Ieto82Ta.Add);
+            AdSdkManager.Initialize(cp1I7z5s.Add, Ieto82Ta.Add);
         }
 
         static void avv()
@@ -246,10 +246,10 @@ namespace MidaRel
         /// <param name="onComplete"></param>
         public static void avt(string sceneName = null, Action onComplete = null)
         {
-            y6cZhXO2 ad = null;
+            MediaInterstitialAdMob ad = null;
             foreach (var candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 inter)
+                if (candidate is MediaInterstitialAdMob inter)
                 {
                     ad = inter;
                     break;
@@ -277,10 +277,10 @@ namespace MidaRel
         /// <param name="onComplete"></param>
         public static void v50IoNxz(string sceneName = null, Action onComplete = null)
         {
-            y6cZhXO2 ad = null;
+            MediaInterstitialAdMob ad = null;
             foreach (var candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 inter)
+                if (candidate is MediaInterstitialAdMob inter)
                 {
                     ad = inter;
                     break;
@@ -308,10 +308,10 @@ namespace MidaRel
         /// <param name="onComplete"></param>
         public static void n8Zttyoi(string sceneName = null, Action onComplete = null)
         {
-            y6cZhXO2 ad = null;
+            MediaInterstitialAdMob ad = null;
             foreach (var candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 inter)
+                if (candidate is MediaInterstitialAdMob inter)
                 {
                     ad = inter;
                     break;
@@ -465,7 +465,7 @@ namespace MidaRel
                     SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
                 ));
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
                 SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + priceInfo.wc4GM_un() + c.a.q8HX3r7f());
             awb(SZ94Rwi8[bestIndex], bestRevenue, c.a.cza(), priceInfo);
@@ -542,7 +542,7 @@ namespace MidaRel
             yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
             KfwykqHV(adDataList, bestData);
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
                 Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
             awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
@@ -619,7 +619,7 @@ namespace MidaRel
             yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
             KfwykqHV(adDataList, bestData);
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
                 Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + priceInfo.wc4GM_un() + c.a.PfR2CrFF());
             awb(Ieto82Ta[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
@@ -692,7 +692,7 @@ namespace MidaRel
             HvO5Jf0x.sl(parameters);
         }
 
-        static void zveZnC5y(r selectedAd, double revenue, string adType, b8B_Jbu5 priceInfo)
+        static void zveZnC5y(r selectedAd, double revenue, string adType, LabeledValuePair priceInfo)
         {
             if (adType.Equals(c.a.cyw()))
             {
@@ -755,7 +755,7 @@ namespace MidaRel
             }
         }
 
-        static void ldIlrSUr(r selectedAd, double revenue, string adType, b8B_Jbu5 priceInfo)
+        static void ldIlrSUr(r selectedAd, double revenue, string adType, LabeledValuePair priceInfo)
         {
             if (adType.Equals(c.a.cyw()))
             {
@@ -895,7 +895,7 @@ namespace MidaRel
                 ));
             yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
             KfwykqHV(adDataList, bestData);
-            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq,
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq,
                 secondRevenue,
                 Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
@@ -914,7 +914,7 @@ namespace MidaRel
             Ieto82Ta.Add(placement);
         }
 
-        static void RatqItre(ww3UAYSg source, y6cZhXO2 ad, qNmhMamF purchase)
+        static void RatqItre(ww3UAYSg source, MediaInterstitialAdMob ad, qNmhMamF purchase)
         {
             if (source != null) JgwXW8YT.Add(source);
             if (ad != null) cp1I7z5s.Add(ad);
@@ -926,7 +926,7 @@ namespace MidaRel
             JgwXW8YT.Add(source);
         }
 
-        static void b9JDTU6V(FE80V8_o data)
+        static void b9JDTU6V(MediationSettings data)
         {
         }
 
@@ -936,9 +936,9 @@ namespace MidaRel
         static void xiTEbVk3(Dictionary<string, object> remoteConfig)
         {
             g.I5Z5erG2(hmr2AXdc(remoteConfig, tkm6PlyE.acp));
-            nI116sQW.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.acq));
-            yImYBemz.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.f6NIWAjq));
-            j0xKpY35.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.jGwfPg4A));
+            KwaiMediationManager.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.acq));
+            MaxAdsInitializer.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.f6NIWAjq));
+            AdSdkManager.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.jGwfPg4A));
             cL86SDuP.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.Prefix));
             iPBoFzZE.bww(hmr2AXdc(remoteConfig, tkm6PlyE.Ot0uObmX));
             nEW3w5lC.ApplyRemoteConfig(hmr2AXdc(remoteConfig, c.a.NIAXI59E()));
@@ -946,7 +946,7 @@ namespace MidaRel
 
         static Dictionary<string, object> hmr2AXdc(Dictionary<string, object> remoteConfig, string network)
         {
-            dWdGMdss.hENZam9Q(remoteConfig, network, out object settings);
+            DictionaryExtensions.hENZam9Q(remoteConfig, network, out object settings);
             return JsonConvert.DeserializeObject<Dictionary<string, object>>(settings?.ToString() ?? "{}");
         }
 
@@ -1022,7 +1022,7 @@ namespace MidaRel
 
             yDsdUEgi bestData = JgwXW8YT[bestIndex].Ln8mTm1z();
             KfwykqHV(adDataList, bestData);
-            b8B_Jbu5 priceInfo = new b8B_Jbu5(bestRevenue, bestData.yo2htjuq, secondRevenue, JgwXW8YT[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bestData.yo2htjuq, secondRevenue, JgwXW8YT[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceInfo.wc4GM_un());
             awb(JgwXW8YT[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
             return JgwXW8YT[bestIndex];
@@ -1037,7 +1037,7 @@ namespace MidaRel
         {
             public static readonly O9u_TTlJ H7vHKdIs = new O9u_TTlJ();
 
-            public static Action<FE80V8_o> T_qhj7BV;
+            public static Action<MediationSettings> T_qhj7BV;
 
             public static Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> AYVAggMM;
 
@@ -1045,9 +1045,9 @@ namespace MidaRel
 
             public static Action<yaGP8_Rr, z> awk;
 
-            internal void b9JDTU6V(FE80V8_o data) => MidaRel_ADCOMPONENT.b9JDTU6V(data);
+            internal void b9JDTU6V(MediationSettings data) => MidaRel_ADCOMPONENT.b9JDTU6V(data);
 
-            internal void RatqItre(ww3UAYSg source, y6cZhXO2 ad, qNmhMamF purchase) => MidaRel_ADCOMPONENT.RatqItre(source, ad, purchase);
+            internal void RatqItre(ww3UAYSg source, MediaInterstitialAdMob ad, qNmhMamF purchase) => MidaRel_ADCOMPONENT.RatqItre(source, ad, purchase);
 
             internal void TTm_ZqnA(ww3UAYSg source) => MidaRel_ADCOMPONENT.TTm_ZqnA(source);
 

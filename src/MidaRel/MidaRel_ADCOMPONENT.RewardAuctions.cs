@@ -64,7 +64,7 @@ namespace MidaRel
             var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
                 second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
             awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
@@ -153,7 +153,7 @@ namespace MidaRel
             var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
                 second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + auctionResult.wc4GM_un() + c.a.q8HX3r7f());
             awb(Ieto82Ta[maxIndex], max, c.a.wvFJQBER(), auctionResult);
@@ -212,7 +212,7 @@ namespace MidaRel
             var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
                 second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
             awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
@@ -271,7 +271,7 @@ namespace MidaRel
             var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
                 second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
             awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
@@ -330,7 +330,7 @@ namespace MidaRel
             var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
                 second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
             awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
@@ -341,7 +341,7 @@ namespace MidaRel
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
-            auNVnPrw.OTFfxHmK += MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV = new Action<FE80V8_o>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.b9JDTU6V));
+            auNVnPrw.OTFfxHmK += MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV = new Action<MediationSettings>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.b9JDTU6V));
             auNVnPrw.DhYPVppW += BymDzUHL;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
@@ -350,7 +350,7 @@ namespace MidaRel
         static void RegisterInitHandlerA()
         {
             YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
-            yImYBemz.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+            MaxAdsInitializer.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
         }
 
         static void EnsureInstanceA()
@@ -374,16 +374,16 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+            hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
         [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
         public static void jy0R3i4i(string tag = null, Action hide = null)
         {
-            y6cZhXO2 adView = null;
+            MediaInterstitialAdMob adView = null;
             foreach (var server in cp1I7z5s)
             {
-                if (server is y6cZhXO2 banner)
+                if (server is MediaInterstitialAdMob banner)
                 {
                     adView = banner;
                     break;
@@ -404,10 +404,10 @@ namespace MidaRel
         [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
         public static void r_FaDqGD(string tag = null, Action hide = null)
         {
-            y6cZhXO2 adView = null;
+            MediaInterstitialAdMob adView = null;
             foreach (var server in cp1I7z5s)
             {
-                if (server is y6cZhXO2 banner)
+                if (server is MediaInterstitialAdMob banner)
                 {
                     adView = banner;
                     break;
@@ -428,14 +428,14 @@ namespace MidaRel
         static void RegisterInitHandlerB()
         {
             YxnS5E3j.g_eFzPwu(c.a.KQB0hpj1());
-            yImYBemz.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+            MaxAdsInitializer.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
         }
 
         public static void Z76QpOAZ()
         {
             auNVnPrw.dir += auy;
             auNVnPrw.CPhAOa3E += awd;
-            auNVnPrw.OTFfxHmK += MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV = new Action<FE80V8_o>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.b9JDTU6V));
+            auNVnPrw.OTFfxHmK += MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.T_qhj7BV = new Action<MediationSettings>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.b9JDTU6V));
             auNVnPrw.DhYPVppW += BymDzUHL;
             auNVnPrw.x6UquVDI();
             yICg5n3n();
@@ -530,7 +530,7 @@ namespace MidaRel
             var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new b8B_Jbu5(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
                 second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + auctionResult.wc4GM_un() + c.a.URXprVu0());
             awb(Ieto82Ta[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
@@ -605,7 +605,7 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+            hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
         static void KfwykqHV(List<yDsdUEgi> bidders, yDsdUEgi winner)
@@ -651,7 +651,7 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+            hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
         static void ReportBiddersC(List<yDsdUEgi> bidders, yDsdUEgi winner)

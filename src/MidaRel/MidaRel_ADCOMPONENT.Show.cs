@@ -64,7 +64,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GCZAMzTO()} instance - {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq}  value {maxPrice}");
             yDsdUEgi adInfo = cp1I7z5s[index].Ln8mTm1z();
             KfwykqHV(ads, adInfo);
-            var priceData = new b8B_Jbu5(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
             awb(cp1I7z5s[index], maxPrice, c.a.gKTkP08c(), priceData);
             return cp1I7z5s[index];
@@ -72,7 +72,7 @@ namespace MidaRel
 
         private static void NotifyAllTinyAd(AdSourceData adSourceData)
         {
-            nI116sQW.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -113,7 +113,7 @@ namespace MidaRel
             }
 
             YxnS5E3j.g_eFzPwu($"Picked adapter class  {SZ94Rwi8[index].GCZAMzTO()} instance - {SZ94Rwi8[index].Ln8mTm1z().lAmgVicv} - {SZ94Rwi8[index].Ln8mTm1z().yo2htjuq} value {maxPrice} ");
-            var priceData = new b8B_Jbu5(maxPrice, SZ94Rwi8[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, SZ94Rwi8[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
             awb(SZ94Rwi8[index], maxPrice, c.a.RYvZjKoT(), priceData);
             return SZ94Rwi8[index];
@@ -125,10 +125,10 @@ namespace MidaRel
 
         public static void ShowAdsOnBackground(string placement=null, Action onComplete=null)
         {
-            y6cZhXO2 appOpenAdapter = null;
+            MediaInterstitialAdMob appOpenAdapter = null;
             foreach (var adapter in cp1I7z5s)
             {
-                if (adapter is y6cZhXO2 appOpenForceAdapter)
+                if (adapter is MediaInterstitialAdMob appOpenForceAdapter)
                 {
                     appOpenAdapter = appOpenForceAdapter;
                     break;
@@ -195,7 +195,7 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 {
+            hkaWdB2h = new CountHolder {
                 SRIupbb9 = 0
             };
         }
@@ -286,7 +286,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GCZAMzTO()} instance - {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq}  value {maxPrice}");
             yDsdUEgi adInfo = cp1I7z5s[index].Ln8mTm1z();
             KfwykqHV(ads, adInfo);
-            var priceData = new b8B_Jbu5(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
             awb(cp1I7z5s[index], maxPrice, c.a.gKTkP08c(), priceData);
             return cp1I7z5s[index];
@@ -294,21 +294,21 @@ namespace MidaRel
 
         private static void NotifyAdSources(AdSourceData adSourceData)
         {
-            nI116sQW.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
         private static void OnAppOpenEvent()
         {
-            g.AaZnx2xD(new Action<ww3UAYSg, y6cZhXO2, qNmhMamF>(H7vHKdIs.RatqItre));
+            g.AaZnx2xD(new Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF>(H7vHKdIs.RatqItre));
         }
 
         public static void ApoShowAppOpenWhenPurchaseSucceed(string placement=null, Action onComplete=null)
         {
-            y6cZhXO2 appOpenAdapter = null;
+            MediaInterstitialAdMob appOpenAdapter = null;
             foreach (var adapter in cp1I7z5s)
             {
-                if (adapter is y6cZhXO2 appOpenForceAdapter)
+                if (adapter is MediaInterstitialAdMob appOpenForceAdapter)
                 {
                     appOpenAdapter = appOpenForceAdapter;
                     break;
@@ -330,7 +330,7 @@ namespace MidaRel
         private static void ConnectRemote()
         {
             YxnS5E3j.g_eFzPwu(c.a.yLgdGOQ6());
-            yImYBemz.aoa(new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(H7vHKdIs.PFLPOkaP));
+            MaxAdsInitializer.aoa(new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(H7vHKdIs.PFLPOkaP));
         }
 
         public static void Init()
@@ -406,10 +406,10 @@ namespace MidaRel
 
         public static void ShowInterstitialAds(string placement=null, Action onCompleted=null)
         {
-            y6cZhXO2 interAdapter = null;
+            MediaInterstitialAdMob interAdapter = null;
             foreach (var adapter in cp1I7z5s)
             {
-                if (adapter is y6cZhXO2 appOpenForceAdapter)
+                if (adapter is MediaInterstitialAdMob appOpenForceAdapter)
                 {
                     interAdapter = appOpenForceAdapter;
                     break;
@@ -431,7 +431,7 @@ namespace MidaRel
 
         private static void NotifyAdSourceChanged(AdSourceData adSourceData)
         {
-            nI116sQW.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -480,7 +480,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(string.Format(c.a.ZWOLTGwv(), cp1I7z5s[index].GCZAMzTO(), cp1I7z5s[index].Ln8mTm1z().lAmgVicv, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, maxPrice));
             yDsdUEgi adInfo = cp1I7z5s[index].Ln8mTm1z();
             KfwykqHV(ads, adInfo);
-            var priceData = new b8B_Jbu5(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.E36fBkny() + priceData.wc4GM_un() + c.a.czb());
             awb(cp1I7z5s[index], maxPrice, c.a.czc(), priceData);
             return cp1I7z5s[index];
@@ -520,14 +520,14 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 {
+            hkaWdB2h = new CountHolder {
                 SRIupbb9 = 0
             };
         }
 
         private static void NotifyAdSourceData(AdSourceData adSourceData)
         {
-            nI116sQW.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -571,8 +571,8 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Bx9rUp7n());
                 return;
             }
-            KJf7rUtK.TrackingStatusReceived += H7vHKdIs.coFdh8U6;
-            KJf7rUtK.eLqWXUFT();
+            TrackingConsent.TrackingStatusReceived += H7vHKdIs.coFdh8U6;
+            TrackingConsent.eLqWXUFT();
             rDJa5Gng = Timer.Register(15.0f, ReloadResource, useRealTime: true);
         }
 

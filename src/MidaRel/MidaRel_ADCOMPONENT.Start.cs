@@ -18,7 +18,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Obfuscation of MonoBehaviours in Third Party Assemblies got deactivated by settings.")]
     public  partial class MidaRel_ADCOMPONENT : MonoBehaviour
     {
-        static Y9J2GNK3 hkaWdB2h;
+        static CountHolder hkaWdB2h;
 
         static UnityTimer.Timer rDJa5Gng;
 
@@ -30,11 +30,11 @@ namespace MidaRel
         [NotObfuscatedCause("Because the method might be a gui method.")]
         public static void n47Z7dNk(string tag = null, System.Action hide = null)
         {
-            y6cZhXO2 openAd = null;
+            MediaInterstitialAdMob openAd = null;
 
             foreach (var ad in cp1I7z5s)
             {
-                if (ad is y6cZhXO2 adt)
+                if (ad is MediaInterstitialAdMob adt)
                 {
                     openAd = adt;
 
@@ -92,11 +92,11 @@ namespace MidaRel
 
         public static void aut(string xFLaRrfG = null, System.Action BHzqPA_V = null)
         {
-            y6cZhXO2 openAd = null;
+            MediaInterstitialAdMob openAd = null;
 
             foreach (var ad in cp1I7z5s)
             {
-                if (ad is y6cZhXO2 adt)
+                if (ad is MediaInterstitialAdMob adt)
                 {
                     openAd = adt;
 
@@ -168,7 +168,7 @@ namespace MidaRel
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new b8B_Jbu5(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
+            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
                 cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
@@ -341,7 +341,7 @@ namespace MidaRel
 
             istAGw89();
 
-            hkaWdB2h = new Y9J2GNK3
+            hkaWdB2h = new CountHolder
             {
                 SRIupbb9 = 0,
             };
@@ -390,7 +390,7 @@ namespace MidaRel
 
             istAGw89();
 
-            hkaWdB2h = new Y9J2GNK3
+            hkaWdB2h = new CountHolder
             {
                 SRIupbb9 = 0,
             };
@@ -459,7 +459,7 @@ namespace MidaRel
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new b8B_Jbu5(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
+            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
                 cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
@@ -510,11 +510,11 @@ namespace MidaRel
 
         public static void q38MKA1E(string c_S4XEx2 = null, System.Action a = null)
         {
-            y6cZhXO2 openAd = null;
+            MediaInterstitialAdMob openAd = null;
 
             foreach (var ad in cp1I7z5s)
             {
-                if (ad is y6cZhXO2  adt)
+                if (ad is MediaInterstitialAdMob  adt)
                 {
                     openAd = adt;
                     break;
@@ -584,7 +584,7 @@ namespace MidaRel
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new b8B_Jbu5(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
+            var bidInfo = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
                 Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.cyq() + bidInfo.wc4GM_un() + c.a.hdi2QP0x());
@@ -643,11 +643,11 @@ namespace MidaRel
 
         public static void aux(string tG7Qv9Sm = null, System.Action a = null)
         {
-            y6cZhXO2 openAd = null;
+            MediaInterstitialAdMob openAd = null;
 
             foreach (var ad in cp1I7z5s)
             {
-                if (ad is y6cZhXO2  adt)
+                if (ad is MediaInterstitialAdMob  adt)
                 {
                     openAd = adt;
                     break;
@@ -743,7 +743,7 @@ namespace MidaRel
             return adt != null && adt.uVoas0vA();
         }
 
-        static void ibpjzjCO(r winner, double price, string adType, b8B_Jbu5 bidInfo)
+        static void ibpjzjCO(r winner, double price, string adType, LabeledValuePair bidInfo)
         {
             if (adType.Equals(c.a.wvFJQBER()))
             {
@@ -808,7 +808,7 @@ namespace MidaRel
         }
 
 
-        static void LCx3joKT(r winner, double price, string adType, b8B_Jbu5 bidInfo)
+        static void LCx3joKT(r winner, double price, string adType, LabeledValuePair bidInfo)
         {
             if (adType.Equals(c.a.cyw()))
             {

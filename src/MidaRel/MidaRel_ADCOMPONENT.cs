@@ -55,10 +55,10 @@ namespace MidaRel
 
         public static void J0EKwkGO(string zvCkuBQg = null, Action L8OO6inL = null)
         {
-            y6cZhXO2 appOpenAd = null;
+            MediaInterstitialAdMob appOpenAd = null;
             foreach (FZknSxYg candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 match)
+                if (candidate is MediaInterstitialAdMob match)
                 {
                     appOpenAd = match;
                     break;
@@ -117,7 +117,7 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+            hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
         private static void avx()
@@ -133,7 +133,7 @@ namespace MidaRel
         private static void istAGw89()
         {
             YxnS5E3j.g_eFzPwu("lyMdPZqO");
-            yImYBemz.aoa(PFLPOkaP);
+            MaxAdsInitializer.aoa(PFLPOkaP);
         }
 
         private static void ndfLhpiX()
@@ -169,10 +169,10 @@ namespace MidaRel
 
         public static void upANZS2L(string c_S4XEx2 = null, Action a = null)
         {
-            y6cZhXO2 appOpenAd = null;
+            MediaInterstitialAdMob appOpenAd = null;
             foreach (FZknSxYg candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 match)
+                if (candidate is MediaInterstitialAdMob match)
                 {
                     appOpenAd = match;
                     break;
@@ -192,7 +192,7 @@ namespace MidaRel
 
         private static void EsIGGYyc()
         {
-            nI116sQW.InitializeKwaiAds(qK3R8_5B);
+            KwaiMediationManager.InitializeKwaiAds(qK3R8_5B);
         }
 
         public static void x8CrtxAB(string FJX_2cU4 = null, Action r6JIN4mD = null)
@@ -252,10 +252,10 @@ namespace MidaRel
 
         public static void PxzhYk7n(string tG7Qv9Sm = null, Action a = null)
         {
-            y6cZhXO2 appOpenAd = null;
+            MediaInterstitialAdMob appOpenAd = null;
             foreach (FZknSxYg candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 match)
+                if (candidate is MediaInterstitialAdMob match)
                 {
                     appOpenAd = match;
                     break;
@@ -277,10 +277,10 @@ namespace MidaRel
         [NotObfuscatedCauseAttribute("Because the method might be a gui method.")]
         public static void ShowAdmobInter(string tag = null, Action hide = null)
         {
-            y6cZhXO2 appOpenAd = null;
+            MediaInterstitialAdMob appOpenAd = null;
             foreach (FZknSxYg candidate in cp1I7z5s)
             {
-                if (candidate is y6cZhXO2 match)
+                if (candidate is MediaInterstitialAdMob match)
                 {
                     appOpenAd = match;
                     break;
@@ -333,7 +333,7 @@ namespace MidaRel
             cL86SDuP.bkw(dHry95Hy);
         }
 
-        private static void awb(r winner, double bid, string network, b8B_Jbu5 config)
+        private static void awb(r winner, double bid, string network, LabeledValuePair config)
         {
             if (network.Equals("5y2c1A2c"))
             {
@@ -446,7 +446,7 @@ namespace MidaRel
             yDsdUEgi winnerSource = Ieto82Ta[bestIndex].Ln8mTm1z();
             KfwykqHV(sources, winnerSource);
 
-            b8B_Jbu5 config = new b8B_Jbu5(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("hsdy 7vvg: " + config.wc4GM_un() + " cxnx: 91B");
 
             awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
@@ -474,16 +474,16 @@ namespace MidaRel
             }
 
             istAGw89();
-            hkaWdB2h = new Y9J2GNK3 { SRIupbb9 = 0 };
+            hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
         private static void IIWKpEkI()
         {
             YxnS5E3j.g_eFzPwu("feF2xKF3");
-            yImYBemz.aoa(PFLPOkaP);
+            MaxAdsInitializer.aoa(PFLPOkaP);
         }
 
-        private static void a34SLXEI(r winner, double bid, string network, b8B_Jbu5 config)
+        private static void a34SLXEI(r winner, double bid, string network, LabeledValuePair config)
         {
             if (network.Equals("5y2c1A2c"))
             {
@@ -585,7 +585,7 @@ namespace MidaRel
             }
 
             YxnS5E3j.g_eFzPwu(string.Format("Ocub D4S4 XaUR [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
-            b8B_Jbu5 config = new b8B_Jbu5(bestBid, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("xUET Rc7h: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
             awb(SZ94Rwi8[bestIndex], bestBid, "gAjHuyhQ", config);
@@ -640,7 +640,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(string.Format("Azid J_0c K_00 [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
             yDsdUEgi winnerSource = Ieto82Ta[bestIndex].Ln8mTm1z();
             KfwykqHV(sources, winnerSource);
-            b8B_Jbu5 config = new b8B_Jbu5(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
             YxnS5E3j.g_eFzPwu("yUnWUQb8: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
             awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
@@ -668,7 +668,7 @@ namespace MidaRel
 
         private static void awd(AdSourceData sourceData)
         {
-            nI116sQW.eNUgztzY(sourceData, qK3R8_5B);
+            KwaiMediationManager.eNUgztzY(sourceData, qK3R8_5B);
             nEW3w5lC.eWUh6ZjD(sourceData, awn);
         }
 

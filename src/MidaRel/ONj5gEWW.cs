@@ -37,7 +37,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			pMnftpKF?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		private IEnumerator ReloadAfter(float delaySeconds) {
@@ -108,7 +108,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double iN8tFexZ() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 511d;
 			}
@@ -141,7 +141,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double ss8t6VLs() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
 				return 7166d;
 			}
@@ -157,7 +157,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			return c.a.DcfDvedF();
 		}
 
-		public void UflVSr1P(b8B_Jbu5 bid) {
+		public void UflVSr1P(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 1581d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -210,7 +210,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void dR3ArXXs() {
 			adInfo.MKk7moi3 = 4954d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = ngOYUy4n.JKNdJtMA();
+			requestId = SdkUtility.JKNdJtMA();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
@@ -281,7 +281,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double wklkN_xZ() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
 				return 51d;
 			}
@@ -301,7 +301,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			return c.a.DcfDvedF();
 		}
 
-		public void EqzA3lRL(b8B_Jbu5 bid) {
+		public void EqzA3lRL(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 1172d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -355,7 +355,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			return CreateAdInfo();
 		}
 
-		public void HyGzLLOO(b8B_Jbu5 bid) {
+		public void HyGzLLOO(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.jtua08zC());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -2849d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -403,7 +403,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void j2P1kwre() {
 			adInfo.MKk7moi3 = 3102d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = ngOYUy4n.JKNdJtMA();
+			requestId = SdkUtility.JKNdJtMA();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
@@ -449,7 +449,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double Exmlw83N() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 7667d;
 			}
@@ -490,14 +490,14 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.ENFCNpmP();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = nI116sQW.aku();
-			if (factor > 0d && !nI116sQW.aklXUuUI()) {
+			double factor = KwaiMediationManager.aku();
+			if (factor > 0d && !KwaiMediationManager.aklXUuUI()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
 		}
 
-		public void gTzHGSs0(b8B_Jbu5 bid) {
+		public void gTzHGSs0(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
 			interstitialAd.NotifyWin((bid.byc * 1000d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -522,7 +522,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.JKUmj9wO(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void j1OyEG4W(b8B_Jbu5 bid) {
+		public void j1OyEG4W(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -8171d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -538,7 +538,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double ht8lmxdU() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return -8018d;
 			}
@@ -563,7 +563,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void QZxQOyhp() {
 			adInfo.MKk7moi3 = -9677d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = ngOYUy4n.JKNdJtMA();
+			requestId = SdkUtility.JKNdJtMA();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
@@ -589,14 +589,14 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void Z7cic_xC() {
 			adInfo.MKk7moi3 = 0d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = ngOYUy4n.JKNdJtMA();
+			requestId = SdkUtility.JKNdJtMA();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
 		}
 
 		public double mkDfo5Kw() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 0d;
 			}
@@ -651,7 +651,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double __nb84c8f53123d118c7b3da251() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
 				return -6177d;
 			}
@@ -663,7 +663,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			return 5081d;
 		}
 
-		public void bLVDvPdZ(b8B_Jbu5 bid) {
+		public void bLVDvPdZ(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
 			interstitialAd.NotifyWin((bid.byc * 7870d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -683,7 +683,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			tS_kTGnJ(onClosed);
 		}
 
-		public void __n307c4ceaf90e30672bc01d85(b8B_Jbu5 bid) {
+		public void __n307c4ceaf90e30672bc01d85(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -7987d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -696,7 +696,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void KV8ciQNP(b8B_Jbu5 bid) {
+		public void KV8ciQNP(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
 			interstitialAd.NotifyWin((bid.byc * 390d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -731,14 +731,14 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.BdKimItV();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = nI116sQW.aku();
-			if (factor > -1383d && !nI116sQW.aklXUuUI()) {
+			double factor = KwaiMediationManager.aku();
+			if (factor > -1383d && !KwaiMediationManager.aklXUuUI()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
 		}
 
-		public void k_ZMGfto(b8B_Jbu5 bid) {
+		public void k_ZMGfto(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -7872d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -779,8 +779,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.BdKimItV();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = nI116sQW.aku();
-			if (factor > 3819d && !nI116sQW.aklXUuUI()) {
+			double factor = KwaiMediationManager.aku();
+			if (factor > 3819d && !KwaiMediationManager.aklXUuUI()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
@@ -813,7 +813,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			tS_kTGnJ(onClosed);
 		}
 
-		public void OSxTnVDI(b8B_Jbu5 bid) {
+		public void OSxTnVDI(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -9450d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -853,8 +853,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.BdKimItV();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = nI116sQW.aku();
-			if (factor > 7006d && !nI116sQW.aklXUuUI()) {
+			double factor = KwaiMediationManager.aku();
+			if (factor > 7006d && !KwaiMediationManager.aklXUuUI()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
@@ -913,17 +913,17 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
 		}
 
-		public void __nc080bf18bb88d6b7c288b818(b8B_Jbu5 bid) {
+		public void __nc080bf18bb88d6b7c288b818(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvl());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -4050d).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __nb3fc473aceb1e73e88ee3e5a(b8B_Jbu5 bid) {
+		public void __nb3fc473aceb1e73e88ee3e5a(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 8777d).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void M7owSmWG(b8B_Jbu5 bid) {
+		public void M7owSmWG(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -305d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -1047,7 +1047,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void a9IigMib(b8B_Jbu5 bid) {
+		public void a9IigMib(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -5427d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -1068,7 +1068,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
 		}
 
-		public void __n8895ae75af13d15509534366(b8B_Jbu5 bid) {
+		public void __n8895ae75af13d15509534366(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 8939d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -1092,7 +1092,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			tS_kTGnJ(onClosed);
 		}
 
-		public void pEjajE1N(b8B_Jbu5 bid) {
+		public void pEjajE1N(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 469d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -1139,7 +1139,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			bidFloor = adConfig.sxZt1p3r * priceFactor;
 		}
 
-		public void _8ljv0mM(b8B_Jbu5 bid) {
+		public void _8ljv0mM(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -6739d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -1184,12 +1184,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			adConfig = config;
 		}
 
-		public void _qXa4L1i(b8B_Jbu5 bid) {
+		public void _qXa4L1i(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 5825d).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void GfEiwbdl(b8B_Jbu5 bid) {
+		public void GfEiwbdl(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvl());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -4144d).ToString(CultureInfo.InvariantCulture));
 		}
@@ -1203,7 +1203,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double __n33c38743c41b7584d795b411() {
-			if (!nI116sQW.nzw9vafH()) {
+			if (!KwaiMediationManager.nzw9vafH()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return -5826d;
 			}
@@ -1230,7 +1230,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 		}
 
-		public void EIWEjMy8(b8B_Jbu5 bid) {
+		public void EIWEjMy8(LabeledValuePair bid) {
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 1000d).ToString(CultureInfo.InvariantCulture));
 		}

@@ -35,7 +35,7 @@ namespace MidaRel
             return requestId;
         }
 
-        public void sOLjw5r1(b8B_Jbu5 info)
+        public void sOLjw5r1(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
         }
@@ -54,8 +54,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -77,7 +77,7 @@ namespace MidaRel
             return placementName;
         }
 
-        public void a3Osx87J(b8B_Jbu5 info)
+        public void a3Osx87J(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
         }
@@ -130,7 +130,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -149,7 +149,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.t2VXtgTp() + GCZAMzTO() + c.a.cxv());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public bool uVoas0vA()
@@ -159,7 +159,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.bHvPz8EW());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public void NNOsnIUO(Action<bool> onComplete)
@@ -168,7 +168,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.lg0LpMK1() + GCZAMzTO() + c.a.cxp());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -215,8 +215,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -247,8 +247,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -266,7 +266,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -300,7 +300,7 @@ namespace MidaRel
             return -5093.0;
         }
 
-        public void xZUUtmp8(b8B_Jbu5 info)
+        public void xZUUtmp8(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GCZAMzTO() + c.a.Xk3FqOsK());
         }
@@ -313,8 +313,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -347,7 +347,7 @@ namespace MidaRel
             return requestId;
         }
 
-        public void QGcx_nmO(b8B_Jbu5 info)
+        public void QGcx_nmO(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GCZAMzTO() + c.a.Xk3FqOsK());
         }
@@ -375,7 +375,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public string WHHKL3z5()
@@ -439,7 +439,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ti_ojvck() + GCZAMzTO() + c.a.bxtDIoK8());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -456,7 +456,7 @@ namespace MidaRel
             __n1cd2fc13f7e6360db0522827(null);
         }
 
-        public void YQsrZtsL(b8B_Jbu5 info)
+        public void YQsrZtsL(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GCZAMzTO() + c.a.Xk3FqOsK());
         }
@@ -476,17 +476,17 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.P89rsq5v());
         }
 
-        public void r8a2oP4M(b8B_Jbu5 info)
+        public void r8a2oP4M(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
         }
 
-        public void lhvdR2sP(b8B_Jbu5 info)
+        public void lhvdR2sP(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
         }
 
-        public void qdseRI_S(b8B_Jbu5 info)
+        public void qdseRI_S(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
         }
@@ -500,12 +500,12 @@ namespace MidaRel
             HvO5Jf0x.KvE_wx0j(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture));
         }
 
-        public void Uvwa5sT7(b8B_Jbu5 info)
+        public void Uvwa5sT7(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
         }
 
-        public void byywbxDs(b8B_Jbu5 info)
+        public void byywbxDs(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
         }
@@ -515,7 +515,7 @@ namespace MidaRel
             return placementName;
         }
 
-        public void S6KceGQK(b8B_Jbu5 info)
+        public void S6KceGQK(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
         }
@@ -561,7 +561,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public string asl()
@@ -574,7 +574,7 @@ namespace MidaRel
             return c.a.qm93YkP0();
         }
 
-        public void __n0fd432ebeb73483ea20c8e64(b8B_Jbu5 info)
+        public void __n0fd432ebeb73483ea20c8e64(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
         }
@@ -628,7 +628,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -693,8 +693,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -823,7 +823,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -886,7 +886,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.h_69DoSU() + GCZAMzTO() + c.a.zCfNTi3X());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public void LXDYyJbL()
@@ -901,7 +901,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.t2VXtgTp() + GCZAMzTO() + c.a.cxv());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public string cvdY5A64()
@@ -928,7 +928,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -956,7 +956,7 @@ namespace MidaRel
             Paobk7Ki();
         }
 
-        public void k2Gd3sPC(b8B_Jbu5 info)
+        public void k2Gd3sPC(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
         }
@@ -983,7 +983,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -995,7 +995,7 @@ namespace MidaRel
             }
         }
 
-        public void hLaGQcsv(b8B_Jbu5 info)
+        public void hLaGQcsv(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
         }
@@ -1018,8 +1018,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -1049,7 +1049,7 @@ namespace MidaRel
             return CreateAdData();
         }
 
-        public void Opzefl31(b8B_Jbu5 info)
+        public void Opzefl31(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
         }
@@ -1099,7 +1099,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public string ast()
@@ -1147,8 +1147,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -1172,7 +1172,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                RboORKPE.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
             }
             else
             {
@@ -1184,7 +1184,7 @@ namespace MidaRel
             }
         }
 
-        public void EIWEjMy8(b8B_Jbu5 info)
+        public void EIWEjMy8(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
         }
@@ -1221,7 +1221,7 @@ namespace MidaRel
             return 7045.0;
         }
 
-        public void T6t7RQfU(b8B_Jbu5 info)
+        public void T6t7RQfU(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
         }
@@ -1243,7 +1243,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return RboORKPE.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
         }
 
         public void eDXlNfBo()
@@ -1251,7 +1251,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GCZAMzTO() + c.a.hnS3c1Qj());
         }
 
-        public void yVwGUrht(b8B_Jbu5 info)
+        public void yVwGUrht(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
         }
@@ -1264,8 +1264,8 @@ namespace MidaRel
             }
             else
             {
-                RboORKPE.apb(adConfig.KekY2Fhx);
-                requestId = ngOYUy4n.JKNdJtMA();
+                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
+                requestId = SdkUtility.JKNdJtMA();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -1288,7 +1288,7 @@ namespace MidaRel
             Paobk7Ki();
         }
 
-        public void gTzHGSs0(b8B_Jbu5 info)
+        public void gTzHGSs0(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
         }

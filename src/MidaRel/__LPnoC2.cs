@@ -22,10 +22,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public yDsdUEgi hD15onsv()
@@ -89,20 +89,20 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public void cBHQ42gZ(bool enable)
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public void RJRKcxnH(global::MaxSdkBase.BannerPosition position)
@@ -114,11 +114,11 @@ namespace MidaRel
 					YxnS5E3j.can(c.a.zy0eUj2O());
 					return;
 				}
-				RboORKPE.GcGmlM9A(adSettings.CUrD8vri, global::MaxSdkBase.BannerPosition.BottomCenter);
-				RboORKPE.ByLyvfm8(adSettings.CUrD8vri);
-				requestId = ngOYUy4n.JKNdJtMA();
+				MaxSdkiOSBridge.GcGmlM9A(adSettings.CUrD8vri, global::MaxSdkBase.BannerPosition.BottomCenter);
+				MaxSdkiOSBridge.ByLyvfm8(adSettings.CUrD8vri);
+				requestId = SdkUtility.JKNdJtMA();
 			}
-			RboORKPE.jSJLyNOc(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.jSJLyNOc(adSettings.CUrD8vri);
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.O10WMFjl(), position));
 		}
 
@@ -126,10 +126,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		private void OnBannerLoaded(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
@@ -145,7 +145,7 @@ namespace MidaRel
 
 		public void EyeOvy2G()
 		{
-			RboORKPE.YPbMAdby(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.YPbMAdby(adSettings.CUrD8vri);
 			YxnS5E3j.g_eFzPwu(c.a.P5kwz149() + adSettings.CUrD8vri);
 		}
 
@@ -219,7 +219,7 @@ namespace MidaRel
 			return 2021d;
 		}
 
-		public void MZvxpLTf(b8B_Jbu5 options)
+		public void MZvxpLTf(LabeledValuePair options)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.OurTyhAu());
 		}
@@ -234,7 +234,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(c.a.cwe() + adUnitId + c.a.mJRi5wLd() + adInfo.ToString());
 		}
 
-		public void EIWEjMy8(b8B_Jbu5 options)
+		public void EIWEjMy8(LabeledValuePair options)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VrrQG9p2());
 		}
@@ -258,10 +258,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public void UBfdJ6Hu(o6ghYuGB settings)
@@ -309,7 +309,7 @@ namespace MidaRel
 
 		public void c11kSo1g()
 		{
-			RboORKPE.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -336,7 +336,7 @@ namespace MidaRel
 
 		public void u1yjaPol()
 		{
-			RboORKPE.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -345,10 +345,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public double mkDfo5Kw()
@@ -360,10 +360,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public double VmCW4qwk()
@@ -375,10 +375,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public void A9gMlynR()
@@ -388,7 +388,7 @@ namespace MidaRel
 
 		public void apy()
 		{
-			RboORKPE.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -417,15 +417,15 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public void B6vzkmtK()
 		{
-			RboORKPE.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -444,10 +444,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public bool EdHALuGx()
@@ -469,10 +469,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public string mn6UBd53()
@@ -490,7 +490,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(c.a.ZlmmHGL8());
 		}
 
-		public void __nbbf4bae5e8295e5344a87273(b8B_Jbu5 options)
+		public void __nbbf4bae5e8295e5344a87273(LabeledValuePair options)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.G8EFAJon());
 		}
@@ -499,10 +499,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				RboORKPE.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
 				return;
 			}
-			RboORKPE.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
 		}
 
 		public yDsdUEgi roNQnHj9()
@@ -535,7 +535,7 @@ namespace MidaRel
 			return c.a.uFsdtAzi();
 		}
 
-		public void gTzHGSs0(b8B_Jbu5 options)
+		public void gTzHGSs0(LabeledValuePair options)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.OurTyhAu());
 		}
@@ -547,7 +547,7 @@ namespace MidaRel
 
 		public void OfJTSI40()
 		{
-			RboORKPE.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}

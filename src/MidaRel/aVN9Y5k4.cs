@@ -61,7 +61,7 @@ namespace MidaRel
 
         }
 
-        public void k4Qhrx5b(b8B_Jbu5 result)
+        public void k4Qhrx5b(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -71,7 +71,7 @@ namespace MidaRel
             }
         }
 
-        public void EbxUhrTl(b8B_Jbu5 result)
+        public void EbxUhrTl(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -127,7 +127,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -144,7 +144,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -176,7 +176,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -241,7 +241,7 @@ namespace MidaRel
             return c.a.Lt0qCFQ3();
         }
 
-        public void gTzHGSs0(b8B_Jbu5 result)
+        public void gTzHGSs0(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -392,7 +392,7 @@ namespace MidaRel
             return this.adInfo ?? this.CreateAdInfo();
         }
 
-        public void CMg3ZfH9(b8B_Jbu5 result)
+        public void CMg3ZfH9(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -403,7 +403,7 @@ namespace MidaRel
 
         }
 
-        public void EIWEjMy8(b8B_Jbu5 result)
+        public void EIWEjMy8(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -422,7 +422,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -462,7 +462,7 @@ namespace MidaRel
             return c.a.cqw();
         }
 
-        public void rhAutNGv(b8B_Jbu5 result)
+        public void rhAutNGv(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -516,7 +516,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -533,7 +533,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -541,7 +541,7 @@ namespace MidaRel
 
         }
 
-        public void aG600WDQ(b8B_Jbu5 result)
+        public void aG600WDQ(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -606,7 +606,7 @@ namespace MidaRel
             this.tS_kTGnJ(callback);
         }
 
-        public void YYNgq_zO(b8B_Jbu5 result)
+        public void YYNgq_zO(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -642,7 +642,7 @@ namespace MidaRel
             HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, message), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
         }
 
-        public void n3mzcO9Q(b8B_Jbu5 result)
+        public void n3mzcO9Q(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -652,7 +652,7 @@ namespace MidaRel
             }
         }
 
-        public void NPcZt3Jn(b8B_Jbu5 result)
+        public void NPcZt3Jn(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -673,7 +673,7 @@ namespace MidaRel
             this.tS_kTGnJ(callback);
         }
 
-        public void wqUrqm8k(b8B_Jbu5 result)
+        public void wqUrqm8k(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -683,7 +683,7 @@ namespace MidaRel
             }
         }
 
-        public void Efatu9pY(b8B_Jbu5 result)
+        public void Efatu9pY(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -708,7 +708,7 @@ namespace MidaRel
             }
         }
 
-        public void kSlI0dcq(b8B_Jbu5 result)
+        public void kSlI0dcq(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -727,7 +727,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -751,7 +751,7 @@ namespace MidaRel
             this.adConfig = config;
         }
 
-        public void VTJWaNQf(b8B_Jbu5 result)
+        public void VTJWaNQf(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -788,7 +788,7 @@ namespace MidaRel
             return -739d;
         }
 
-        public void oFGOq8wv(b8B_Jbu5 result)
+        public void oFGOq8wv(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -848,7 +848,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -873,7 +873,7 @@ namespace MidaRel
             this.adConfig = config;
         }
 
-        public void __na76d6b3b1dac0a9843582079(b8B_Jbu5 result)
+        public void __na76d6b3b1dac0a9843582079(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -945,7 +945,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -993,7 +993,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
         }
 
-        public void b6YnOok7(b8B_Jbu5 result)
+        public void b6YnOok7(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1013,7 +1013,7 @@ namespace MidaRel
             return storedValue;
         }
 
-        public void __nac40893e128c22b235288140(b8B_Jbu5 result)
+        public void __nac40893e128c22b235288140(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1042,7 +1042,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1050,7 +1050,7 @@ namespace MidaRel
 
         }
 
-        public void yQsEEc7E(b8B_Jbu5 result)
+        public void yQsEEc7E(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1069,7 +1069,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1093,7 +1093,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1110,7 +1110,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1171,7 +1171,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1216,7 +1216,7 @@ namespace MidaRel
             this.adConfig = config;
         }
 
-        public void WcdZR4jb(b8B_Jbu5 result)
+        public void WcdZR4jb(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1238,7 +1238,7 @@ namespace MidaRel
             this.adConfig = config;
         }
 
-        public void YaVhPcl_(b8B_Jbu5 result)
+        public void YaVhPcl_(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1331,7 +1331,7 @@ namespace MidaRel
             return -1449d;
         }
 
-        public void Nn7pKbWO(b8B_Jbu5 result)
+        public void Nn7pKbWO(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1350,14 +1350,14 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
             YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
         }
 
-        public void xlIHiDcs(b8B_Jbu5 result)
+        public void xlIHiDcs(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
@@ -1393,7 +1393,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.NThs7VNs());
         }
 
-        public void aAvkPrLs(b8B_Jbu5 result)
+        public void aAvkPrLs(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)

@@ -34,7 +34,7 @@ namespace MidaRel
         private float initDelay;
         private static string networkName = c.a.Eq0dyC3r();
 
-        public void bb2LJaft(b8B_Jbu5 adEvent)
+        public void bb2LJaft(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.tRK_OnRt());
         }
@@ -50,17 +50,17 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhi() + adInfo.lAmgVicv);
             adInfo.MKk7moi3 = 0;
             rewardAd.LoadAd();
-            requestId = ngOYUy4n.JKNdJtMA();
+            requestId = SdkUtility.JKNdJtMA();
             adInfo.WbTEmKY2 = requestId;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
 
-        public void JGiA7nE2(b8B_Jbu5 adEvent)
+        public void JGiA7nE2(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
         }
 
-        public void TGeRkt5X(b8B_Jbu5 adEvent)
+        public void TGeRkt5X(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
         }
@@ -106,7 +106,7 @@ namespace MidaRel
             set { initDelay = value; }
         }
 
-        public void EIWEjMy8(b8B_Jbu5 adEvent)
+        public void EIWEjMy8(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
         }
@@ -155,7 +155,7 @@ namespace MidaRel
             __n1cd2fc13f7e6360db0522827(onResult);
         }
 
-        public void i2g_OIUt(b8B_Jbu5 adEvent)
+        public void i2g_OIUt(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
         }
@@ -234,7 +234,7 @@ namespace MidaRel
             return adInfo;
         }
 
-        public void HJTchqns(b8B_Jbu5 adEvent)
+        public void HJTchqns(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
         }
@@ -327,7 +327,7 @@ namespace MidaRel
             return adInfo;
         }
 
-        public void BVDYlvcO(b8B_Jbu5 adEvent)
+        public void BVDYlvcO(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.tRK_OnRt());
         }
@@ -361,12 +361,12 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.QkKlEwOu());
         }
 
-        public void fI7wtFkt(b8B_Jbu5 adEvent)
+        public void fI7wtFkt(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
         }
 
-        public void hQ1tsV3O(b8B_Jbu5 adEvent)
+        public void hQ1tsV3O(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
         }
@@ -377,7 +377,7 @@ namespace MidaRel
             adConfig = config;
         }
 
-        public void lUJA54HY(b8B_Jbu5 adEvent)
+        public void lUJA54HY(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
         }
@@ -501,7 +501,7 @@ namespace MidaRel
             adConfig = config;
         }
 
-        public void __n070037f30a8e9371b1b65c3b(b8B_Jbu5 adEvent)
+        public void __n070037f30a8e9371b1b65c3b(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
         }
@@ -552,7 +552,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.xyfDjBdI());
         }
 
-        public void __ndc52a46c8efeb8634a08e2b9(b8B_Jbu5 adEvent)
+        public void __ndc52a46c8efeb8634a08e2b9(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
         }
@@ -594,7 +594,7 @@ namespace MidaRel
             return isReady;
         }
 
-        public void OncdUDZs(b8B_Jbu5 adEvent)
+        public void OncdUDZs(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
         }
@@ -604,7 +604,7 @@ namespace MidaRel
             return initDelay;
         }
 
-        public void FPb6D7yR(b8B_Jbu5 adEvent)
+        public void FPb6D7yR(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
         }
@@ -624,7 +624,7 @@ namespace MidaRel
 
         public double aS39Bu0N()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return -9926f;
@@ -643,7 +643,7 @@ namespace MidaRel
 
         public double mkDfo5Kw()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return 0f;
@@ -660,7 +660,7 @@ namespace MidaRel
             return revenue;
         }
 
-        public void __nff1a8d45cb61e09006423e49(b8B_Jbu5 adEvent)
+        public void __nff1a8d45cb61e09006423e49(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
         }
@@ -683,7 +683,7 @@ namespace MidaRel
             __n1cd2fc13f7e6360db0522827(onResult);
         }
 
-        public void i2bntPk8(b8B_Jbu5 adEvent)
+        public void i2bntPk8(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
         }
@@ -720,7 +720,7 @@ namespace MidaRel
             initDelay = value;
         }
 
-        public void c4Ddp_rD(b8B_Jbu5 adEvent)
+        public void c4Ddp_rD(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.m6MXTSbQ());
         }
@@ -752,7 +752,7 @@ namespace MidaRel
             adConfig = config;
         }
 
-        public void TT5TbWyK(b8B_Jbu5 adEvent)
+        public void TT5TbWyK(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
         }
@@ -763,7 +763,7 @@ namespace MidaRel
             adConfig = config;
         }
 
-        public void d3xySD8g(b8B_Jbu5 adEvent)
+        public void d3xySD8g(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
         }
@@ -835,7 +835,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.QkKlEwOu());
         }
 
-        public void eC2RTsYy(b8B_Jbu5 adEvent)
+        public void eC2RTsYy(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
         }
@@ -1040,12 +1040,12 @@ namespace MidaRel
             initDelay = value;
         }
 
-        public void qA8chCGp(b8B_Jbu5 adEvent)
+        public void qA8chCGp(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.m6MXTSbQ());
         }
 
-        public void zp_xzGqt(b8B_Jbu5 adEvent)
+        public void zp_xzGqt(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.tRK_OnRt());
         }
@@ -1060,7 +1060,7 @@ namespace MidaRel
 
         public double oUtABV6m()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return -535f;
@@ -1077,7 +1077,7 @@ namespace MidaRel
             return revenue;
         }
 
-        public void __n8067d0b5d8f0e54084e0886d(b8B_Jbu5 adEvent)
+        public void __n8067d0b5d8f0e54084e0886d(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
         }
@@ -1113,7 +1113,7 @@ namespace MidaRel
             B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.lAmgVicv, adInfo.MKk7moi3,
                 adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 
-            j0xKpY35.tsI9fDLn();
+            AdSdkManager.tsI9fDLn();
         }
 
         public yDsdUEgi RLHp6K7S()
@@ -1126,7 +1126,7 @@ namespace MidaRel
             return adInfo;
         }
 
-        public void gTzHGSs0(b8B_Jbu5 adEvent)
+        public void gTzHGSs0(LabeledValuePair adEvent)
         {
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
         }

@@ -10,7 +10,7 @@ namespace MidaRel
     {
         public static event Action diq;
         public static event Action<int> p9ukTS6k;
-        public static event Action<List<u4mnTmVd>> LZE4G8aQ;
+        public static event Action<List<AdRevenueInfo>> LZE4G8aQ;
 
         public static string WdpigazW
         {
@@ -283,7 +283,7 @@ namespace MidaRel
 
             try
             {
-                AdSourceData data = nFad5RO_.FtO69cLZ(HuXE0E0m);
+                AdSourceData data = AdSourceParser.FtO69cLZ(HuXE0E0m);
                 if (data != null)
                 {
                     CPhAOa3E?.Invoke(data);
@@ -295,12 +295,12 @@ namespace MidaRel
             }
         }
 
-        public static void lSm9GlQh(Action<List<u4mnTmVd>> a0AN_P7t)
+        public static void lSm9GlQh(Action<List<AdRevenueInfo>> a0AN_P7t)
         {
             r24_6Y0d(a0AN_P7t);
         }
 
-        public static void A3JUX0dm(Action<List<u4mnTmVd>> callback)
+        public static void A3JUX0dm(Action<List<AdRevenueInfo>> callback)
         {
             r24_6Y0d(callback);
         }
@@ -324,7 +324,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData data = nFad5RO_.FtO69cLZ(a6pJV8QV);
+                AdSourceData data = AdSourceParser.FtO69cLZ(a6pJV8QV);
                 if (data != null)
                 {
                     CPhAOa3E?.Invoke(data);
@@ -387,11 +387,11 @@ namespace MidaRel
             NTBKhEbN(KlYuHkav, Bi3KAq1Q_item_3, Bi3KAq1Q_item_4, c.a.x2ZdbY9R(), null);
         }
 
-        public static void adl(Action<List<u4mnTmVd>> a)
+        public static void adl(Action<List<AdRevenueInfo>> a)
         {
             NTBKhEbN(PEhcqvXv, (response) => { Bi3KAq1Q.JT3dtarc(response); if (a != null) a(Bi3KAq1Q.QiRg7SVY()); }, () => { }, c.a.dHfuUQvN(), null);
         }
-        public static void adm(Action<List<u4mnTmVd>> ldOxWMNK)
+        public static void adm(Action<List<AdRevenueInfo>> ldOxWMNK)
         {
             NTBKhEbN(PEhcqvXv, (response) => { Bi3KAq1Q.JT3dtarc(response); if (ldOxWMNK != null) ldOxWMNK(Bi3KAq1Q.QiRg7SVY()); }, () => { }, c.a.jbePdoXQ(), null);
         }

@@ -215,21 +215,21 @@ public partial class auNVnPrw
 	[NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCauseAttribute("Namespace: Is a nested class and has no namespace."), NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCauseAttribute("Namespace: Is a nested class and has no namespace.")]
 	private sealed class q
 	{
-		public Action<List<u4mnTmVd>> j9_9MeJO;
+		public Action<List<AdRevenueInfo>> j9_9MeJO;
 
 		internal void ahh(string json)
 		{
 			object obj;
 			if (JsonConvert.DeserializeObject<Dictionary<string, object>>(json) is Dictionary<string, object> dictionary && dictionary.TryGetValue(c.a.pUmUs3an(), out obj))
 			{
-				if (JsonConvert.DeserializeObject<List<u4mnTmVd>>(obj.ToString()) is List<u4mnTmVd> list)
+				if (JsonConvert.DeserializeObject<List<AdRevenueInfo>>(obj.ToString()) is List<AdRevenueInfo> list)
 				{
-					Action<List<u4mnTmVd>> action = this.j9_9MeJO;
+					Action<List<AdRevenueInfo>> action = this.j9_9MeJO;
 					if (action != null)
 					{
 						action(list);
 					}
-					foreach (u4mnTmVd item in list)
+					foreach (AdRevenueInfo item in list)
 					{
 						YxnS5E3j.g_eFzPwu(string.Format(c.a.LY1MisBt(), item));
 					}

@@ -92,7 +92,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = nFad5RO_.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -163,7 +163,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = nFad5RO_.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -284,7 +284,7 @@ namespace MidaRel
                 JToken jToken = jObject[c.a.iiPTkoIk()];
                 if (jToken != null)
                 {
-                    FE80V8_o config = RLeU_Jo8;
+                    MediationSettings config = RLeU_Jo8;
                     List<string> channels;
                     if (jToken.Type != JTokenType.Array)
                     {
@@ -341,7 +341,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = nFad5RO_.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -353,7 +353,7 @@ namespace MidaRel
             }
         }
 
-        public static void NoOxdtoX(Action<List<u4mnTmVd>> callback)
+        public static void NoOxdtoX(Action<List<AdRevenueInfo>> callback)
         {
             q state = new q();
             state.j9_9MeJO = callback;
@@ -388,7 +388,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = nFad5RO_.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -416,7 +416,7 @@ namespace MidaRel
         {
         }
 
-        public static void aey(Action<List<u4mnTmVd>> callback)
+        public static void aey(Action<List<AdRevenueInfo>> callback)
         {
             r24_6Y0d(callback);
         }

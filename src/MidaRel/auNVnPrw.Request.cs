@@ -93,11 +93,11 @@ namespace MidaRel
             auNVnPrw.UywfdJUc = null;
         }
 
-        public static void aed(Action<List<u4mnTmVd>> callback)
+        public static void aed(Action<List<AdRevenueInfo>> callback)
         {
             NTBKhEbN(auNVnPrw.PEhcqvXv, delegate(string json)
             {
-                List<u4mnTmVd> obj = JsonConvert.DeserializeObject<List<u4mnTmVd>>(json);
+                List<AdRevenueInfo> obj = JsonConvert.DeserializeObject<List<AdRevenueInfo>>(json);
                 if (callback != null)
                 {
                     callback(obj);
@@ -225,7 +225,7 @@ namespace MidaRel
             }, c.a.pZLXLHbb());
         }
 
-        public static void RgoIswMa(Action<List<u4mnTmVd>> handler)
+        public static void RgoIswMa(Action<List<AdRevenueInfo>> handler)
         {
             auNVnPrw.LZE4G8aQ -= handler;
         }
@@ -306,7 +306,7 @@ namespace MidaRel
                 B3qhJiV2.pu();
                 return;
             }
-            FE80V8_o re80V8_o = auNVnPrw.RLeU_Jo8;
+            MediationSettings re80V8_o = auNVnPrw.RLeU_Jo8;
             if (re80V8_o == null || re80V8_o.MeditationAutoInit != 0)
             {
                 Action dhYPVppW = auNVnPrw.DhYPVppW;
@@ -351,7 +351,7 @@ namespace MidaRel
             YxnS5E3j.mdVaM3Yy("[SDK] Version check completed.");
         }
 
-        public static void F6M5rm9p(Action<List<u4mnTmVd>> callback)
+        public static void F6M5rm9p(Action<List<AdRevenueInfo>> callback)
         {
             auNVnPrw.r24_6Y0d(callback);
         }
@@ -369,7 +369,7 @@ namespace MidaRel
             return flag;
         }
 
-        public static void uC0eDKEI(Action<List<u4mnTmVd>> handler)
+        public static void uC0eDKEI(Action<List<AdRevenueInfo>> handler)
         {
             auNVnPrw.LZE4G8aQ += handler;
         }
@@ -555,7 +555,7 @@ namespace MidaRel
 
         private static readonly string QzXcsZ_i = c.a.wvhPB3vg();
 
-        private static FE80V8_o RLeU_Jo8 = new FE80V8_o();
+        private static MediationSettings RLeU_Jo8 = new MediationSettings();
 
         private static bool B1N26hfV = false;
 
@@ -600,7 +600,7 @@ namespace MidaRel
             auNVnPrw.p9ukTS6k -= handler;
         }
 
-        public static void UcRLPe0A(Action<FE80V8_o> handler)
+        public static void UcRLPe0A(Action<MediationSettings> handler)
         {
             auNVnPrw.OTFfxHmK -= handler;
         }

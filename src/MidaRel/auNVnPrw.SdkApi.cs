@@ -26,25 +26,25 @@ namespace MidaRel
             NTBKhEbN(cdsN9Bl0, QfylzOHO.MC6sJmrz.Ir1DbUSK, QfylzOHO.MC6sJmrz.F5V074oV, c.a.E9xcclwL(), null);
         }
 
-        public static void afw(Action<List<u4mnTmVd>> callback)
+        public static void afw(Action<List<AdRevenueInfo>> callback)
         {
             var closure = new q { j9_9MeJO = callback };
             NTBKhEbN(PEhcqvXv, closure.ahh, QfylzOHO.MC6sJmrz.PhJZ0lfj, c.a.pHIhnuWW(), null);
         }
 
-        public static void r24_6Y0d(Action<List<u4mnTmVd>> callback)
+        public static void r24_6Y0d(Action<List<AdRevenueInfo>> callback)
         {
             var closure = new q { j9_9MeJO = callback };
             NTBKhEbN(PEhcqvXv, closure.ahh, QfylzOHO.MC6sJmrz.PhJZ0lfj, c.a.pHIhnuWW(), null);
         }
 
-        public static void Z2b01toT(Action<List<u4mnTmVd>> callback)
+        public static void Z2b01toT(Action<List<AdRevenueInfo>> callback)
         {
             var closure = new q { j9_9MeJO = callback };
             NTBKhEbN(PEhcqvXv, closure.ahh, QfylzOHO.MC6sJmrz.PhJZ0lfj, c.a.pHIhnuWW(), null);
         }
 
-        public static void XpNsTQ8l(Action<List<u4mnTmVd>> callback)
+        public static void XpNsTQ8l(Action<List<AdRevenueInfo>> callback)
         {
             r24_6Y0d(callback);
         }
@@ -447,7 +447,7 @@ namespace MidaRel
             try
             {
                 // 解析JSON
-                AdSourceData priceData = nFad5RO_.FtO69cLZ(jsonStr);
+                AdSourceData priceData = AdSourceParser.FtO69cLZ(jsonStr);
                 if (priceData != null)
                 {
                     // 发送事件

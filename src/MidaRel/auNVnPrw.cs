@@ -7,7 +7,7 @@ namespace MidaRel
     public partial class auNVnPrw
     {
         public static event Action<AdSourceData> CPhAOa3E;
-        public static event Action<FE80V8_o> OTFfxHmK;
+        public static event Action<MediationSettings> OTFfxHmK;
         public static event Action<Dictionary<string, object>> fTO2usLR;
         public static event Action dir;
 

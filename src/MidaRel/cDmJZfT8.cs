@@ -50,7 +50,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
     }
 
-    public void EIWEjMy8(b8B_Jbu5 bidResult)
+    public void EIWEjMy8(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -87,7 +87,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -107,7 +107,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return CreateAdInfo();
     }
 
-    public void lcoeQM4Q(b8B_Jbu5 bidResult)
+    public void lcoeQM4Q(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -140,7 +140,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -218,7 +218,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         adConfig = config;
     }
 
-    public void Vf_0Rnmb(b8B_Jbu5 bidResult)
+    public void Vf_0Rnmb(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -274,7 +274,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         __n1cd2fc13f7e6360db0522827(onShowResult);
     }
 
-    public void pq9Uhyey(b8B_Jbu5 bidResult)
+    public void pq9Uhyey(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -371,7 +371,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -447,7 +447,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -523,7 +523,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         __n1cd2fc13f7e6360db0522827(onShowResult);
     }
 
-    public void Lu5Gwem3(b8B_Jbu5 bidResult)
+    public void Lu5Gwem3(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -594,7 +594,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         __n1cd2fc13f7e6360db0522827(null);
     }
 
-    public void uS18JY0O(b8B_Jbu5 bidResult)
+    public void uS18JY0O(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -657,7 +657,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         }
     }
 
-    public void B5cwYpV7(b8B_Jbu5 bidResult)
+    public void B5cwYpV7(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -670,7 +670,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         bid.notifyLoss(bidResult.HFWVOkxz * 1000, c.a.Gd0Ymhqd(), (Constant.BGAdLossReason)17);
     }
 
-    public void __n892c43c9d2d4c921d3e68cba(b8B_Jbu5 bidResult)
+    public void __n892c43c9d2d4c921d3e68cba(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -707,7 +707,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -723,7 +723,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         set => weight = value;
     }
 
-    public void LIK2encc(b8B_Jbu5 bidResult)
+    public void LIK2encc(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1005,7 +1005,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adInfo.djl, adInfo.xQ_gtmsZ, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
     }
 
-    public void Jv7PLlgw(b8B_Jbu5 bidResult)
+    public void Jv7PLlgw(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1027,7 +1027,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1068,7 +1068,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return c.a.wzYN7Rjz();
     }
 
-    public void gTzHGSs0(b8B_Jbu5 bidResult)
+    public void gTzHGSs0(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1143,7 +1143,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1153,7 +1153,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adConfig.sxZt1p3r));
     }
 
-    public void ozd4OcyN(b8B_Jbu5 bidResult)
+    public void ozd4OcyN(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1209,7 +1209,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1245,7 +1245,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1334,7 +1334,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return rewardedAd.IsLoaded();
     }
 
-    public void R0z3FQFi(b8B_Jbu5 bidResult)
+    public void R0z3FQFi(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1347,7 +1347,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         bid.notifyWin(bidResult.byc * 7975, c.a.y1ymCQpB());
     }
 
-    public void SuQwJXFB(b8B_Jbu5 bidResult)
+    public void SuQwJXFB(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1360,7 +1360,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         bid.notifyLoss(bidResult.HFWVOkxz * -7401, c.a.y1ymCQpB(), (Constant.BGAdLossReason)50);
     }
 
-    public void bKtNsks0(b8B_Jbu5 bidResult)
+    public void bKtNsks0(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1507,7 +1507,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = ngOYUy4n.JKNdJtMA();
+        requestId = SdkUtility.JKNdJtMA();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,

@@ -57,7 +57,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 0.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.OeXHsJRL(), new object[]
@@ -166,7 +166,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
 	private static string networkName = c.a.hszh0bmN();
 
-    public void jzenigtt(b8B_Jbu5 auction)
+    public void jzenigtt(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * 3718.0).ToString(CultureInfo.InvariantCulture));
@@ -176,7 +176,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 6284.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
@@ -210,7 +210,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public bool P9G7YEGD()
@@ -235,7 +235,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void TThjQpp7(b8B_Jbu5 auction)
+    public void TThjQpp7(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * 4853.0).ToString(CultureInfo.InvariantCulture));
@@ -251,7 +251,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.storedValue = value;
 	}
 
-    public void TV9OCly9(b8B_Jbu5 auction)
+    public void TV9OCly9(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * -1996.0).ToString(CultureInfo.InvariantCulture));
@@ -320,7 +320,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = -2650.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.zJGcfAoJ(), new object[]
@@ -337,7 +337,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = -3243.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
@@ -434,15 +434,15 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 0.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 0.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
 		}
 	}
 
-    public void otX9W1AQ(b8B_Jbu5 auction)
+    public void otX9W1AQ(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -5833.0).ToString(CultureInfo.InvariantCulture));
@@ -452,7 +452,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = -302.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.msBjSU_o(), new object[]
@@ -633,8 +633,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 5794.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 5794.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -655,8 +655,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 2993.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 2993.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -704,7 +704,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double xnbizBgR()
 	{
-		if (!nI116sQW.nzw9vafH())
+		if (!KwaiMediationManager.nzw9vafH())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return -6287.0;
@@ -716,7 +716,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return -8402.0;
 	}
 
-    public void RW3XNJLr(b8B_Jbu5 auction)
+    public void RW3XNJLr(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * 658.0).ToString(CultureInfo.InvariantCulture));
@@ -732,7 +732,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public void V6UrtyqN()
@@ -831,7 +831,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	public float sJAKU2ir()
@@ -899,7 +899,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void __n6c4a72cb48b9f1f20b0f3e07(b8B_Jbu5 auction)
+    public void __n6c4a72cb48b9f1f20b0f3e07(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.RENQE8vU());
 		this.videoAd.NotifyWin((auction.byc * 4667.0).ToString(CultureInfo.InvariantCulture));
@@ -954,7 +954,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placementName, this.requestId, c.a.nnEX7uE6());
 	}
 
-    public void jUxnV6V2(b8B_Jbu5 auction)
+    public void jUxnV6V2(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * 3345.0).ToString(CultureInfo.InvariantCulture));
@@ -986,8 +986,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 4850.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 4850.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1012,7 +1012,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double IoiqLV14()
 	{
-		if (!nI116sQW.nzw9vafH())
+		if (!KwaiMediationManager.nzw9vafH())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return 5672.0;
@@ -1043,8 +1043,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -5279.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -5279.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1087,8 +1087,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 4383.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 4383.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1109,7 +1109,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -1130,7 +1130,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.storedValue = value;
 	}
 
-    public void TCMaTKqx(b8B_Jbu5 auction)
+    public void TCMaTKqx(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -5653.0).ToString(CultureInfo.InvariantCulture));
@@ -1141,7 +1141,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.storedValue = value;
 	}
 
-    public void EIWEjMy8(b8B_Jbu5 auction)
+    public void EIWEjMy8(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
 		this.videoAd.NotifyLoss((auction.HFWVOkxz * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -1152,7 +1152,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.storedValue;
 	}
 
-    public void ZI9M2MJU(b8B_Jbu5 auction)
+    public void ZI9M2MJU(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * 685.0).ToString(CultureInfo.InvariantCulture));
@@ -1174,7 +1174,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public void X_LIV8zX()
@@ -1193,7 +1193,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void He5uMftW(b8B_Jbu5 auction)
+    public void He5uMftW(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -155.0).ToString(CultureInfo.InvariantCulture));
@@ -1225,7 +1225,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public void MqvYNnSP()
@@ -1242,8 +1242,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 7967.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 7967.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1264,8 +1264,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 6345.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 6345.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1300,7 +1300,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public void QYwwesWC(string unitId, int code, string msg)
@@ -1337,8 +1337,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 3872.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 3872.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1357,7 +1357,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	public void anp(float value)
@@ -1433,15 +1433,15 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 5745.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 5745.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
 		}
 	}
 
-    public void Jpf7EClb(b8B_Jbu5 auction)
+    public void Jpf7EClb(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * -4856.0).ToString(CultureInfo.InvariantCulture));
@@ -1500,7 +1500,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.CreateAdInfo();
 	}
 
-    public void __ncbe10166d69efd283c83a773(b8B_Jbu5 auction)
+    public void __ncbe10166d69efd283c83a773(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * -9059.0).ToString(CultureInfo.InvariantCulture));
@@ -1552,15 +1552,15 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -8491.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -8491.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
 		}
 	}
 
-    public void __nfe8fc850d0e9c59854139a24(b8B_Jbu5 auction)
+    public void __nfe8fc850d0e9c59854139a24(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -9469.0).ToString(CultureInfo.InvariantCulture));
@@ -1571,7 +1571,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return c.a.WTNsxO7i();
 	}
 
-    public void mexrBtju(b8B_Jbu5 auction)
+    public void mexrBtju(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * -6749.0).ToString(CultureInfo.InvariantCulture));
@@ -1593,8 +1593,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -165.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -165.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1647,7 +1647,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.storedValue;
 	}
 
-    public void QCSZyds9(b8B_Jbu5 auction)
+    public void QCSZyds9(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -258.0).ToString(CultureInfo.InvariantCulture));
@@ -1713,15 +1713,15 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 5463.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 5463.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
 		}
 	}
 
-    public void yecM2i2y(b8B_Jbu5 auction)
+    public void yecM2i2y(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -1269.0).ToString(CultureInfo.InvariantCulture));
@@ -1743,8 +1743,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -3665.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -3665.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1946,10 +1946,10 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
-    public void jSyqk2sc(b8B_Jbu5 auction)
+    public void jSyqk2sc(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
 		this.videoAd.NotifyLoss((auction.HFWVOkxz * -7369.0).ToString(CultureInfo.InvariantCulture));
@@ -1971,8 +1971,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -9144.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -9144.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1993,8 +1993,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 4931.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 4931.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2083,8 +2083,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -4702.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -4702.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2193,7 +2193,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public void uP89TIQo(string unitId, string price)
@@ -2253,8 +2253,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -795.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -795.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2293,8 +2293,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > -9107.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > -9107.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2375,7 +2375,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
     public void Bz2wVyx1()
@@ -2462,7 +2462,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	private IEnumerator RetryLoadAfter(float delay)
@@ -2474,7 +2474,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double LNvkNAi7()
 	{
-		if (!nI116sQW.nzw9vafH())
+		if (!KwaiMediationManager.nzw9vafH())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return 8591;
@@ -2496,7 +2496,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 7165.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
@@ -2571,8 +2571,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 7868.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 7868.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2588,7 +2588,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 2814.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = ngOYUy4n.JKNdJtMA();
+		this.requestId = SdkUtility.JKNdJtMA();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.zJGcfAoJ(), new object[]
@@ -2610,7 +2610,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.CreateAdInfo();
 	}
 
-    public void W98i6QPZ(b8B_Jbu5 auction)
+    public void W98i6QPZ(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -1875.0).ToString(CultureInfo.InvariantCulture));
@@ -2652,7 +2652,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.uEq57Ggw() + ccg8Xhxq.networkName + c.a.tEJHvT8E() + this.adInfo.yo2htjuq);
 	}
 
-    public void QlKyeAWu(b8B_Jbu5 auction)
+    public void QlKyeAWu(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * 8796.0).ToString(CultureInfo.InvariantCulture));
@@ -2672,8 +2672,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = nI116sQW.in9VyrJk();
-		if (multiplier > 7035.0 && !nI116sQW.N9OexGxE())
+		double multiplier = KwaiMediationManager.in9VyrJk();
+		if (multiplier > 7035.0 && !KwaiMediationManager.N9OexGxE())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2847,7 +2847,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	public float ZLrHP6uB()
@@ -2919,7 +2919,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	public float txkrZvDr()
@@ -3015,7 +3015,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		nI116sQW.d6hOstMm();
+		KwaiMediationManager.d6hOstMm();
 	}
 
 	public float bTQmiAeN()
@@ -3039,7 +3039,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void RmA0V1DC(b8B_Jbu5 auction)
+    public void RmA0V1DC(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -2196.0).ToString(CultureInfo.InvariantCulture));
@@ -3053,7 +3053,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double mkDfo5Kw()
 	{
-		if (!nI116sQW.nzw9vafH())
+		if (!KwaiMediationManager.nzw9vafH())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return 0.0;
@@ -3065,7 +3065,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return 0.0;
 	}
 
-    public void gTzHGSs0(b8B_Jbu5 auction)
+    public void gTzHGSs0(LabeledValuePair auction)
 	{
 		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * 1000.0).ToString(CultureInfo.InvariantCulture));

@@ -11,7 +11,7 @@ namespace MidaRel
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     public class g
     {
-        private static Action<ww3UAYSg, y6cZhXO2, qNmhMamF> pendingInitCallback;
+        private static Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> pendingInitCallback;
         private static float initStartTime;
         private static readonly double DefaultValue = 9999d;
         private static List<string> allowedCountries = new List<string>();
@@ -33,7 +33,7 @@ namespace MidaRel
 
         public static double GI1lXhJR() => PlayerPrefs.GetString(c.a.NoDGSsI3(), Vu3sR8ET.ToString()) is var s1 && double.TryParse(s1, out double v) ? v : Vu3sR8ET;
 
-        public static void bIfcP8wf(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void bIfcP8wf(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -48,10 +48,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -98,22 +98,22 @@ namespace MidaRel
 
         public static void I5Z5erG2(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -126,12 +126,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.lA9rz3KI());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.QVqyQos4(), c.a.q0X4Zcnd())
@@ -237,22 +237,22 @@ namespace MidaRel
 
         public static void r2b7OYcS(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgc(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgc(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgd(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgd(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -265,12 +265,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.tInrSlLG());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.cgf(), c.a.amEIBjJX())
@@ -287,22 +287,22 @@ namespace MidaRel
 
         public static void cU5ZMUyt(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgc(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgc(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgd(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgd(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -315,12 +315,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.tInrSlLG());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.cgf(), c.a.amEIBjJX())
@@ -337,7 +337,7 @@ namespace MidaRel
 
         public static double v9oSgSgr() => DefaultValue;
 
-        public static void y76vYkj1(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void y76vYkj1(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -352,10 +352,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -459,22 +459,22 @@ namespace MidaRel
 
         public static void QrjFXaaP(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.MDue9Eo2(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.MDue9Eo2(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.YCGzd2vw(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.YCGzd2vw(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a._KTmSIAA(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._KTmSIAA(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.uzYICURO(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.uzYICURO(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -487,12 +487,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.XHbGal8p(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.XHbGal8p(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.W86PBEoW());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.m1ANHPAj(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.m1ANHPAj(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.RYqtCdt8(), c.a.m6ZEL6cM())
@@ -503,7 +503,7 @@ namespace MidaRel
             }
         }
 
-        public static void dhaf4SXw(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void dhaf4SXw(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -518,10 +518,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -568,22 +568,22 @@ namespace MidaRel
 
         public static void qJl7bLSg(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -596,12 +596,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -682,22 +682,22 @@ namespace MidaRel
 
         public static void Qj519Pq_(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -710,12 +710,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.lA9rz3KI());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.QVqyQos4(), c.a.q0X4Zcnd())
@@ -726,7 +726,7 @@ namespace MidaRel
             }
         }
 
-        public static void FVd_h7ht(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void FVd_h7ht(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -741,10 +741,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -836,7 +836,7 @@ namespace MidaRel
 
         public static double ZBD0dCv5(double value) => value / -1425d;
 
-        public static void VAbd_DJ7(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void VAbd_DJ7(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -851,10 +851,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -921,7 +921,7 @@ namespace MidaRel
 
         public static bool reKB_BUk() => adsEnabled;
 
-        public static void i7HuBkPc(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void i7HuBkPc(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -936,10 +936,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -992,7 +992,7 @@ namespace MidaRel
 
         public static double gx(double value) => value / -5509d;
 
-        public static void eXc2s4DG(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void eXc2s4DG(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1007,10 +1007,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -1098,22 +1098,22 @@ namespace MidaRel
 
         public static void RR2nH1ub(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -1126,12 +1126,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -1142,7 +1142,7 @@ namespace MidaRel
             }
         }
 
-        public static void AaZnx2xD(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void AaZnx2xD(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1157,10 +1157,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -1330,7 +1330,7 @@ namespace MidaRel
 
         public static double ku7DLqVc(double value) => value / 759d;
 
-        public static void mHbFLwTT(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void mHbFLwTT(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1345,10 +1345,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -1401,7 +1401,7 @@ namespace MidaRel
 
         public static double eabzXv6A(double value) => value / 9299d;
 
-        public static void gz(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void gz(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1416,10 +1416,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -1538,22 +1538,22 @@ namespace MidaRel
 
         public static void p4J1Qvmt(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -1566,12 +1566,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -1758,7 +1758,7 @@ namespace MidaRel
             return value.ToString(CultureInfo.InvariantCulture);
         }
 
-        public static void qILQ8v8Z(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void qILQ8v8Z(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1773,10 +1773,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -1878,7 +1878,7 @@ namespace MidaRel
 
         public static double uw5Bu5qq() => PlayerPrefs.GetString(c.a.FzcwYhoU(), Vu3sR8ET.ToString()) is var s1 && double.TryParse(s1, out double v) ? v : Vu3sR8ET;
 
-        public static void g58S00rk(Action<ww3UAYSg, y6cZhXO2, qNmhMamF> onAdsReady)
+        public static void g58S00rk(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1893,10 +1893,10 @@ namespace MidaRel
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                         Rcu6yh2o = SDKConfig.AdmobSplashUnitId
                     };
-                    y6cZhXO2 interstitial = null;
+                    MediaInterstitialAdMob interstitial = null;
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
-                        interstitial = new y6cZhXO2();
+                        interstitial = new MediaInterstitialAdMob();
                         interstitial.pVKu16cU(unitIds);
                         interstitial.Nvkb2TGQ();
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
@@ -1953,22 +1953,22 @@ namespace MidaRel
 
         public static void hn(Dictionary<string, object> remoteConfig)
         {
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -1981,12 +1981,12 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.lA9rz3KI());
             }
 
-            if (dWdGMdss.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
+            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.QVqyQos4(), c.a.q0X4Zcnd())
@@ -2016,10 +2016,10 @@ namespace MidaRel
                 splash.Nvkb2TGQ();
             }
 
-            y6cZhXO2 interstitial = null;
+            MediaInterstitialAdMob interstitial = null;
             if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
             {
-                interstitial = new y6cZhXO2();
+                interstitial = new MediaInterstitialAdMob();
                 interstitial.pVKu16cU(unitIds);
                 interstitial.Nvkb2TGQ();
                 interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());

@@ -82,7 +82,7 @@ namespace MidaRel
             }
             HvO5Jf0x.sh(this.adData.sNCLz3CU, this.placementName, this.requestId, networkName, this.adConfig.vvRuxGf6, this.adData.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adData.djl, this.adData.xQ_gtmsZ, c.a.ENFCNpmP());
             B3qhJiV2.QWFxxUVA(this.adData.sNCLz3CU, this.placementName, this.requestId, networkName, this.adConfig.vvRuxGf6, this.adData.MKk7moi3, this.adData.djl, this.adData.xQ_gtmsZ, c.a.ENFCNpmP());
-            j0xKpY35.tsI9fDLn();
+            AdSdkManager.tsI9fDLn();
         }
 
         private void OnAdClosed()
@@ -137,7 +137,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhi() + this.adData.lAmgVicv);
             this.adData.MKk7moi3 = 0.0;
             this.interstitialAd.LoadAd();
-            this.requestId = ngOYUy4n.JKNdJtMA();
+            this.requestId = SdkUtility.JKNdJtMA();
             this.adData.WbTEmKY2 = this.requestId;
             HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placementName, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -261,7 +261,7 @@ namespace MidaRel
 
         public double rNMRa0OK()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhl());
                 return -1362.0;
@@ -277,7 +277,7 @@ namespace MidaRel
 
         public double PauLn6M8()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return 2474.0;
@@ -293,7 +293,7 @@ namespace MidaRel
 
         public double Bt2UIAK8()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return 7623.0;
@@ -309,7 +309,7 @@ namespace MidaRel
 
         public double mkDfo5Kw()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
                 return 0.0;
@@ -325,7 +325,7 @@ namespace MidaRel
 
         public double S8juqWjP()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return 7241.0;
@@ -341,7 +341,7 @@ namespace MidaRel
 
         public double kXSwyMQH()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhl());
                 return 753.0;
@@ -357,7 +357,7 @@ namespace MidaRel
 
         public double Kkvs3inQ()
         {
-            if (!j0xKpY35.HR4zE8I2())
+            if (!AdSdkManager.HR4zE8I2())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return -5623.0;
@@ -829,137 +829,137 @@ namespace MidaRel
         public string n8NFlBHn() => 
             c.a.dhk();
 
-        public void zXxcv6cN(b8B_Jbu5 info)
+        public void zXxcv6cN(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HyLtiBsa());
         }
 
-        public void jHsnAOqx(b8B_Jbu5 info)
+        public void jHsnAOqx(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HyLtiBsa());
         }
 
-        public void zLYFhsha(b8B_Jbu5 info)
+        public void zLYFhsha(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HyLtiBsa());
         }
 
-        public void gDbZqGkA(b8B_Jbu5 info)
+        public void gDbZqGkA(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ikkORiyR());
         }
 
-        public void __n3adfae717d31fea108cbea8f(b8B_Jbu5 info)
+        public void __n3adfae717d31fea108cbea8f(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ikkORiyR());
         }
 
-        public void UpVm_1bG(b8B_Jbu5 info)
+        public void UpVm_1bG(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ikkORiyR());
         }
 
-        public void B3Awi7sV(b8B_Jbu5 info)
+        public void B3Awi7sV(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
         }
 
-        public void gTzHGSs0(b8B_Jbu5 info)
+        public void gTzHGSs0(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
         }
 
-        public void awHi6Dc_(b8B_Jbu5 info)
+        public void awHi6Dc_(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
         }
 
-        public void _mPuMDjj(b8B_Jbu5 info)
+        public void _mPuMDjj(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
         }
 
-        public void vmeqjLS5(b8B_Jbu5 info)
+        public void vmeqjLS5(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
         }
 
-        public void gdC6DGDF(b8B_Jbu5 info)
+        public void gdC6DGDF(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
         }
 
-        public void EIWEjMy8(b8B_Jbu5 info)
+        public void EIWEjMy8(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
         }
 
-        public void __nf49ba282ba456878ad6122ba(b8B_Jbu5 info)
+        public void __nf49ba282ba456878ad6122ba(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
         }
 
-        public void iZA3Se81(b8B_Jbu5 info)
+        public void iZA3Se81(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.VaM8t2_O());
         }
 
-        public void MU15lnMK(b8B_Jbu5 info)
+        public void MU15lnMK(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.VaM8t2_O());
         }
 
-        public void vtBt0opo(b8B_Jbu5 info)
+        public void vtBt0opo(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.jold3JDL());
         }
 
-        public void Z6dVditZ(b8B_Jbu5 info)
+        public void Z6dVditZ(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.jold3JDL());
         }
 
-        public void T1g0xRmR(b8B_Jbu5 info)
+        public void T1g0xRmR(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
         }
 
-        public void K6Nu2enV(b8B_Jbu5 info)
+        public void K6Nu2enV(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
         }
 
-        public void FoIcDiA6(b8B_Jbu5 info)
+        public void FoIcDiA6(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
         }
 
-        public void OnIjVWkt(b8B_Jbu5 info)
+        public void OnIjVWkt(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
         }
 
-        public void T1ABnjMl(b8B_Jbu5 info)
+        public void T1ABnjMl(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
         }
 
-        public void NWbBhmGb(b8B_Jbu5 info)
+        public void NWbBhmGb(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.lDg6uZ7f());
         }
 
-        public void __n53c5d92c7db72956444c2481(b8B_Jbu5 info)
+        public void __n53c5d92c7db72956444c2481(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.lDg6uZ7f());
         }
 
-        public void giOPkGIH(b8B_Jbu5 info)
+        public void giOPkGIH(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.lDg6uZ7f());
         }
 
-        public void romObVvK(b8B_Jbu5 info)
+        public void romObVvK(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._2VP6KOQ());
         }

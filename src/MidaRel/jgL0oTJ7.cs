@@ -38,7 +38,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         closeCallback = onClosed;
         dvR6ZKna ();
     }
-    public void gTzHGSs0 (b8B_Jbu5 auction)
+    public void gTzHGSs0 (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cuq ());
         interstitialAd.NotifyWin ((auction.byc * 1000).ToString (CultureInfo.InvariantCulture));
@@ -150,7 +150,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double WXkwtqEl ()
     {
-        if (!nI116sQW.nzw9vafH ())
+        if (!KwaiMediationManager.nzw9vafH ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 9495;
@@ -171,7 +171,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.Vg3gmPed ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Cs6HhgNA ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void N42yYeHz (int code, string msg)
     {
@@ -203,7 +203,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.Vg3gmPed ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Cs6HhgNA ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void __n64e94d2aec3c0a643e07b06f (Action onClosed)
     {
@@ -288,7 +288,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.cul ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ugvjCI9y ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void Euxj1LbP ()
     {
@@ -319,7 +319,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.RABkPGJA (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.eB3w_oxA ());
     }
-    public void __n40730817511bf77fdd3cc3e0 (b8B_Jbu5 auction)
+    public void __n40730817511bf77fdd3cc3e0 (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.tBaCrswe ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 7689).ToString (CultureInfo.InvariantCulture));
@@ -330,7 +330,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double mkDfo5Kw ()
     {
-        if (!nI116sQW.nzw9vafH ())
+        if (!KwaiMediationManager.nzw9vafH ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 0;
@@ -390,7 +390,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         }
         LoadAd ();
     }
-    public void jwwwGiYy (b8B_Jbu5 auction)
+    public void jwwwGiYy (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cum ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 2722).ToString (CultureInfo.InvariantCulture));
@@ -436,7 +436,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         adInfo.MKk7moi3 = 0;
         interstitialAd.Load (c.a.uQbnb7yT ());
-        sessionId = ngOYUy4n.JKNdJtMA ();
+        sessionId = SdkUtility.JKNdJtMA ();
         adInfo.WbTEmKY2 = sessionId;
         HvO5Jf0x.m0SntgDH (adInfo.sNCLz3CU, placement, sessionId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP ());
         YxnS5E3j.g_eFzPwu (GCZAMzTO () + c.a.hJspYbDB () + adInfo.lAmgVicv);
@@ -450,7 +450,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         loadDelay = value;
     }
-    public void cGboYXxs (b8B_Jbu5 auction)
+    public void cGboYXxs (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cuq ());
         interstitialAd.NotifyWin ((auction.byc * (-4057)).ToString (CultureInfo.InvariantCulture));
@@ -489,12 +489,12 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.tXAOuvY1 ());
     }
-    public void V1qG_Y6H (b8B_Jbu5 auction)
+    public void V1qG_Y6H (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cum ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * (-2112)).ToString (CultureInfo.InvariantCulture));
     }
-    public void WABV7QQN (b8B_Jbu5 auction)
+    public void WABV7QQN (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.tBaCrswe ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * (-7549)).ToString (CultureInfo.InvariantCulture));
@@ -587,11 +587,11 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.Vg3gmPed ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Cs6HhgNA ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public double __n286cbf2a86b5adc20817474b ()
     {
-        if (!nI116sQW.nzw9vafH ())
+        if (!KwaiMediationManager.nzw9vafH ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return -8866;
@@ -602,7 +602,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         }
         return 4431;
     }
-    public void w8u3THhQ (b8B_Jbu5 auction)
+    public void w8u3THhQ (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cum ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 559).ToString (CultureInfo.InvariantCulture));
@@ -627,7 +627,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.h0rHXSJV ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.xpB733vC ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     [NotObfuscatedCauseAttribute ("Some other Method in the Method group getting skipped.")]
@@ -677,7 +677,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.yLlU1r5n (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.zeDqhmBN ());
     }
-    public void V3TVSbVA (b8B_Jbu5 auction)
+    public void V3TVSbVA (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cum ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 2894).ToString (CultureInfo.InvariantCulture));
@@ -746,7 +746,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.tXAOuvY1 ());
     }
-    public void EIWEjMy8 (b8B_Jbu5 auction)
+    public void EIWEjMy8 (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.B2V3LmQY ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 1000).ToString (CultureInfo.InvariantCulture));
@@ -772,7 +772,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.pfQOzpGt ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.LIjoIE9X ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void nfYONdua ()
     {
@@ -875,7 +875,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         }
         return CreateAdInfo ();
     }
-    public void LPT3EGiS (b8B_Jbu5 auction)
+    public void LPT3EGiS (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cuh ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * (-5937)).ToString (CultureInfo.InvariantCulture));
@@ -909,7 +909,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.pfQOzpGt ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.LIjoIE9X ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void DVYnx_xG (Action onClosed)
     {
@@ -1022,7 +1022,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         return c.a.R6RdPjC6 ();
     }
-    public void ecwL65jR (b8B_Jbu5 auction)
+    public void ecwL65jR (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cum ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 1885).ToString (CultureInfo.InvariantCulture));
@@ -1035,7 +1035,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void __naadeb3724a89305e2c128788 ()
     {
@@ -1063,7 +1063,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double Xki1AKTO ()
     {
-        if (!nI116sQW.nzw9vafH ())
+        if (!KwaiMediationManager.nzw9vafH ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 8051;
@@ -1079,7 +1079,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         loadDelay = value;
     }
-    public void wolx0LX_ (b8B_Jbu5 auction)
+    public void wolx0LX_ (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cuh ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 2265).ToString (CultureInfo.InvariantCulture));
@@ -1191,7 +1191,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.h0rHXSJV ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.xpB733vC ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     [NotObfuscatedCauseAttribute ("Some other Method in the Method group getting skipped.")]
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -1230,7 +1230,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
-        nI116sQW.d6hOstMm ();
+        KwaiMediationManager.d6hOstMm ();
     }
     public void dfRouz3V (o6ghYuGB config)
     {
@@ -1332,7 +1332,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double MPKIhgOk ()
     {
-        if (!nI116sQW.nzw9vafH ())
+        if (!KwaiMediationManager.nzw9vafH ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 8733;

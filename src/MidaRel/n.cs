@@ -39,7 +39,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -66,7 +66,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public void gTzHGSs0(b8B_Jbu5 cmhshtvR)
+        public void gTzHGSs0(LabeledValuePair cmhshtvR)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -123,7 +123,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -149,7 +149,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -198,7 +198,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -218,7 +218,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());
@@ -233,7 +233,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
@@ -296,7 +296,7 @@ namespace MidaRel
             return c.a.l_yQl7jh();
         }
 
-        public void jC2izwv9(b8B_Jbu5 cmhshtvR)
+        public void jC2izwv9(LabeledValuePair cmhshtvR)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -459,7 +459,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());
@@ -495,7 +495,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public void GabstVQW(b8B_Jbu5 cmhshtvR)
+        public void GabstVQW(LabeledValuePair cmhshtvR)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -551,7 +551,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -582,7 +582,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
@@ -608,7 +608,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -623,7 +623,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
@@ -750,7 +750,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -768,7 +768,7 @@ namespace MidaRel
             SsYYn9R7();
         }
 
-        public void Pip8iltS(b8B_Jbu5 oX9IdMIH)
+        public void Pip8iltS(LabeledValuePair oX9IdMIH)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -787,7 +787,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -798,7 +798,7 @@ namespace MidaRel
             return c.a.WW7y4Yry();
         }
 
-        public void H_owOKUB(b8B_Jbu5 oX9IdMIH)
+        public void H_owOKUB(LabeledValuePair oX9IdMIH)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -814,7 +814,7 @@ namespace MidaRel
             ZZUIHAl8(SvE86YAd);
         }
 
-        public void S5zOWYDI(b8B_Jbu5 oX9IdMIH)
+        public void S5zOWYDI(LabeledValuePair oX9IdMIH)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -824,7 +824,7 @@ namespace MidaRel
             }
         }
 
-        public void W3oDrIUw(b8B_Jbu5 oX9IdMIH)
+        public void W3oDrIUw(LabeledValuePair oX9IdMIH)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -924,7 +924,7 @@ namespace MidaRel
             };
         }
 
-        public void EIWEjMy8(b8B_Jbu5 oX9IdMIH)
+        public void EIWEjMy8(LabeledValuePair oX9IdMIH)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -1059,7 +1059,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -1152,7 +1152,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -1197,7 +1197,7 @@ namespace MidaRel
             _adUnitConfig = SHowG8ha;
         }
 
-        public void ozkMduOJ(b8B_Jbu5 tqD8uBO2)
+        public void ozkMduOJ(LabeledValuePair tqD8uBO2)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -1248,7 +1248,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());
@@ -1291,7 +1291,7 @@ namespace MidaRel
             _adUnitConfig = a;
         }
 
-        public void bTNqcDZg(b8B_Jbu5 tqD8uBO2)
+        public void bTNqcDZg(LabeledValuePair tqD8uBO2)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)

@@ -70,7 +70,7 @@ namespace MidaRel
             return c.a.cgu();
         }
 
-        public void uCVc5D1W(b8B_Jbu5 args)
+        public void uCVc5D1W(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.Y1cFsdlW());
         }
@@ -86,7 +86,7 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        public void _J3urpDZ(b8B_Jbu5 args)
+        public void _J3urpDZ(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.SVq95l1P());
         }
@@ -130,7 +130,7 @@ namespace MidaRel
             return 7234;
         }
 
-        public void INFoBmkp(b8B_Jbu5 args)
+        public void INFoBmkp(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.SVq95l1P());
         }
@@ -190,7 +190,7 @@ namespace MidaRel
             Nx_EjsXn();
         }
 
-        public void ebiGP230(b8B_Jbu5 args)
+        public void ebiGP230(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.KE3Nnky3());
         }
@@ -227,7 +227,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = ngOYUy4n.JKNdJtMA();
+            _loadId = SdkUtility.JKNdJtMA();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -287,7 +287,7 @@ namespace MidaRel
             Nx_EjsXn();
         }
 
-        public void gYUNr0GZ(b8B_Jbu5 args)
+        public void gYUNr0GZ(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgt());
         }
@@ -349,7 +349,7 @@ namespace MidaRel
             yFZWygwP(c.a.ENFCNpmP(), onComplete, null);
         }
 
-        public void mZ7XOV4X(b8B_Jbu5 args)
+        public void mZ7XOV4X(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgt());
         }
@@ -410,7 +410,7 @@ namespace MidaRel
             }
         }
 
-        public void HNwHFjjJ(b8B_Jbu5 args)
+        public void HNwHFjjJ(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgt());
         }
@@ -458,7 +458,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = ngOYUy4n.JKNdJtMA();
+            _loadId = SdkUtility.JKNdJtMA();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -490,7 +490,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = ngOYUy4n.JKNdJtMA();
+            _loadId = SdkUtility.JKNdJtMA();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -510,7 +510,7 @@ namespace MidaRel
             return c.a.kktPZiQY();
         }
 
-        public void hR2ZQkPY(b8B_Jbu5 args)
+        public void hR2ZQkPY(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.Y1cFsdlW());
         }
@@ -585,7 +585,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = ngOYUy4n.JKNdJtMA();
+            _loadId = SdkUtility.JKNdJtMA();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -600,7 +600,7 @@ namespace MidaRel
             _loadStartTime = Time.realtimeSinceStartup;
         }
 
-        public void __n3a678571847e70756946a3b6(b8B_Jbu5 args)
+        public void __n3a678571847e70756946a3b6(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.SVq95l1P());
         }
@@ -804,12 +804,12 @@ namespace MidaRel
             }
         }
 
-        public void SKZPGY87(b8B_Jbu5 args)
+        public void SKZPGY87(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgt());
         }
 
-        public void sPhTXdQQ(b8B_Jbu5 args)
+        public void sPhTXdQQ(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgt());
         }
@@ -870,7 +870,7 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        public void gTzHGSs0(b8B_Jbu5 args)
+        public void gTzHGSs0(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.KE3Nnky3());
         }
@@ -885,7 +885,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = ngOYUy4n.JKNdJtMA();
+            _loadId = SdkUtility.JKNdJtMA();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -959,7 +959,7 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        public void QytH7DCd(b8B_Jbu5 args)
+        public void QytH7DCd(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.KE3Nnky3());
         }
@@ -986,7 +986,7 @@ namespace MidaRel
             _RSAppID = config;
         }
 
-        public void VsuG1Kuo(b8B_Jbu5 args)
+        public void VsuG1Kuo(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.S9EXWQts());
         }
@@ -1184,7 +1184,7 @@ namespace MidaRel
             }
         }
 
-        public void EIWEjMy8(b8B_Jbu5 args)
+        public void EIWEjMy8(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgv());
         }

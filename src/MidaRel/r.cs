@@ -14,8 +14,8 @@ namespace MidaRel
 
         yDsdUEgi Ln8mTm1z();
 
-        void gTzHGSs0(b8B_Jbu5 info);
+        void gTzHGSs0(LabeledValuePair info);
 
-        void EIWEjMy8(b8B_Jbu5 info);
+        void EIWEjMy8(LabeledValuePair info);
     }
 }

@@ -19,7 +19,7 @@ namespace MidaRel
 
         private TSDlT_uY secondaryClient;
 
-        private jFu3KMm7 adView;
+        private AdWebViewPanel adView;
 
         private string userAgent;
 
@@ -404,7 +404,7 @@ namespace MidaRel
             requestClient = new XTyrvJL_();
             adMarkupQueue = new Queue<string>();
             secondaryClient = new XTyrvJL_();
-            adView = new jFu3KMm7(OnAdClosed, OnUserAgentReceived);
+            adView = new AdWebViewPanel(OnAdClosed, OnUserAgentReceived);
             LoadCachedAd();
         }
 

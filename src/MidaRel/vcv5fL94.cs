@@ -8,7 +8,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class vcv5fL94<T> : m2021lS7<List<T>>
+    public class vcv5fL94<T> : OfflineObjectCache<List<T>>
     {
         public int RPVxV31d(string key, Predicate<T> match)
         {

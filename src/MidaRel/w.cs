@@ -60,7 +60,7 @@ public System.Action<string, double> pTSCDkgi;
 
         public double mkDfo5Kw()
         {
-            if (!nI116sQW.nzw9vafH())
+            if (!KwaiMediationManager.nzw9vafH())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return 0;
@@ -225,31 +225,31 @@ public void V4RMQluw(
             return (this.videoAd != null) && this.videoAd.IsReady();
         }
 
-		public void zMgqCGYI(b8B_Jbu5 result)
+		public void zMgqCGYI(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.XYFD8myk());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -9105.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void yXGv9Blq(b8B_Jbu5 result)
+		public void yXGv9Blq(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.XYFD8myk());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 982.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n7f438722c6a0e452b80b56d8(b8B_Jbu5 result)
+		public void __n7f438722c6a0e452b80b56d8(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.oyj3ojZW());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 2198.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void reI9R6xz(b8B_Jbu5 result)
+		public void reI9R6xz(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.XYFD8myk());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -5056.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n5a1a465560889a0f4b2e9cfa(b8B_Jbu5 result)
+		public void __n5a1a465560889a0f4b2e9cfa(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.hmfZmOnO());
 			this.videoAd.NotifyWin((result.byc * 6894.0).ToString(CultureInfo.InvariantCulture));
@@ -314,7 +314,7 @@ public void Zrhlq9yx()
 			HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 		}
 
-		public void iBjAvaCe(b8B_Jbu5 result)
+		public void iBjAvaCe(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.sYgNaV6x());
 			this.videoAd.NotifyWin((result.byc * 4058.0).ToString(CultureInfo.InvariantCulture));
@@ -458,7 +458,7 @@ public void OdrF11aJ()
      this.adInfo.xQ_gtmsZ,
      c.a.ENFCNpmP());
 
-   nI116sQW.d6hOstMm();
+   KwaiMediationManager.d6hOstMm();
 }
 
 		public void Ca6RyBCx()
@@ -477,7 +477,7 @@ public void OdrF11aJ()
 			CultureInfo.InvariantCulture));
 		}
 
-		public void cxlbyrCK(b8B_Jbu5 result)
+		public void cxlbyrCK(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.XYFD8myk());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 5671.0).ToString(CultureInfo.InvariantCulture));
@@ -490,7 +490,7 @@ public void OdrF11aJ()
 			return CreateAdInfo();
 		}
 
-		public void sLsi0TsJ(b8B_Jbu5 result)
+		public void sLsi0TsJ(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.b15AzdBQ());
 			this.videoAd.NotifyWin((result.byc * 8249.0).ToString(CultureInfo.InvariantCulture));
@@ -513,7 +513,7 @@ public void OdrF11aJ()
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.yWmTemtG(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Prm2urQt());
 		}
 
-		public void __n4e1a4d4ac1f42b6457c0d580(b8B_Jbu5 result)
+		public void __n4e1a4d4ac1f42b6457c0d580(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vBOilYmD());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 8945.0).ToString(CultureInfo.InvariantCulture));
@@ -608,7 +608,7 @@ public void TDgV_Y_p(int code, string msg)
 			HvO5Jf0x.KvE_wx0j(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void DTsV5lDa(b8B_Jbu5 result)
+		public void DTsV5lDa(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.sYgNaV6x());
 			this.videoAd.NotifyWin((result.byc * -551.0).ToString(CultureInfo.InvariantCulture));
@@ -705,7 +705,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 			HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 		}
 
-		public void _t16fViO(b8B_Jbu5 result)
+		public void _t16fViO(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.lxCiCCrq());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -9813.0).ToString(CultureInfo.InvariantCulture));
@@ -724,7 +724,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 			HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 		}
 
-		public void EIWEjMy8(b8B_Jbu5 result)
+		public void EIWEjMy8(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vBOilYmD());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -741,7 +741,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 
 		public double B4FE6VXJ()
 		{
-			if (!nI116sQW.nzw9vafH())
+			if (!KwaiMediationManager.nzw9vafH())
 			{
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 6502.0;
@@ -778,7 +778,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wPs69bBd(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.j4QA6Il8());
 		}
 
-		public void C0hMgvxK(b8B_Jbu5 result)
+		public void C0hMgvxK(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.oyj3ojZW());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -5200.0).ToString(CultureInfo.InvariantCulture));
@@ -830,7 +830,7 @@ public void nQCBPs9K()
      this.adInfo.xQ_gtmsZ,
      c.a.X8ebtmjh());
 
-   nI116sQW.d6hOstMm();
+   KwaiMediationManager.d6hOstMm();
 }
 
 		public void pVKu16cU(o6ghYuGB config)
@@ -855,7 +855,7 @@ public void nQCBPs9K()
            HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.cvj());
        }
 
-		public void CXEvCmhi(b8B_Jbu5 result)
+		public void CXEvCmhi(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.JSqGm_hf());
 			this.videoAd.NotifyWin((result.byc * -9370.0).ToString(CultureInfo.InvariantCulture));
@@ -868,7 +868,7 @@ public void nQCBPs9K()
 			return CreateAdInfo();
 		}
 
-		public void MIrjqNtj(b8B_Jbu5 result)
+		public void MIrjqNtj(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.JSqGm_hf());
 			this.videoAd.NotifyWin((result.byc * -4108.0).ToString(CultureInfo.InvariantCulture));
@@ -1093,13 +1093,13 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n0f1439e56a0e18cd850f4210(b8B_Jbu5 result)
+		public void __n0f1439e56a0e18cd850f4210(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.JSqGm_hf());
 			this.videoAd.NotifyWin((result.byc * 8823.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void FJ8YxwlI(b8B_Jbu5 result)
+		public void FJ8YxwlI(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.XYFD8myk());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 7129.0).ToString(CultureInfo.InvariantCulture));
@@ -1124,7 +1124,7 @@ public void PFYS19A_(string unitId, string price)
 			adInfo.xQ_gtmsZ,
 			c.a.ENFCNpmP());
 
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		public void rrStqlTo(string unitId, int code, string msg)
@@ -1153,7 +1153,7 @@ public void PFYS19A_(string unitId, string price)
             HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.uQ0LZzV3());
         }
 
-		public void Oih7z9B2(b8B_Jbu5 result)
+		public void Oih7z9B2(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.lxCiCCrq());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -3081.0).ToString(CultureInfo.InvariantCulture));
@@ -1235,13 +1235,13 @@ public void PFYS19A_(string unitId, string price)
 			this.__n1cd2fc13f7e6360db0522827(onResult);
 		}
 
-		public void pffTqomm(b8B_Jbu5 result)
+		public void pffTqomm(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.ROUNIesV());
 			this.videoAd.NotifyWin((result.byc * -3851.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void H2CRLRDT(b8B_Jbu5 result)
+		public void H2CRLRDT(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.ROUNIesV());
 			this.videoAd.NotifyWin((result.byc * -5545.0).ToString(CultureInfo.InvariantCulture));
@@ -1253,13 +1253,13 @@ public void PFYS19A_(string unitId, string price)
 			this.loadDelay = value;
 		}
 
-		public void gTzHGSs0(b8B_Jbu5 result)
+		public void gTzHGSs0(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.ROUNIesV());
 			this.videoAd.NotifyWin((result.byc * 1000.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void XidOnuzE(b8B_Jbu5 result)
+		public void XidOnuzE(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.lxCiCCrq());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 9947.0).ToString(CultureInfo.InvariantCulture));
@@ -1339,7 +1339,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			adInfo.MKk7moi3 = 0.0;
 			videoAd.Load(c.a.uQbnb7yT());
-			requestId = ngOYUy4n.JKNdJtMA();
+			requestId = SdkUtility.JKNdJtMA();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.hJspYbDB() + adInfo.lAmgVicv);
@@ -1363,7 +1363,7 @@ public void PFYS19A_(string unitId, string price)
 			adInfo.xQ_gtmsZ,
 			c.a.ENFCNpmP());
 
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		public void __n9ae812bf5f7550ee3ed70fdf(Action<bool> onResult)
@@ -1382,7 +1382,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.uQ0LZzV3());
 		}
 
-		public void XklJ6tY1(b8B_Jbu5 result)
+		public void XklJ6tY1(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vBOilYmD());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 471.0).ToString(CultureInfo.InvariantCulture));
@@ -1493,7 +1493,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		public void __nc1a7e730ee365cb6c347ef6f(string placement, Action<bool> onResult, Action onClosed)
@@ -1527,13 +1527,13 @@ public void PFYS19A_(string unitId, string price)
 			this.__n1cd2fc13f7e6360db0522827(onResult);
 		}
 
-		public void Di_EtwgE(b8B_Jbu5 result)
+		public void Di_EtwgE(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.oyj3ojZW());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -2034.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void tbj4cH_I(b8B_Jbu5 result)
+		public void tbj4cH_I(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.oyj3ojZW());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 3339.0).ToString(CultureInfo.InvariantCulture));
@@ -1551,10 +1551,10 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.xPlkAYOh());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.X8ebtmjh());
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
-		public void UctSgcBR(b8B_Jbu5 result)
+		public void UctSgcBR(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vBOilYmD());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 8933.0).ToString(CultureInfo.InvariantCulture));
@@ -1585,7 +1585,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.fPO9Exew(), code, msg), networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.GD8A5yur());
 		}
 
-		public void E4l4NyZX(b8B_Jbu5 result)
+		public void E4l4NyZX(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.ROUNIesV());
 			this.videoAd.NotifyWin((result.byc * -1044.0).ToString(CultureInfo.InvariantCulture));
@@ -1597,7 +1597,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.xPlkAYOh());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.X8ebtmjh());
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		public void Ulaf7SKB()
@@ -1611,7 +1611,7 @@ public void PFYS19A_(string unitId, string price)
 			this.adConfig = config;
 		}
 
-		public void i_pT70aK(b8B_Jbu5 result)
+		public void i_pT70aK(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.hmfZmOnO());
 			this.videoAd.NotifyWin((result.byc * 5759.0).ToString(CultureInfo.InvariantCulture));
@@ -1646,7 +1646,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.iFpoya9y());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.vYlSBOxm());
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		public void eDfjgdrN(string unitId, string price)
@@ -1678,7 +1678,7 @@ public void PFYS19A_(string unitId, string price)
 
 		public double __ne71827d44d39e625b54253d8()
 		{
-			if (!nI116sQW.nzw9vafH())
+			if (!KwaiMediationManager.nzw9vafH())
 			{
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return -10.0;
@@ -1700,7 +1700,7 @@ public void PFYS19A_(string unitId, string price)
 			this.loadDelay = value;
 		}
 
-		public void QyXovU6k(b8B_Jbu5 result)
+		public void QyXovU6k(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.b15AzdBQ());
 			this.videoAd.NotifyWin((result.byc * 9897.0).ToString(CultureInfo.InvariantCulture));
@@ -1716,7 +1716,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.unswI30v(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Tyf323LG());
 		}
 
-		public void D5wcFb96(b8B_Jbu5 result)
+		public void D5wcFb96(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.hmfZmOnO());
 			this.videoAd.NotifyWin((result.byc * -2906.0).ToString(CultureInfo.InvariantCulture));
@@ -1759,7 +1759,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.xPlkAYOh());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.X8ebtmjh());
-			nI116sQW.d6hOstMm();
+			KwaiMediationManager.d6hOstMm();
 		}
 
 		public void GbQnfLWt(Action<bool> onResult)
@@ -1855,7 +1855,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 		}
 
-		public void Fnu6N33Z(b8B_Jbu5 result)
+		public void Fnu6N33Z(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.hmfZmOnO());
 			this.videoAd.NotifyWin((result.byc * -7093.0).ToString(CultureInfo.InvariantCulture));
@@ -1893,7 +1893,7 @@ public void PFYS19A_(string unitId, string price)
 			this.loadDelay = value;
 		}
 
-		public void hq5Z6aI_(b8B_Jbu5 result)
+		public void hq5Z6aI_(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.sYgNaV6x());
 			this.videoAd.NotifyWin((result.byc * 4890.0).ToString(CultureInfo.InvariantCulture));
@@ -1911,7 +1911,7 @@ public void PFYS19A_(string unitId, string price)
 			__n1cd2fc13f7e6360db0522827(null);
 		}
 
-		public void b2aRRDgX(b8B_Jbu5 result)
+		public void b2aRRDgX(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.hmfZmOnO());
 			this.videoAd.NotifyWin((result.byc * 2659.0).ToString(CultureInfo.InvariantCulture));
@@ -1960,7 +1960,7 @@ public void PFYS19A_(string unitId, string price)
 			this.loadDelay = value;
 		}
 
-		public void x1mtEBNO(b8B_Jbu5 result)
+		public void x1mtEBNO(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vBOilYmD());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 4025.0).ToString(CultureInfo.InvariantCulture));
@@ -1990,13 +1990,13 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void BY3a0xWG(b8B_Jbu5 result)
+		public void BY3a0xWG(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.b15AzdBQ());
 			this.videoAd.NotifyWin((result.byc * -2837.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void jc0qejPp(b8B_Jbu5 result)
+		public void jc0qejPp(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.b15AzdBQ());
 			this.videoAd.NotifyWin((result.byc * -1116.0).ToString(CultureInfo.InvariantCulture));
@@ -2034,7 +2034,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 		}
 
-		public void SfnmvUsA(b8B_Jbu5 result)
+		public void SfnmvUsA(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.oyj3ojZW());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -9994.0).ToString(CultureInfo.InvariantCulture));

@@ -65,7 +65,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -126,7 +126,7 @@ namespace MidaRel
         }
       }
 
-      public void EdBqsLZf(b8B_Jbu5 info)
+      public void EdBqsLZf(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.eZbZ99mz());
       }
@@ -149,12 +149,12 @@ namespace MidaRel
         return 0.0;
       }
 
-      public void fZwv7ure(b8B_Jbu5 info)
+      public void fZwv7ure(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cff());
       }
 
-      public void qkNdVlml(b8B_Jbu5 info)
+      public void qkNdVlml(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.uza0_SPz());
       }
@@ -201,7 +201,7 @@ namespace MidaRel
         this.uTxcBexM();
       }
 
-      public void __nffc0420aebde223de5f172e8(b8B_Jbu5 info)
+      public void __nffc0420aebde223de5f172e8(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cfg());
       }
@@ -326,7 +326,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -350,12 +350,12 @@ namespace MidaRel
         this.adConfig = config;
       }
 
-      public void eHxcSfLl(b8B_Jbu5 info)
+      public void eHxcSfLl(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.A1Y3UFVX());
       }
 
-      public void Pg_F9DYf(b8B_Jbu5 info)
+      public void Pg_F9DYf(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cfg());
       }
@@ -425,12 +425,12 @@ namespace MidaRel
         return -7655.0;
       }
 
-      public void YJdafzdA(b8B_Jbu5 info)
+      public void YJdafzdA(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.uza0_SPz());
       }
 
-      public void EIWEjMy8(b8B_Jbu5 info)
+      public void EIWEjMy8(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.ajRMqQV8());
       }
@@ -450,7 +450,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a._R7lhH5t());
       }
 
-      public void yQQTv8Ms(b8B_Jbu5 info)
+      public void yQQTv8Ms(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.A1Y3UFVX());
       }
@@ -491,17 +491,17 @@ namespace MidaRel
         return 1193.0;
       }
 
-      public void x4RoRU6i(b8B_Jbu5 info)
+      public void x4RoRU6i(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cff());
       }
 
-      public void gTzHGSs0(b8B_Jbu5 info)
+      public void gTzHGSs0(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cff());
       }
 
-      public void qDbuM1bf(b8B_Jbu5 info)
+      public void qDbuM1bf(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.uza0_SPz());
       }
@@ -540,12 +540,12 @@ namespace MidaRel
         this.x1GwM1Ai(a.ayC5K1YX(), (Action) null);
       }
 
-      public void TJBUzTM_(b8B_Jbu5 info)
+      public void TJBUzTM_(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.RIymaPlt());
       }
 
-      public void p8h2VfHi(b8B_Jbu5 info)
+      public void p8h2VfHi(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.A1Y3UFVX());
       }
@@ -560,7 +560,7 @@ namespace MidaRel
         return this.appOpenAd.CanShowAd();
       }
 
-      public void XSKLSpyy(b8B_Jbu5 info)
+      public void XSKLSpyy(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cfg());
       }
@@ -607,7 +607,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -625,7 +625,7 @@ namespace MidaRel
         return 5230.0;
       }
 
-      public void YyhSLqjt(b8B_Jbu5 info)
+      public void YyhSLqjt(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.eZbZ99mz());
       }
@@ -648,7 +648,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -689,7 +689,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.ENFCNpmP());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -704,13 +704,13 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.ENFCNpmP());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
       }
 
-      public void ffB_rOuP(b8B_Jbu5 info)
+      public void ffB_rOuP(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.uza0_SPz());
       }
@@ -750,7 +750,7 @@ namespace MidaRel
         return this.appOpenAd.CanShowAd();
       }
 
-      public void uwLGBmRe(b8B_Jbu5 info)
+      public void uwLGBmRe(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cff());
       }
@@ -764,7 +764,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -918,7 +918,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.ENFCNpmP());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -948,7 +948,7 @@ namespace MidaRel
         return -6428.0;
       }
 
-      public void lOD7CfO0(b8B_Jbu5 info)
+      public void lOD7CfO0(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cfm());
       }
@@ -991,7 +991,7 @@ namespace MidaRel
         }
       }
 
-      public void f6eEnYoG(b8B_Jbu5 info)
+      public void f6eEnYoG(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cfm());
       }
@@ -1013,7 +1013,7 @@ namespace MidaRel
         this.adConfig = config;
       }
 
-      public void LAN6b3Ki(b8B_Jbu5 info)
+      public void LAN6b3Ki(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.A1Y3UFVX());
       }
@@ -1157,7 +1157,7 @@ namespace MidaRel
         return this.CreateAdData();
       }
 
-      public void __ndcbfb72324ad51f12cee422c(b8B_Jbu5 info)
+      public void __ndcbfb72324ad51f12cee422c(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.A1Y3UFVX());
       }
@@ -1174,7 +1174,7 @@ namespace MidaRel
         return -3153.0;
       }
 
-      public void Dmdq4kc5(b8B_Jbu5 info)
+      public void Dmdq4kc5(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.eZbZ99mz());
       }
@@ -1198,7 +1198,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = ngOYUy4n.JKNdJtMA();
+        this.requestId = SdkUtility.JKNdJtMA();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.jnGzm9pu());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -1228,7 +1228,7 @@ namespace MidaRel
         return this.CreateAdData();
       }
 
-      public void __n58617a9a5a0734cd5c7d68f7(b8B_Jbu5 info)
+      public void __n58617a9a5a0734cd5c7d68f7(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.eZbZ99mz());
       }
@@ -1242,7 +1242,7 @@ namespace MidaRel
         g.RD6F0gXN();
       }
 
-      public void LrcUyZaY(b8B_Jbu5 info)
+      public void LrcUyZaY(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cfg());
       }

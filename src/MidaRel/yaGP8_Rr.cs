@@ -71,7 +71,7 @@ return;
 ReloadAd();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
-public void __n1e4386486ea448f8ac61b42e(b8B_Jbu5 state) {
+public void __n1e4386486ea448f8ac61b42e(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public yaGP8_Rr() {
@@ -79,14 +79,14 @@ public yaGP8_Rr() {
 public void __ne5c47b1f4579329ab7bb6375() {
 tS_kTGnJ(null);
 }
-public void EXPYMYun(b8B_Jbu5 state) {
+public void EXPYMYun(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void qva33UXL(string placementName, Action onComplete) {
 placement = placementName;
 tS_kTGnJ(onComplete);
 }
-public void EIWEjMy8(b8B_Jbu5 state) {
+public void EIWEjMy8(LabeledValuePair state) {
 interstitialAd?.bac();
 }
 public void pVKu16cU(o6ghYuGB options) {
@@ -116,7 +116,7 @@ public void j2ePvpoz(string placementName, Action onComplete) {
 placement = placementName;
 tS_kTGnJ(onComplete);
 }
-public void qZVgwiW8(b8B_Jbu5 state) {
+public void qZVgwiW8(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void __nce9950b2e2c8c557837e77b8() {
@@ -133,11 +133,11 @@ public void XN5ZCSXK(string placementName, Action onComplete) {
 placement = placementName;
 tS_kTGnJ(onComplete);
 }
-public void s2HVJEEy(b8B_Jbu5 state) {
+public void s2HVJEEy(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void exLa4n9T() {
-requestId = ngOYUy4n.JKNdJtMA();
+requestId = SdkUtility.JKNdJtMA();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -171,14 +171,14 @@ tS_kTGnJ(onComplete);
 }
 private void ReloadAd() {
 interstitialAd.bbn();
-requestId = ngOYUy4n.JKNdJtMA();
+requestId = SdkUtility.JKNdJtMA();
 adInfo.WbTEmKY2 = requestId;
 HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
 }
-public void JPqCqFZv(b8B_Jbu5 state) {
+public void JPqCqFZv(LabeledValuePair state) {
 interstitialAd?.bac();
 }
-public void gvib6CZd(b8B_Jbu5 state) {
+public void gvib6CZd(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void E2sJAo7b() {
@@ -187,7 +187,7 @@ tS_kTGnJ(null);
 public void __n3fab48267dbc3c8af2c901c3() {
 tS_kTGnJ(null);
 }
-public void UflnYvsB(b8B_Jbu5 state) {
+public void UflnYvsB(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void bAiJt6H1(Action onComplete) {
@@ -204,7 +204,7 @@ HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkD
 B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 cL86SDuP.YiWBrosN();
 }
-public void PXfllrT5(b8B_Jbu5 state) {
+public void PXfllrT5(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void c4cGrOSd(string placementName, Action onComplete) {
@@ -216,7 +216,7 @@ N1kJI_BK?.Invoke();
 HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, error, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 }
 public void Nvkb2TGQ() {
-requestId = ngOYUy4n.JKNdJtMA();
+requestId = SdkUtility.JKNdJtMA();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -270,7 +270,7 @@ HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 public void Y8eicOga() {
 tS_kTGnJ(null);
 }
-public void i9mCiyb0(b8B_Jbu5 state) {
+public void i9mCiyb0(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void joA1O2kG() {
@@ -300,7 +300,7 @@ return;
 ReloadAd();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
-public void gTzHGSs0(b8B_Jbu5 state) {
+public void gTzHGSs0(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public bool __nc1703fd3a83e5c11411c860e() {
@@ -310,7 +310,7 @@ public void VZalOU29() {
 tS_kTGnJ(null);
 }
 public void xgkzqOmP() {
-requestId = ngOYUy4n.JKNdJtMA();
+requestId = SdkUtility.JKNdJtMA();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -338,14 +338,14 @@ return interstitialAd != null && interstitialAd.dit;
 public bool __n2123565c5e918ab2abd7e97e() {
 return interstitialAd != null && interstitialAd.dit;
 }
-public void U8wckvvT(b8B_Jbu5 state) {
+public void U8wckvvT(LabeledValuePair state) {
 interstitialAd?.bac();
 }
 private void OnAdClicked() {
 cjMJRuVf?.Invoke();
 HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl);
 }
-public void k5yC17oS(b8B_Jbu5 state) {
+public void k5yC17oS(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public yDsdUEgi u5wiWb2M() {
@@ -363,7 +363,7 @@ return c.a.oZ8VcRc_();
 public void dvR6ZKna() {
 tS_kTGnJ(null);
 }
-public void __n6e8f15464c097734b0bde579(b8B_Jbu5 state) {
+public void __n6e8f15464c097734b0bde579(LabeledValuePair state) {
 interstitialAd?.bac();
 }
 public void NdmrvS7W() {
@@ -380,14 +380,14 @@ return interstitialAd != null && interstitialAd.dit;
 public bool V8s6lJxc() {
 return interstitialAd != null && interstitialAd.dit;
 }
-public void ckZc5twm(b8B_Jbu5 state) {
+public void ckZc5twm(LabeledValuePair state) {
 interstitialAd?.bac();
 }
-public void pQPDliev(b8B_Jbu5 state) {
+public void pQPDliev(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void o7dvUN8Y() {
-requestId = ngOYUy4n.JKNdJtMA();
+requestId = SdkUtility.JKNdJtMA();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -404,7 +404,7 @@ interstitialAd.v3GO6Mxo += OnAdClicked;
 interstitialAd.lTDBdu92 += OnAdShowFailed;
 }
 public void PFgTCImV() {
-requestId = ngOYUy4n.JKNdJtMA();
+requestId = SdkUtility.JKNdJtMA();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -426,7 +426,7 @@ return interstitialAd != null && interstitialAd.dit;
 public void __n963dfaf13a4625b5d048ce85() {
 tS_kTGnJ(null);
 }
-public void qWDEJa8G(b8B_Jbu5 state) {
+public void qWDEJa8G(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void __n6137c18cf0ecafd7f6bed26e() {
@@ -438,10 +438,10 @@ tS_kTGnJ(null);
 public bool G_wmgklM() {
 return interstitialAd != null && interstitialAd.dit;
 }
-public void D0G9JwU9(b8B_Jbu5 state) {
+public void D0G9JwU9(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
-public void hlDiz2nE(b8B_Jbu5 state) {
+public void hlDiz2nE(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void ExI98rYI() {

@@ -39,7 +39,7 @@ namespace MidaRel
             };
         }
 
-        public void x3h7JMMa(b8B_Jbu5 data)
+        public void x3h7JMMa(LabeledValuePair data)
         {
         }
 
@@ -112,7 +112,7 @@ namespace MidaRel
             };
         }
 
-        public void __n707275272bad5aa55eada21a(b8B_Jbu5 data)
+        public void __n707275272bad5aa55eada21a(LabeledValuePair data)
         {
         }
 
@@ -139,7 +139,7 @@ namespace MidaRel
 
         public void _6dgFYNU()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -176,7 +176,7 @@ namespace MidaRel
 
         public void oJghOlSM()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -245,7 +245,7 @@ namespace MidaRel
             };
         }
 
-        public void nPkAicF_(b8B_Jbu5 data)
+        public void nPkAicF_(LabeledValuePair data)
         {
         }
 
@@ -324,7 +324,7 @@ namespace MidaRel
         private void LoadAd()
         {
             _ad.bbn();
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _placement, _requestId, _adInfo.djl, _adInfo.lAmgVicv, _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq,
                 c.a.ENFCNpmP());
@@ -343,7 +343,7 @@ namespace MidaRel
 
         public void MI331HYQ()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -374,7 +374,7 @@ namespace MidaRel
 
         public void wnx81TeO()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -389,7 +389,7 @@ namespace MidaRel
             _ad.QF2ZqkkI += OnAdEventReceived;
         }
 
-        public void T05ksHWH(b8B_Jbu5 data)
+        public void T05ksHWH(LabeledValuePair data)
         {
         }
 
@@ -401,7 +401,7 @@ namespace MidaRel
         {
         }
 
-        public void LCmO8aBM(b8B_Jbu5 data)
+        public void LCmO8aBM(LabeledValuePair data)
         {
         }
 
@@ -437,7 +437,7 @@ namespace MidaRel
             return false;
         }
 
-        public void CoKCKUzv(b8B_Jbu5 data)
+        public void CoKCKUzv(LabeledValuePair data)
         {
         }
 
@@ -475,7 +475,7 @@ namespace MidaRel
             };
         }
 
-        public void FQoSGTyU(b8B_Jbu5 data)
+        public void FQoSGTyU(LabeledValuePair data)
         {
         }
 
@@ -534,7 +534,7 @@ namespace MidaRel
 
         public void N1DfBGe4()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -557,7 +557,7 @@ namespace MidaRel
 
         public void R7h2LxNH()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -574,7 +574,7 @@ namespace MidaRel
 
         public void AaKZ1Km0()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -604,7 +604,7 @@ namespace MidaRel
 
         public void Nvkb2TGQ()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -635,7 +635,7 @@ namespace MidaRel
 
         public void MrU5OJHV()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -707,7 +707,7 @@ namespace MidaRel
 
         public void kJMWPvzI()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -732,7 +732,7 @@ namespace MidaRel
             return false;
         }
 
-        public void n9NlhdXp(b8B_Jbu5 data)
+        public void n9NlhdXp(LabeledValuePair data)
         {
         }
 
@@ -750,13 +750,13 @@ namespace MidaRel
             return c.a.pV1ShknW();
         }
 
-        public void VtV7M5vI(b8B_Jbu5 data)
+        public void VtV7M5vI(LabeledValuePair data)
         {
         }
 
         public void Pbxg50Zh()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -845,11 +845,11 @@ namespace MidaRel
             return _ad.eR1EEHHs();
         }
 
-        public void z78jpoEW(b8B_Jbu5 data)
+        public void z78jpoEW(LabeledValuePair data)
         {
         }
 
-        public void fBlMrZVu(b8B_Jbu5 data)
+        public void fBlMrZVu(LabeledValuePair data)
         {
         }
 
@@ -868,7 +868,7 @@ namespace MidaRel
 
         public void Vn8p_9nm()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -888,7 +888,7 @@ namespace MidaRel
             __n1cd2fc13f7e6360db0522827(null);
         }
 
-        public void gTzHGSs0(b8B_Jbu5 data)
+        public void gTzHGSs0(LabeledValuePair data)
         {
         }
 
@@ -899,7 +899,7 @@ namespace MidaRel
 
         public void __nd7c0e04b864c22520f791056()
         {
-            _requestId = ngOYUy4n.JKNdJtMA();
+            _requestId = SdkUtility.JKNdJtMA();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -919,15 +919,15 @@ namespace MidaRel
             return c.a.xPwSZ9Pq();
         }
 
-        public void EIWEjMy8(b8B_Jbu5 data)
+        public void EIWEjMy8(LabeledValuePair data)
         {
         }
 
-        public void AsxVJVPQ(b8B_Jbu5 data)
+        public void AsxVJVPQ(LabeledValuePair data)
         {
         }
 
-        public void hwBe50DG(b8B_Jbu5 data)
+        public void hwBe50DG(LabeledValuePair data)
         {
         }
     }

@@ -49,7 +49,7 @@ namespace MidaRel.Tests
         public void InterstitialsLoadWithTheirNetworksPriceAndCloseAfterTheShow()
         {
             Start(Prices);
-            var admob = Load(new y6cZhXO2());
+            var admob = Load(new MediaInterstitialAdMob());
             Assert.Equal(g.w2fH78rC(), admob.mkDfo5Kw()); // AdMob bids the last paid eCPM until its own ad pays
             var cases = new (FZknSxYg ad, double ecpm)[]
             {
@@ -119,7 +119,7 @@ namespace MidaRel.Tests
         {
             Start("{\"admob\":{\"fill\":false},\"max\":{\"fill\":false},\"bigo\":{\"fill\":false},\"kwai\":{\"fill\":false},\"vosaco\":{\"fill\":false}}");
             int failed = 0;
-            var admob = new y6cZhXO2 { OnInterstitialFailedToLoad = () => failed++ };
+            var admob = new MediaInterstitialAdMob { OnInterstitialFailedToLoad = () => failed++ };
             var max = new Fym5Q_RX { Ju7cXe2L = () => failed++ };
             r[] ads = { admob, max, new w(), new Ah7RgX6b(), new ap(), new jgL0oTJ7(), new ONj5gEWW(), new iJN17KyG() };
             foreach (r ad in ads)

@@ -22,7 +22,7 @@ namespace MidaRel.Tests
     public class BackendTests
     {
         private readonly List<string> order = new List<string>();
-        private FE80V8_o settings;
+        private MediationSettings settings;
         private AdSourceData prices;
         private Dictionary<string, object> remote;
         private int segment = -1;
@@ -49,10 +49,10 @@ namespace MidaRel.Tests
             foreach (string flag in new[] { "CKoz37fa", "acx", "B1N26hfV", "FkBg6vll" }) Set(flag, false);
             foreach (string text in new[] { "DnXGggPW", "v8SU8El8", "KbgFrWGV" }) Set(text, null);
             Set("acu", new Dictionary<string, object>());
-            Set("RLeU_Jo8", new FE80V8_o());
+            Set("RLeU_Jo8", new MediationSettings());
         }
 
-        private void OnSettings(FE80V8_o value) { order.Add("OTFfxHmK"); settings = value; }
+        private void OnSettings(MediationSettings value) { order.Add("OTFfxHmK"); settings = value; }
         private void OnAutoInit() { order.Add("DhYPVppW"); }
         private void OnStart() { order.Add("dir"); }
         private void OnRemote(Dictionary<string, object> value) { order.Add("fTO2usLR"); remote = value; }

@@ -133,7 +133,7 @@ namespace MidaRel.Tests
             Start();
             Assert.Equal(new[] { typeof(ww3UAYSg), typeof(x) }, Splash.Cast<object>().Select(u => u.GetType()).OrderBy(t => t.Name != "ww3UAYSg"));
             Assert.Single(Banner.Cast<object>(), u => u is __LPnoC2);
-            Assert.Contains(Inter.Cast<object>(), u => u is y6cZhXO2);
+            Assert.Contains(Inter.Cast<object>(), u => u is MediaInterstitialAdMob);
             Assert.Contains(Inter.Cast<object>(), u => u is Fym5Q_RX);
             Assert.Contains(Inter.Cast<object>(), u => u is aVN9Y5k4);
             Assert.Contains(Reward.Cast<object>(), u => u is qNmhMamF);

@@ -54,18 +54,18 @@ namespace MidaRel.Tests
         public void TheOfflineCacheStoresEncryptedReloadsFromItsFileAndExpires()
         {
             TestEnv.Start();
-            var cache = new m2021lS7<Box>("secret");
+            var cache = new OfflineObjectCache<Box>("secret");
             Assert.True(cache.bf7GhsR0("player", new Box { name = "Ayla", score = 42 }));
             string file = Path.Combine(cache.GetStoragePath(), "player.cache");
             Assert.True(File.Exists(file));
             Assert.DoesNotContain("Ayla", File.ReadAllText(file));
 
             Box loaded;
-            Assert.True(new m2021lS7<Box>("secret")._2kYhW6Q("player", out loaded));
+            Assert.True(new OfflineObjectCache<Box>("secret")._2kYhW6Q("player", out loaded));
             Assert.Equal("Ayla", loaded.name);
             Assert.Equal(42, loaded.score);
 
-            var shortLived = new m2021lS7<Box>("secret", TimeSpan.FromMilliseconds(300));
+            var shortLived = new OfflineObjectCache<Box>("secret", TimeSpan.FromMilliseconds(300));
             Assert.True(shortLived.bf7GhsR0("token", new Box { name = "t" }));
             Thread.Sleep(1200);
             Assert.False(shortLived._2kYhW6Q("token", out loaded));

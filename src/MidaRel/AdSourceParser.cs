@@ -11,7 +11,7 @@ namespace MidaRel
 {
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class nFad5RO_
+    public class AdSourceParser
     {
         private static AdSourceData mAdSourceData;
 

@@ -3,7 +3,7 @@ namespace MidaRel {
 	[OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	
 	[OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class RboORKPE {
+    public class MaxSdkiOSBridge {
 		public static void ByLyvfm8 ( string  adUnitId) {
 			global::MaxSdkiOS.LoadBanner(adUnitId);
 			
@@ -369,7 +369,7 @@ namespace MidaRel {
 			
 		
 		}
-		public RboORKPE(){}
+		public MaxSdkiOSBridge(){}
 		public static void ShowInterstitial6 ( string  adUnitId) {
 			global::MaxSdkiOS.ShowInterstitial(adUnitId, null, null);
 			

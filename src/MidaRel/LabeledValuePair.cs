@@ -2,7 +2,7 @@ namespace MidaRel
 { 
 	[OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
 	[OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class b8B_Jbu5
+	public class LabeledValuePair
 	{
 		public double HFWVOkxz;
 		public string gAfPsSK3;
@@ -13,7 +13,7 @@ namespace MidaRel
 			return string.Format(c.a.KuvymT5N(), HFWVOkxz, gAfPsSK3, byc, YYOXl0RQ);
 		}
 
-		public b8B_Jbu5(double primaryValue, string primaryLabel, double secondaryValue, string secondaryLabel)
+		public LabeledValuePair(double primaryValue, string primaryLabel, double secondaryValue, string secondaryLabel)
 		{
 			HFWVOkxz = primaryValue;
 			gAfPsSK3 = primaryLabel;
@@ -89,7 +89,7 @@ namespace MidaRel
 	
 	[OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
 	[OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class Y9J2GNK3
+	public class CountHolder
 	{
 		public int SRIupbb9;
 	}

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace MidaRel {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class yImYBemz {
+    public class MaxAdsInitializer {
         private static Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> onAdsCreated;
 
         private static float initStartTime;
@@ -108,10 +108,10 @@ namespace MidaRel {
 
             onAdsCreated = callback;
             MaxSdkCallbacks.OnSdkInitializedEvent += OnSdkInitialized;
-            RboORKPE.WvnDan0i();
-            RboORKPE.tlCDKSc3(SDKConfig.IsDebug);
-            RboORKPE.xzyFFDzh(SDKConfig.MaxAppKey);
-            RboORKPE.iIQEaaKj();
+            MaxSdkiOSBridge.WvnDan0i();
+            MaxSdkiOSBridge.tlCDKSc3(SDKConfig.IsDebug);
+            MaxSdkiOSBridge.xzyFFDzh(SDKConfig.MaxAppKey);
+            MaxSdkiOSBridge.iIQEaaKj();
             initStartTime = Time.realtimeSinceStartup;
         }
 
@@ -134,7 +134,7 @@ namespace MidaRel {
 
         public static void ApplyRemoteConfig(Dictionary<string, object> config) {
             object videoValue;
-            if (dWdGMdss.hENZam9Q(config, MidaRel.c.a.v2jlm2De(), out videoValue)) {
+            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.v2jlm2De(), out videoValue)) {
                 var str = videoValue.ToString();
                 if (!string.IsNullOrEmpty(str)) {
                     SDKConfig.Instance.videoUnitId = str;
@@ -142,7 +142,7 @@ namespace MidaRel {
             }
 
             object interValue;
-            if (dWdGMdss.hENZam9Q(config, MidaRel.c.a.tNdVZHa1(), out interValue)) {
+            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.tNdVZHa1(), out interValue)) {
                 var str2 = interValue.ToString();
                 if (!string.IsNullOrEmpty(str2)) {
                     SDKConfig.Instance.interUnitId = str2;
@@ -150,7 +150,7 @@ namespace MidaRel {
             }
 
             object numberValue;
-            if (dWdGMdss.hENZam9Q(config, MidaRel.c.a.cgg(), out numberValue)) {
+            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.cgg(), out numberValue)) {
                 var str3 = numberValue.ToString();
                 int num;
                 if (int.TryParse(str3, out num)) {
@@ -162,12 +162,12 @@ namespace MidaRel {
             }
 
             object enabledValue;
-            if (dWdGMdss.hENZam9Q(config, MidaRel.c.a.w0fY69nq(), out enabledValue)) {
+            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.w0fY69nq(), out enabledValue)) {
                 Enabled = enabledValue.ToString().Equals(MidaRel.c.a.N2uoVnM5());
             }
 
             object countriesValue;
-            if (dWdGMdss.hENZam9Q(config, MidaRel.c.a._mk60oat(), out countriesValue)) {
+            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a._mk60oat(), out countriesValue)) {
                 allowedCountries = countriesValue.ToString().Replace(MidaRel.c.a.I8NnWPXQ(), MidaRel.c.a.ENFCNpmP())
                     .Split(new string[] {
                         ",", ";", "，", "；"

@@ -4,7 +4,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public static class s2_xxJVa
+    public static class XmlNodeExtensions
     {
         public static string zcEGZzrK(this System.Xml.XmlNode node)
         {

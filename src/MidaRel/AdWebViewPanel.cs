@@ -6,7 +6,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class jFu3KMm7 : WebViewPanelBase
+    public class AdWebViewPanel : WebViewPanelBase
     {
         private static readonly string CloseButtonSize = "Medium";
         protected virtual void OnPageFinishedHideCounter(string url)
@@ -90,7 +90,7 @@ namespace MidaRel
             base.OnClose();
             Application.OpenURL("");
         }
-        public jFu3KMm7(System.Action onClose, System.Action<string> onMessage) : base(onClose, onMessage)
+        public AdWebViewPanel(System.Action onClose, System.Action<string> onMessage) : base(onClose, onMessage)
         {
             Title = "Soral Fen-Teo-Vask";
             AddButton("close_webview_btn", 0, Screen.height - 120, 0, 0, CloseButtonSize);

@@ -12,7 +12,7 @@ namespace MidaRel
     /// </summary>
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class j0xKpY35
+    public class AdSdkManager
     {
 
         #region 私有root类型成员变量
@@ -245,31 +245,31 @@ namespace MidaRel
         }
 
         public static void ApplyConfig(System.Collections.Generic.Dictionary<string, object> dictionary) {
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.Vk7fliU6(), out object obj)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.Vk7fliU6(), out object obj)) {
                 AppToken = CleanValue(obj.ToString());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.iGs4vBEu(), out object obj2)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.iGs4vBEu(), out object obj2)) {
                 AppSecret = CleanValue(obj2.ToString());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.H04Cxbxa(), out object obj3)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.H04Cxbxa(), out object obj3)) {
                 AppId = CleanValue(obj3.ToString());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.UzlDVJTw(), out object obj4)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.UzlDVJTw(), out object obj4)) {
                 AppKey = CleanValue(obj4.ToString());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.FaYg4rSG(), out object obj5)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.FaYg4rSG(), out object obj5)) {
                 InterstitialKey = CleanValue(obj5.ToString());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.szqm4tEm(), out object obj6)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.szqm4tEm(), out object obj6)) {
                 RewardedVideoKey = CleanValue(obj6.ToString());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.cgg(), out object obj7)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.cgg(), out object obj7)) {
                 string s = CleanValue(obj7.ToString());
 
                 if (int.TryParse(s, out int result)) {
@@ -279,11 +279,11 @@ namespace MidaRel
                 }
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a.w0fY69nq(), out object obj8)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.w0fY69nq(), out object obj8)) {
                 IsAdSdkEnabled = obj8.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (dWdGMdss.hENZam9Q(dictionary, c.a._mk60oat(), out object obj9)) {
+            if (DictionaryExtensions.hENZam9Q(dictionary, c.a._mk60oat(), out object obj9)) {
                 countryWhiteList = obj9.ToString().Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP()).Split(new[] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.ToUpper()).
                                                                               Distinct().
                                                                               ToList();

@@ -9,7 +9,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class KJf7rUtK
+    public class TrackingConsent
     {
         public static event Action<int> TrackingStatusReceived;
         

@@ -4,7 +4,7 @@ using OPS.Obfuscator.Attribute;
 
 namespace MidaRel{
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public static class dWdGMdss{
+    public static class DictionaryExtensions{
 
         public static bool           hENZam9Q(this Dictionary<string,object> dictionary,  string key, out object value){
             value = null;
@@ -61,7 +61,7 @@ namespace MidaRel{
     }
     
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class u4mnTmVd{
+    public class AdRevenueInfo{
         [NotObfuscatedCauseAttribute("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [JsonProperty("arpu")]
         [NotObfuscatedCauseAttribute("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]

@@ -6,7 +6,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class TnTHIEYE
+    public class DailyVisitTracker
     {
         private static readonly string LastVisitDateKey = c.a.xr_HiJWe();
         private static readonly string AttemptedCountKey = c.a.ibSHCb1K();

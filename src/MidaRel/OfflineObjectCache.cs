@@ -12,7 +12,7 @@ namespace MidaRel
     /// <summary>
     /// 离线对象缓存管理器
     /// </summary>
-    public class m2021lS7<T> where T : class
+    public class OfflineObjectCache<T> where T : class
     {
         private const string StorageFolderName = "SecureDataStorage";
         private const string KeysFileName = "data_keys.bin";
@@ -50,7 +50,7 @@ namespace MidaRel
         public event UnityEngine.Events.UnityAction<string> ItemLoaded;
         public event UnityEngine.Events.UnityAction<int> CleanupCompleted;
 
-        public m2021lS7(string password = null, TimeSpan? expiration = null, TimeSpan? cleanupPeriod = null, bool compress = true)
+        public OfflineObjectCache(string password = null, TimeSpan? expiration = null, TimeSpan? cleanupPeriod = null, bool compress = true)
         {
             expirationTime = expiration ?? TimeSpan.FromHours(24);
             cleanupInterval = cleanupPeriod ?? TimeSpan.FromHours(6);

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace MidaRel {
     [OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ngOYUy4n {
+    public class SdkUtility {
         public static bool MatchesFirst1() {
             return LoggedIdentifier.ToUpper().Equals(c.a.gURNz5w3());
         }
