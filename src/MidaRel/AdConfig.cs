@@ -498,28 +498,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.F2D3f6wF()).Equals(c.a.r_dBDsL9());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.F2D3f6wF()).Equals(c.a.r_dBDsL9());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.dbr());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.ciy());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.SPxTMPKX());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.VEz_npHs()).Equals(c.a.Bsyxpn1K());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.ciy());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.SPxTMPKX());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.VEz_npHs()).Equals(c.a.Bsyxpn1K());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.zzlk_sk8(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.lkqTC4qc());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.ZJFXYXe6());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.M8Fzqbcz());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.F2D3f6wF()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.F2D3f6wF());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.F2D3f6wF()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.F2D3f6wF());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.cfp26C6j());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -527,14 +527,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.ziQkLapV(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.wINTdHci());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.dbs() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.MouwG166())?.SelectNodes(c.a.Bcezg3Gl());
                 if ((unitNodes != null))
@@ -559,28 +559,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.XM8z0YId()).Equals(c.a.RKb6jp90());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.XM8z0YId()).Equals(c.a.RKb6jp90());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.jzscZKXC());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.l18CVR0p());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.L7oQLCDs());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.dbt()).Equals(c.a.YuDdk4x4());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.l18CVR0p());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.L7oQLCDs());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.dbt()).Equals(c.a.YuDdk4x4());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.S1EmoP0G(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.oANlV18P());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.N8fkUgSo());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.qjGFZrV7());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.yM7373tJ()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.uFmsbP05());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.yM7373tJ()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.uFmsbP05());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.ruCGWbT9());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -588,14 +588,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.kiKWSLPx(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.u4NQzqgT());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.aIWT4eM9() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.Eu_GLi1c())?.SelectNodes(c.a.zmTUQ6MC());
                 if ((unitNodes != null))
@@ -856,28 +856,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.FvVuVXiK());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.aocD2tSz());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kjY98mau());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.aocD2tSz());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kjY98mau());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.JEj3yxuz(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.Giw483ef());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.z6Bm114r());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbv());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.cpzmJ_1j()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.q4hb3M02());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.cpzmJ_1j()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.q4hb3M02());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.SF1ePPUP());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -885,14 +885,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.lvp9RJJi(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.xSjj1FAd());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.i8DT3W2y() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.dbw())?.SelectNodes(c.a.gvGJjPK7());
                 if ((unitNodes != null))
@@ -917,28 +917,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.FvVuVXiK());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.aocD2tSz());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kjY98mau());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.aocD2tSz());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kjY98mau());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.JEj3yxuz(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.Giw483ef());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.z6Bm114r());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbv());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.cpzmJ_1j()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.q4hb3M02());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.cpzmJ_1j()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.q4hb3M02());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.SF1ePPUP());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -946,14 +946,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.lvp9RJJi(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.xSjj1FAd());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.i8DT3W2y() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.dbw())?.SelectNodes(c.a.gvGJjPK7());
                 if ((unitNodes != null))
@@ -1103,28 +1103,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.t92t1Q91()).Equals(c.a.qPR_Gk1c());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.t92t1Q91()).Equals(c.a.qPR_Gk1c());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.UdG44Gyw());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.ULfHXk_w());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kvQCdego());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.gkqTiXDO()).Equals(c.a.x3fbceKG());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.ULfHXk_w());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kvQCdego());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.gkqTiXDO()).Equals(c.a.x3fbceKG());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.y5WRQqdu(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.NF2DHBEb());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.bFnP6elm());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbu());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.duA_B3_0()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.xxLlz9n4());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.duA_B3_0()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.xxLlz9n4());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.KhcD9DuG());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -1132,14 +1132,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.hUpsQRZd(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.y1eDiJu7());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.eW5mgTdE() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.GFZjho30())?.SelectNodes(c.a.I1mLTE1y());
                 if ((unitNodes != null))
@@ -1228,28 +1228,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.F2D3f6wF()).Equals(c.a.r_dBDsL9());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.F2D3f6wF()).Equals(c.a.r_dBDsL9());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.dbr());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.ciy());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.SPxTMPKX());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.VEz_npHs()).Equals(c.a.Bsyxpn1K());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.ciy());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.SPxTMPKX());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.VEz_npHs()).Equals(c.a.Bsyxpn1K());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.zzlk_sk8(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.lkqTC4qc());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.ZJFXYXe6());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.M8Fzqbcz());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.F2D3f6wF()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.F2D3f6wF());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.F2D3f6wF()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.F2D3f6wF());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.cfp26C6j());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -1257,14 +1257,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.ziQkLapV(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.wINTdHci());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.dbs() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.MouwG166())?.SelectNodes(c.a.Bcezg3Gl());
                 if ((unitNodes != null))
@@ -1391,28 +1391,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.FvVuVXiK());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.aocD2tSz());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kjY98mau());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.aocD2tSz());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kjY98mau());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.JEj3yxuz(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.Giw483ef());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.z6Bm114r());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbv());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.cpzmJ_1j()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.q4hb3M02());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.cpzmJ_1j()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.q4hb3M02());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.SF1ePPUP());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -1420,14 +1420,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.lvp9RJJi(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.xSjj1FAd());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.i8DT3W2y() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.dbw())?.SelectNodes(c.a.gvGJjPK7());
                 if ((unitNodes != null))
@@ -1743,28 +1743,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.LvRqujbZ()).Equals(c.a.u1KE18I7());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.FvVuVXiK());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.aocD2tSz());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kjY98mau());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.aocD2tSz());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kjY98mau());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.Xbmuxpbz()).Equals(c.a.WlaSbBGz());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.JEj3yxuz(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.Giw483ef());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.z6Bm114r());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbv());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.cpzmJ_1j()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.q4hb3M02());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.cpzmJ_1j()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.q4hb3M02());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.SF1ePPUP());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -1772,14 +1772,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.lvp9RJJi(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.xSjj1FAd());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.i8DT3W2y() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.dbw())?.SelectNodes(c.a.gvGJjPK7());
                 if ((unitNodes != null))
@@ -1993,28 +1993,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.t92t1Q91()).Equals(c.a.qPR_Gk1c());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.t92t1Q91()).Equals(c.a.qPR_Gk1c());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.UdG44Gyw());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.ULfHXk_w());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kvQCdego());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.gkqTiXDO()).Equals(c.a.x3fbceKG());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.ULfHXk_w());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kvQCdego());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.gkqTiXDO()).Equals(c.a.x3fbceKG());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.y5WRQqdu(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.NF2DHBEb());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.bFnP6elm());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbu());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.duA_B3_0()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.xxLlz9n4());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.duA_B3_0()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.xxLlz9n4());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.KhcD9DuG());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -2022,14 +2022,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.hUpsQRZd(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.y1eDiJu7());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.eW5mgTdE() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.GFZjho30())?.SelectNodes(c.a.I1mLTE1y());
                 if ((unitNodes != null))
@@ -2174,28 +2174,28 @@ namespace MidaRel
             if (((headerNode != null) 
                         && (headerNode.Attributes != null)))
             {
-                XmlNodeExtensions.fJ75QCQ8(headerNode, c.a.t92t1Q91()).Equals(c.a.qPR_Gk1c());
+                XmlNodeExtensions.GetAttribute(headerNode, c.a.t92t1Q91()).Equals(c.a.qPR_Gk1c());
             }
             System.Xml.XmlNode settingsNode = doc.SelectSingleNode(c.a.UdG44Gyw());
             if (((settingsNode != null) 
                         && (settingsNode.Attributes != null)))
             {
-                result.ConfigId = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.ULfHXk_w());
-                result.ConfigVersion = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.kvQCdego());
-                result.IsEnabled = XmlNodeExtensions.fJ75QCQ8(settingsNode, c.a.gkqTiXDO()).Equals(c.a.x3fbceKG());
+                result.ConfigId = XmlNodeExtensions.GetAttribute(settingsNode, c.a.ULfHXk_w());
+                result.ConfigVersion = XmlNodeExtensions.GetAttribute(settingsNode, c.a.kvQCdego());
+                result.IsEnabled = XmlNodeExtensions.GetAttribute(settingsNode, c.a.gkqTiXDO()).Equals(c.a.x3fbceKG());
                 global::fF0lmN6s.B8jeqjyn(string.Format(c.a.y5WRQqdu(), result.ConfigId, result.ConfigVersion, result.IsEnabled));
             }
             System.Xml.XmlNode appNode = doc.SelectSingleNode(c.a.NF2DHBEb());
             if ((appNode != null))
             {
                 System.Xml.XmlNode appIdNode = appNode.SelectSingleNode(c.a.bFnP6elm());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appIdNode));
-                result.AppId = XmlNodeExtensions.zcEGZzrK(appIdNode);
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appIdNode));
+                result.AppId = XmlNodeExtensions.GetText(appIdNode);
                 System.Xml.XmlNode appKeyNode = appNode.SelectSingleNode(c.a.dbu());
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.duA_B3_0()));
-                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(appKeyNode));
-                result.AppKey = XmlNodeExtensions.zcEGZzrK(appKeyNode);
-                result.AppKeyType = XmlNodeExtensions.fJ75QCQ8(appKeyNode, c.a.xxLlz9n4());
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetAttribute(appKeyNode, c.a.duA_B3_0()));
+                global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(appKeyNode));
+                result.AppKey = XmlNodeExtensions.GetText(appKeyNode);
+                result.AppKeyType = XmlNodeExtensions.GetAttribute(appKeyNode, c.a.xxLlz9n4());
                 System.Xml.XmlNodeList deviceNodes = appNode.SelectNodes(c.a.KhcD9DuG());
                 int index = 0;
                 if ((deviceNodes != null))
@@ -2203,14 +2203,14 @@ namespace MidaRel
                     result.TestDevices = new string[deviceNodes.Count];
                     foreach (System.Xml.XmlNode deviceNode in deviceNodes)
                     {
-                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.zcEGZzrK(deviceNode));
-                        result.TestDevices[index] = XmlNodeExtensions.zcEGZzrK(deviceNode);
+                        global::fF0lmN6s.M4LW2b16(XmlNodeExtensions.GetText(deviceNode));
+                        result.TestDevices[index] = XmlNodeExtensions.GetText(deviceNode);
                         index = (index + 1);
                     }
                     global::fF0lmN6s.M4LW2b16(string.Format(c.a.hUpsQRZd(), deviceNodes.Count));
                 }
                 System.Xml.XmlNode channelNode = appNode.SelectSingleNode(c.a.y1eDiJu7());
-                result.Channel = XmlNodeExtensions.zcEGZzrK(channelNode);
+                result.Channel = XmlNodeExtensions.GetText(channelNode);
                 global::fF0lmN6s.dkipbvrR((c.a.eW5mgTdE() + result.Channel));
                 System.Xml.XmlNodeList unitNodes = appNode.SelectSingleNode(c.a.GFZjho30())?.SelectNodes(c.a.I1mLTE1y());
                 if ((unitNodes != null))

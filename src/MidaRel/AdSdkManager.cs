@@ -245,31 +245,31 @@ namespace MidaRel
         }
 
         public static void ApplyConfig(System.Collections.Generic.Dictionary<string, object> dictionary) {
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.Vk7fliU6(), out object obj)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.Vk7fliU6(), out object obj)) {
                 AppToken = CleanValue(obj.ToString());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.iGs4vBEu(), out object obj2)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.iGs4vBEu(), out object obj2)) {
                 AppSecret = CleanValue(obj2.ToString());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.H04Cxbxa(), out object obj3)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.H04Cxbxa(), out object obj3)) {
                 AppId = CleanValue(obj3.ToString());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.UzlDVJTw(), out object obj4)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.UzlDVJTw(), out object obj4)) {
                 AppKey = CleanValue(obj4.ToString());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.FaYg4rSG(), out object obj5)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.FaYg4rSG(), out object obj5)) {
                 InterstitialKey = CleanValue(obj5.ToString());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.szqm4tEm(), out object obj6)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.szqm4tEm(), out object obj6)) {
                 RewardedVideoKey = CleanValue(obj6.ToString());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.cgg(), out object obj7)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.cgg(), out object obj7)) {
                 string s = CleanValue(obj7.ToString());
 
                 if (int.TryParse(s, out int result)) {
@@ -279,11 +279,11 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a.w0fY69nq(), out object obj8)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a.w0fY69nq(), out object obj8)) {
                 IsAdSdkEnabled = obj8.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (DictionaryExtensions.hENZam9Q(dictionary, c.a._mk60oat(), out object obj9)) {
+            if (DictionaryExtensions.TryFindValue(dictionary, c.a._mk60oat(), out object obj9)) {
                 countryWhiteList = obj9.ToString().Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP()).Split(new[] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.ToUpper()).
                                                                               Distinct().
                                                                               ToList();
@@ -293,7 +293,7 @@ namespace MidaRel
         /// <summary>
         /// 展示插屏广告
         /// </summary>
-        public static void tsI9fDLn() {
+        public static void ShowInterstitial() {
             int threshold = xFQoaoh5.CWpXOK9b(tkm6PlyE.jGwfPg4A + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu(string.Format(c.a.AzlddrHb(), threshold));
         }
@@ -315,7 +315,7 @@ namespace MidaRel
         /// <summary>
         /// 广告准备好
         /// </summary>
-        public static bool HR4zE8I2() {
+        public static bool IsAdReady() {
             return xFQoaoh5.ve3JDVNF(tkm6PlyE.jGwfPg4A + tkm6PlyE.JQDgSIu0);
         }
 

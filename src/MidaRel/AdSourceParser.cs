@@ -42,7 +42,7 @@ namespace MidaRel
             return null;
         }
 
-        public static AdSourceData FtO69cLZ(string adSource)
+        public static AdSourceData LoadAdSource(string adSource)
         {
             return ParseAdSource(adSource);
         }

@@ -347,7 +347,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > 7917f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -368,7 +368,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -1494f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -389,7 +389,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > 1697f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -410,7 +410,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -5278f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -431,7 +431,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -7358f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -452,7 +452,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -1013f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -473,7 +473,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > 0f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -494,7 +494,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -2054f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -515,7 +515,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -7023f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -536,7 +536,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -746f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -557,7 +557,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -5858f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -578,7 +578,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > 1757f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -599,7 +599,7 @@ namespace MidaRel
             interstitialAd.OnAdShowed += new Action(OnAdShowed);
             if (NsL7BJyC > -8799f)
             {
-                IEnumeratorTool.HhWJsjWP(NsL7BJyC, vm);
+                IEnumeratorTool.WaitThenExecute(NsL7BJyC, vm);
             }
             else
             {
@@ -615,7 +615,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -628,7 +628,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -641,7 +641,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -654,7 +654,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -667,7 +667,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -680,7 +680,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -693,7 +693,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -706,7 +706,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -719,7 +719,7 @@ namespace MidaRel
             }
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            sessionTag = SdkUtility.JKNdJtMA();
+            sessionTag = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = sessionTag;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
@@ -1345,7 +1345,7 @@ namespace MidaRel
             LA2RwSl4?.Invoke();
             retryCount++;
             double delay = Math.Pow(2.0, Math.Min(6, retryCount));
-            IEnumeratorTool.CDnmGmVK(ReloadAfterDelay((float)delay));
+            IEnumeratorTool.AddCoroutine(ReloadAfterDelay((float)delay));
             HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placementName, sessionTag, NetworkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, message), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 

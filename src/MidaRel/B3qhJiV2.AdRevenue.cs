@@ -525,9 +525,9 @@ namespace MidaRel
                 { c.a.cmp(), extra },
             };
 
-            var _dict1 = SdkUtility.kkP_ufwN(dictionary);
-            var _dict2 = SdkUtility.kkP_ufwN(dictionary);
-            var _dict3 = SdkUtility.kkP_ufwN(dictionary);
+            var _dict1 = SdkUtility.CloneDictionary(dictionary);
+            var _dict2 = SdkUtility.CloneDictionary(dictionary);
+            var _dict3 = SdkUtility.CloneDictionary(dictionary);
             HCt5LwXj(c.a.hyIqeRUq(), dictionary);
             HCt5LwXj(c.a.tSQUToZY(), _dict1);
             HCt5LwXj(c.a.acPs6bIi(), _dict2);

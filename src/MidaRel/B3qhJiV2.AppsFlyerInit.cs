@@ -440,9 +440,9 @@ namespace MidaRel
                 }
             };
 
-            Dictionary<string, string> params2 = SdkUtility.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params3 = SdkUtility.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params4 = SdkUtility.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params2 = SdkUtility.CloneDictionary<string, string>(eventData);
+            Dictionary<string, string> params3 = SdkUtility.CloneDictionary<string, string>(eventData);
+            Dictionary<string, string> params4 = SdkUtility.CloneDictionary<string, string>(eventData);
             HCt5LwXj(c.a.pfA5drkF(), eventData);
             HCt5LwXj(c.a.Cl9hBo5o(), params2);
             HCt5LwXj(c.a.yUMC9h3T(), params3);
@@ -622,9 +622,9 @@ namespace MidaRel
                 { c.a.lbgXIKbr(), vary },
                 { c.a.sgfi33_9(), encoding }
             };
-            Dictionary<string, string> params2 = SdkUtility.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params3 = SdkUtility.kkP_ufwN<string, string>(eventData);
-            Dictionary<string, string> params4 = SdkUtility.kkP_ufwN<string, string>(eventData);
+            Dictionary<string, string> params2 = SdkUtility.CloneDictionary<string, string>(eventData);
+            Dictionary<string, string> params3 = SdkUtility.CloneDictionary<string, string>(eventData);
+            Dictionary<string, string> params4 = SdkUtility.CloneDictionary<string, string>(eventData);
             HCt5LwXj(c.a.QEefB1sq(), eventData);
             HCt5LwXj(c.a.FOYRfAGV(), params2);
             HCt5LwXj(c.a.W4wOkmho(), params3);
@@ -712,7 +712,7 @@ namespace MidaRel
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, text, appsFlyerAdapter);
             appsFlyerAdapter.StartCoroutine(SCOcnk34());
             TrackingConsent.TrackingStatusReceived += py;
-            TrackingConsent.eLqWXUFT();
+            TrackingConsent.RequestTrackingAuthorization();
             FirebaseMessagingSetup.Init();
         }
 

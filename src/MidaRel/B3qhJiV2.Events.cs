@@ -116,9 +116,9 @@ namespace MidaRel {
         { c.a.lbgXIKbr(), value3 },
         { c.a.sgfi33_9(), value4 }
     };
-            var firstCopy = SdkUtility.kkP_ufwN(parameters);
-            var secondCopy = SdkUtility.kkP_ufwN(parameters);
-            var thirdCopy = SdkUtility.kkP_ufwN(parameters);
+            var firstCopy = SdkUtility.CloneDictionary(parameters);
+            var secondCopy = SdkUtility.CloneDictionary(parameters);
+            var thirdCopy = SdkUtility.CloneDictionary(parameters);
             HCt5LwXj(c.a.QEefB1sq(), parameters);
             HCt5LwXj(c.a.FOYRfAGV(), firstCopy);
             HCt5LwXj(c.a.W4wOkmho(), secondCopy);
@@ -168,9 +168,9 @@ namespace MidaRel {
         { c.a.lbgXIKbr(), value3 },
         { c.a.sgfi33_9(), value4 }
     };
-            var firstCopy = SdkUtility.kkP_ufwN(parameters);
-            var secondCopy = SdkUtility.kkP_ufwN(parameters);
-            var thirdCopy = SdkUtility.kkP_ufwN(parameters);
+            var firstCopy = SdkUtility.CloneDictionary(parameters);
+            var secondCopy = SdkUtility.CloneDictionary(parameters);
+            var thirdCopy = SdkUtility.CloneDictionary(parameters);
             HCt5LwXj(c.a.QEefB1sq(), parameters);
             HCt5LwXj(c.a.FOYRfAGV(), firstCopy);
             HCt5LwXj(c.a.W4wOkmho(), secondCopy);
@@ -239,9 +239,9 @@ namespace MidaRel {
         { c.a.SqGqgZnG(), value3 },
         { c.a.iiFi80GV(), value4 }
     };
-            var firstCopy = SdkUtility.kkP_ufwN(parameters);
-            var secondCopy = SdkUtility.kkP_ufwN(parameters);
-            var thirdCopy = SdkUtility.kkP_ufwN(parameters);
+            var firstCopy = SdkUtility.CloneDictionary(parameters);
+            var secondCopy = SdkUtility.CloneDictionary(parameters);
+            var thirdCopy = SdkUtility.CloneDictionary(parameters);
             HCt5LwXj(c.a.ik00Bhff(), parameters);
             HCt5LwXj(c.a.u4HZHC3R(), firstCopy);
             HCt5LwXj(c.a.LTx9e6ii(), secondCopy);

@@ -224,9 +224,9 @@ namespace MidaRel
                 { c.a.SqGqgZnG(), third },
                 { c.a.iiFi80GV(), fourth }
             };
-            var copyOne = SdkUtility.kkP_ufwN<string, string>(parameters);
-            var copyTwo = SdkUtility.kkP_ufwN<string, string>(parameters);
-            var copyThree = SdkUtility.kkP_ufwN<string, string>(parameters);
+            var copyOne = SdkUtility.CloneDictionary<string, string>(parameters);
+            var copyTwo = SdkUtility.CloneDictionary<string, string>(parameters);
+            var copyThree = SdkUtility.CloneDictionary<string, string>(parameters);
             HCt5LwXj(c.a.ik00Bhff(), parameters);
             HCt5LwXj(c.a.u4HZHC3R(), copyOne);
             HCt5LwXj(c.a.LTx9e6ii(), copyTwo);
@@ -312,9 +312,9 @@ namespace MidaRel
                 { c.a.lbgXIKbr(), third },
                 { c.a.sgfi33_9(), fourth }
             };
-            var copyOne = SdkUtility.kkP_ufwN<string, string>(parameters);
-            var copyTwo = SdkUtility.kkP_ufwN<string, string>(parameters);
-            var copyThree = SdkUtility.kkP_ufwN<string, string>(parameters);
+            var copyOne = SdkUtility.CloneDictionary<string, string>(parameters);
+            var copyTwo = SdkUtility.CloneDictionary<string, string>(parameters);
+            var copyThree = SdkUtility.CloneDictionary<string, string>(parameters);
             HCt5LwXj(c.a.QEefB1sq(), parameters);
             HCt5LwXj(c.a.FOYRfAGV(), copyOne);
             HCt5LwXj(c.a.W4wOkmho(), copyTwo);
@@ -361,7 +361,7 @@ namespace MidaRel
 
         private static void mMSf1CYk()
         {
-            DailyVisitTracker.p6OeAzeJ(AKb6jo5t.eQvlcQKg ?? (AKb6jo5t.eQvlcQKg = AKb6jo5t.k4aMDLH9.wQP7iG7d));
+            DailyVisitTracker.CheckDailyVisit(AKb6jo5t.eQvlcQKg ?? (AKb6jo5t.eQvlcQKg = AKb6jo5t.k4aMDLH9.wQP7iG7d));
         }
         
         private static void VtGkIDxN()

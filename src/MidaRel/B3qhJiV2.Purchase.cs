@@ -94,9 +94,9 @@ namespace MidaRel
                 { "S10", s10Value },
                 { "S11", s11Value }
             };
-            Dictionary<string, string> firstCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> secondCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> thirdCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
+            Dictionary<string, string> firstCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> secondCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> thirdCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
             HCt5LwXj("First_AF", eventValues);
             HCt5LwXj("af_First_PurchaseAdrev", firstCopy);
             HCt5LwXj("af_purchase", secondCopy);
@@ -170,7 +170,7 @@ namespace MidaRel
 
         private static void Ogt3HiwW()
         {
-            DailyVisitTracker.p6OeAzeJ(AKb6jo5t.k4aMDLH9.wQP7iG7d);
+            DailyVisitTracker.CheckDailyVisit(AKb6jo5t.k4aMDLH9.wQP7iG7d);
         }
 
         private static void l43lJJVi(string payType, string buyId, string eventId, string currency, string productId, double price, string transactionId, string label, string originalTransactionId = "")
@@ -260,9 +260,9 @@ namespace MidaRel
                 { "S13", s13Value },
                 { "S21", s21Value }
             };
-            Dictionary<string, string> firstCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> secondCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> thirdCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
+            Dictionary<string, string> firstCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> secondCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> thirdCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
             HCt5LwXj("pv_heart_comparison", eventValues);
             HCt5LwXj("ae_iap", firstCopy);
             HCt5LwXj("af_pv", secondCopy);
@@ -289,9 +289,9 @@ namespace MidaRel
                 { "S10", s10Value },
                 { "S11", s11Value }
             };
-            Dictionary<string, string> firstCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> secondCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> thirdCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
+            Dictionary<string, string> firstCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> secondCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> thirdCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
             HCt5LwXj("Credit_Original", eventValues);
             HCt5LwXj("af_Credit_Original_Purchase", firstCopy);
             HCt5LwXj("af_purchase", secondCopy);
@@ -346,9 +346,9 @@ namespace MidaRel
                 { "S10", s10Value },
                 { "S11", s11Value }
             };
-            Dictionary<string, string> firstCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> secondCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
-            Dictionary<string, string> thirdCopy = SdkUtility.kkP_ufwN<string, string>(eventValues);
+            Dictionary<string, string> firstCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> secondCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
+            Dictionary<string, string> thirdCopy = SdkUtility.CloneDictionary<string, string>(eventValues);
             HCt5LwXj("First_AF", eventValues);
             HCt5LwXj("af_First_PurchaseAdrev", firstCopy);
             HCt5LwXj("af_purchase", secondCopy);
@@ -413,7 +413,7 @@ namespace MidaRel
                 eventValues = new Dictionary<string, string>();
             }
             eventValues.TryAdd("platform", oQVQ8vNY.b3FxMQOy);
-            eventValues.TryAdd("ab", SdkUtility.JKNdJtMA());
+            eventValues.TryAdd("ab", SdkUtility.NewGuidString1());
             eventValues.TryAdd("gaid", auNVnPrw.WdpigazW);
             YxnS5E3j.g_eFzPwu(hKbx6gaf.EYF_8uJB + "SendAF-" + eventName + "->" + JsonConvert.SerializeObject(eventValues));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, eventValues);

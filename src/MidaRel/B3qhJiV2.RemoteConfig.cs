@@ -229,9 +229,9 @@ namespace MidaRel {
 			datas.Add(c.a.P0zvoLAC(), adspaceCountry);
 			datas.Add(c.a.yUCugorZ(), searchcountry);
 
-			Dictionary<string, string> data2 = SdkUtility.kkP_ufwN(datas);
-			Dictionary<string, string> data3 = SdkUtility.kkP_ufwN(datas);
-			Dictionary<string, string> data4 = SdkUtility.kkP_ufwN(datas);
+			Dictionary<string, string> data2 = SdkUtility.CloneDictionary(datas);
+			Dictionary<string, string> data3 = SdkUtility.CloneDictionary(datas);
+			Dictionary<string, string> data4 = SdkUtility.CloneDictionary(datas);
 			HCt5LwXj(c.a.CEnuTRqD(), datas);
 			HCt5LwXj(c.a.eLNX_N22(), data2);
 			HCt5LwXj(c.a.lAHRblFC(), data3);

@@ -272,9 +272,9 @@ namespace MidaRel
             values.Add(c.a.SqGqgZnG(), third);
             values.Add(c.a.iiFi80GV(), fourth);
             Dictionary<string, string> parameters = values;
-            Dictionary<string, string> secondCopy = SdkUtility.kkP_ufwN<string, string>(parameters);
-            Dictionary<string, string> thirdCopy = SdkUtility.kkP_ufwN<string, string>(parameters);
-            Dictionary<string, string> fourthCopy = SdkUtility.kkP_ufwN<string, string>(parameters);
+            Dictionary<string, string> secondCopy = SdkUtility.CloneDictionary<string, string>(parameters);
+            Dictionary<string, string> thirdCopy = SdkUtility.CloneDictionary<string, string>(parameters);
+            Dictionary<string, string> fourthCopy = SdkUtility.CloneDictionary<string, string>(parameters);
             HCt5LwXj(c.a.ik00Bhff(), parameters);
             HCt5LwXj(c.a.u4HZHC3R(), secondCopy);
             HCt5LwXj(c.a.LTx9e6ii(), thirdCopy);

@@ -19,7 +19,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.luowMCYm(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void jo(string eventName, Dictionary<string, object> _cacheBeforeParams)
@@ -36,7 +36,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.CamN3oPa(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void ULJd8MjP()
@@ -51,7 +51,7 @@ namespace MidaRel
             });
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.chr(), data);
-            IEnumeratorTool.sypS06Na(flushHandle);
+            IEnumeratorTool.RemoveCoroutine(flushHandle);
         }
 
         public static void kMtFm4Em()
@@ -62,7 +62,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.chm(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void xoUJfr_m(string eventName, Dictionary<string, object> _cacheBeforeParams)
@@ -103,7 +103,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.nOmgLkeE(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void LyuIZxdi()
@@ -114,7 +114,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.nOmgLkeE(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void jq(string eventName, Dictionary<string, object> _cacheBeforeParams)
@@ -131,7 +131,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.CamN3oPa(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void jr(string eventName, Dictionary<string, object> _cacheBeforeParams)
@@ -160,7 +160,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.CamN3oPa(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void KvrYQYFQ()
@@ -175,7 +175,7 @@ namespace MidaRel
             });
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.swhKa7Gu(), data);
-            IEnumeratorTool.sypS06Na(flushHandle);
+            IEnumeratorTool.RemoveCoroutine(flushHandle);
         }
 
         [RuntimeInitializeOnLoadMethod]
@@ -198,7 +198,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.chm(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         [RuntimeInitializeOnLoadMethod]
@@ -215,7 +215,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.chm(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void oLJSeJyl(string eventName, Dictionary<string, object> _cacheBeforeParams)
@@ -238,7 +238,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.s6vIK7EQ(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         static bool IsReportingOff()
@@ -266,7 +266,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.s6vIK7EQ(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void aXpYEzzI()
@@ -281,7 +281,7 @@ namespace MidaRel
             });
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.swhKa7Gu(), data);
-            IEnumeratorTool.sypS06Na(flushHandle);
+            IEnumeratorTool.RemoveCoroutine(flushHandle);
         }
 
         public static void ju()
@@ -292,7 +292,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.s6vIK7EQ(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
 
         public static void xZV0rj33()
@@ -307,7 +307,7 @@ namespace MidaRel
             });
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.swhKa7Gu(), data);
-            IEnumeratorTool.sypS06Na(flushHandle);
+            IEnumeratorTool.RemoveCoroutine(flushHandle);
         }
 
         [RuntimeInitializeOnLoadMethod]
@@ -354,7 +354,7 @@ namespace MidaRel
             Dictionary<string, object> data = dic;
             EAe8ChoX(c.a.chm(), data);
             startStamp = MobileData.usGYUrOi().ToString();
-            flushHandle = IEnumeratorTool.CDnmGmVK(RepeatFlush());
+            flushHandle = IEnumeratorTool.AddCoroutine(RepeatFlush());
         }
     }
 }

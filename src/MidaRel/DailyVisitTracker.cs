@@ -13,7 +13,7 @@ namespace MidaRel
         private static readonly string ConfirmedCountKey = c.a.cie();
         private static int visitDay = 0;
 
-        public static void p6OeAzeJ(Action<int> onNewDay)
+        public static void CheckDailyVisit(Action<int> onNewDay)
         {
             DateTime today = DateTime.Today;
             if (!PlayerPrefs.HasKey(LastVisitDateKey))

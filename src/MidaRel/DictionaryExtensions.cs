@@ -6,7 +6,7 @@ namespace MidaRel{
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     public static class DictionaryExtensions{
 
-        public static bool           hENZam9Q(this Dictionary<string,object> dictionary,  string key, out object value){
+        public static bool           TryFindValue(this Dictionary<string,object> dictionary,  string key, out object value){
             value = null;
             if(dictionary == null){YxnS5E3j.can(c.a.WW4RinfI());return false;}
             if(string.IsNullOrWhiteSpace(key))return false;

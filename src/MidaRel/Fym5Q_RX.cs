@@ -51,7 +51,7 @@ namespace MidaRel
             else
             {
                 MaxSdkiOSBridge.LoadInterstitial1(adConfig.vvRuxGf6);
-                requestId = SdkUtility.JKNdJtMA();
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -158,7 +158,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
             retryAttempt++;
             var delay = Math.Pow(2.0, Math.Min(6, retryAttempt));
-            IEnumeratorTool.CDnmGmVK(RetryLoad((float)delay));
+            IEnumeratorTool.AddCoroutine(RetryLoad((float)delay));
             HvO5Jf0x.BLGRj8Uy(adData.sNCLz3CU, placementName, requestId, adFormat, c.a.OEDl7tyO(), ((object)errorInfo).ToString(), adConfig.vvRuxGf6, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 

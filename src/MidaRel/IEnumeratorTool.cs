@@ -16,10 +16,10 @@ namespace MidaRel
             s_singleActions.Enqueue(temp);
         }
 
-        public static void HhWJsjWP(float seconds, Action action)
+        public static void WaitThenExecute(float seconds, Action action)
         {
             CheckInstance();
-            CDnmGmVK(DelayedInvoke(seconds, action));
+            AddCoroutine(DelayedInvoke(seconds, action));
         }
 
         private static IEnumerator DelayedInvoke(float seconds, Action action)
@@ -35,7 +35,7 @@ namespace MidaRel
             s_batchActions.Enqueue(temp);
         }
 
-        public static int CDnmGmVK(IEnumerator enumerator)
+        public static int AddCoroutine(IEnumerator enumerator)
         {
             CheckInstance();
             IEnumeratorTool.s_coroutineId++;
@@ -60,7 +60,7 @@ namespace MidaRel
             }
         }
 
-        public static void sypS06Na(int id)
+        public static void RemoveCoroutine(int id)
         {
             CheckInstance();
             IEnumeratorTool.s_stopIds.Enqueue(id);

@@ -66,7 +66,7 @@ namespace MidaRel
 			kwaiAppToken = token;
 		}
 
-		public static void eNUgztzY(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAds(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.cuz() + country);
@@ -131,7 +131,7 @@ namespace MidaRel
 			return kwaiAppToken;
 		}
 
-		public static bool nzw9vafH()
+		public static bool HasStoredLimit()
 		{
 			return xFQoaoh5.ve3JDVNF(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 		}
@@ -221,7 +221,7 @@ namespace MidaRel
 			return xFQoaoh5.ve3JDVNF(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 		}
 
-		public static void d6hOstMm()
+		public static void LogStoredLimit()
 		{
 			int num = xFQoaoh5.CWpXOK9b(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.cvd(), num));
@@ -266,7 +266,7 @@ namespace MidaRel
 			}
 		}
 
-		public static bool aklXUuUI()
+		public static bool HasEnoughInterstitials2()
 		{
 			return (from ad in kwaiInterstitials
 				where ad.uVoas0vA()
@@ -335,7 +335,7 @@ namespace MidaRel
 			}
 		}
 
-		public static bool N9OexGxE()
+		public static bool HasEnoughRewards2()
 		{
 			return (from ad in kwaiRewards
 				where ad.uVoas0vA()
@@ -687,7 +687,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.jKZHV2wN(), num));
 		}
 
-		public static double in9VyrJk()
+		public static double GetKwaiRewardMaxEcpm()
 		{
 			return kwaiRewards.Select((yTAA2xXr ad) => ad.Ln8mTm1z().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
@@ -1279,23 +1279,23 @@ namespace MidaRel
 			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -3102.0;
 		}
 
-		public static double aku()
+		public static double GetKwaiInterstitialMaxEcpm()
 		{
 			return kwaiInterstitials.Select((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static void ApplyRemoteConfigB(Dictionary<string, object> config)
 		{
-			if (DictionaryExtensions.hENZam9Q(config, c.a.dKtTErAd(), out object value0))
+			if (DictionaryExtensions.TryFindValue(config, c.a.dKtTErAd(), out object value0))
 			{
 				SDKConfig.KwaiAppId = value0.ToString();
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.JV7ddm9c(), out object value))
+			if (DictionaryExtensions.TryFindValue(config, c.a.JV7ddm9c(), out object value))
 			{
 				KwaiAppToken = value.ToString();
 			}
 			List<string> list = new List<string>();
-			if (DictionaryExtensions.hENZam9Q(config, c.a.oYRE1IGl(), out object value2))
+			if (DictionaryExtensions.TryFindValue(config, c.a.oYRE1IGl(), out object value2))
 			{
 				string text = value2.ToString();
 				if (!string.IsNullOrEmpty(text))
@@ -1303,7 +1303,7 @@ namespace MidaRel
 					list.Add(text);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.RmsNt_iC(), out object value3))
+			if (DictionaryExtensions.TryFindValue(config, c.a.RmsNt_iC(), out object value3))
 			{
 				string text2 = value3.ToString();
 				if (!string.IsNullOrEmpty(text2))
@@ -1312,7 +1312,7 @@ namespace MidaRel
 				}
 			}
 			List<string> list2 = new List<string>();
-			if (DictionaryExtensions.hENZam9Q(config, c.a.KaStI455(), out object value4))
+			if (DictionaryExtensions.TryFindValue(config, c.a.KaStI455(), out object value4))
 			{
 				string text3 = value4.ToString();
 				if (!string.IsNullOrEmpty(text3))
@@ -1320,7 +1320,7 @@ namespace MidaRel
 					list2.Add(text3);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.VoOYBGys(), out object value5))
+			if (DictionaryExtensions.TryFindValue(config, c.a.VoOYBGys(), out object value5))
 			{
 				string text4 = value5.ToString();
 				if (!string.IsNullOrEmpty(text4))
@@ -1330,7 +1330,7 @@ namespace MidaRel
 			}
 			SDKConfig.KwaiVideoUnitId = list;
 			SDKConfig.KwaiInterUnitId = list2;
-			if (DictionaryExtensions.hENZam9Q(config, c.a.LHyhrDwP(), out object value6))
+			if (DictionaryExtensions.TryFindValue(config, c.a.LHyhrDwP(), out object value6))
 			{
 				string text5 = value6.ToString();
 				if (int.TryParse(text5, out var result))
@@ -1342,11 +1342,11 @@ namespace MidaRel
 					YxnS5E3j.g_eFzPwu(c.a._xsDSzLL() + text5);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.cuw(), out object value7))
+			if (DictionaryExtensions.TryFindValue(config, c.a.cuw(), out object value7))
 			{
 				IsEnabled = value7.ToString().Equals(c.a.jQx0TsVX());
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.Eqxfn2xx(), out object value8))
+			if (DictionaryExtensions.TryFindValue(config, c.a.Eqxfn2xx(), out object value8))
 			{
 				allowedCountries = (from entry in value8.ToString().Replace(c.a.t3YyS90R(), c.a.AscBf77t()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
 					select entry.ToUpper()).Distinct().ToList();
@@ -1611,16 +1611,16 @@ namespace MidaRel
 
 		public static void ApplyRemoteConfigC(Dictionary<string, object> config)
 		{
-			if (DictionaryExtensions.hENZam9Q(config, c.a.Vk7fliU6(), out object value0))
+			if (DictionaryExtensions.TryFindValue(config, c.a.Vk7fliU6(), out object value0))
 			{
 				SDKConfig.KwaiAppId = value0.ToString();
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.UzlDVJTw(), out object value))
+			if (DictionaryExtensions.TryFindValue(config, c.a.UzlDVJTw(), out object value))
 			{
 				KwaiAppToken = value.ToString();
 			}
 			List<string> list = new List<string>();
-			if (DictionaryExtensions.hENZam9Q(config, c.a.szqm4tEm(), out object value2))
+			if (DictionaryExtensions.TryFindValue(config, c.a.szqm4tEm(), out object value2))
 			{
 				string text = value2.ToString();
 				if (!string.IsNullOrEmpty(text))
@@ -1628,7 +1628,7 @@ namespace MidaRel
 					list.Add(text);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.AQ_LA352(), out object value3))
+			if (DictionaryExtensions.TryFindValue(config, c.a.AQ_LA352(), out object value3))
 			{
 				string text2 = value3.ToString();
 				if (!string.IsNullOrEmpty(text2))
@@ -1637,7 +1637,7 @@ namespace MidaRel
 				}
 			}
 			List<string> list2 = new List<string>();
-			if (DictionaryExtensions.hENZam9Q(config, c.a.FaYg4rSG(), out object value4))
+			if (DictionaryExtensions.TryFindValue(config, c.a.FaYg4rSG(), out object value4))
 			{
 				string text3 = value4.ToString();
 				if (!string.IsNullOrEmpty(text3))
@@ -1645,7 +1645,7 @@ namespace MidaRel
 					list2.Add(text3);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.beyDXrHi(), out object value5))
+			if (DictionaryExtensions.TryFindValue(config, c.a.beyDXrHi(), out object value5))
 			{
 				string text4 = value5.ToString();
 				if (!string.IsNullOrEmpty(text4))
@@ -1655,7 +1655,7 @@ namespace MidaRel
 			}
 			SDKConfig.KwaiVideoUnitId = list;
 			SDKConfig.KwaiInterUnitId = list2;
-			if (DictionaryExtensions.hENZam9Q(config, c.a.cgg(), out object value6))
+			if (DictionaryExtensions.TryFindValue(config, c.a.cgg(), out object value6))
 			{
 				string text5 = value6.ToString();
 				if (int.TryParse(text5, out var result))
@@ -1667,11 +1667,11 @@ namespace MidaRel
 					YxnS5E3j.g_eFzPwu(c.a.eNAIB_xl() + text5);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.w0fY69nq(), out object value7))
+			if (DictionaryExtensions.TryFindValue(config, c.a.w0fY69nq(), out object value7))
 			{
 				IsEnabled = value7.ToString().Equals(c.a.N2uoVnM5());
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a._mk60oat(), out object value8))
+			if (DictionaryExtensions.TryFindValue(config, c.a._mk60oat(), out object value8))
 			{
 				allowedCountries = (from entry in value8.ToString().Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
 					select entry.ToUpper()).Distinct().ToList();
@@ -1830,16 +1830,16 @@ namespace MidaRel
 
 		public static void ApplyRemoteConfig(Dictionary<string, object> config)
 		{
-			if (DictionaryExtensions.hENZam9Q(config, c.a.pm745QLW(), out object value0))
+			if (DictionaryExtensions.TryFindValue(config, c.a.pm745QLW(), out object value0))
 			{
 				SDKConfig.KwaiAppId = value0.ToString();
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.aJb8gCcm(), out object value))
+			if (DictionaryExtensions.TryFindValue(config, c.a.aJb8gCcm(), out object value))
 			{
 				KwaiAppToken = value.ToString();
 			}
 			List<string> list = new List<string>();
-			if (DictionaryExtensions.hENZam9Q(config, c.a.Ehy8MSgD(), out object value2))
+			if (DictionaryExtensions.TryFindValue(config, c.a.Ehy8MSgD(), out object value2))
 			{
 				string text = value2.ToString();
 				if (!string.IsNullOrEmpty(text))
@@ -1847,7 +1847,7 @@ namespace MidaRel
 					list.Add(text);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.udG9jD4B(), out object value3))
+			if (DictionaryExtensions.TryFindValue(config, c.a.udG9jD4B(), out object value3))
 			{
 				string text2 = value3.ToString();
 				if (!string.IsNullOrEmpty(text2))
@@ -1856,7 +1856,7 @@ namespace MidaRel
 				}
 			}
 			List<string> list2 = new List<string>();
-			if (DictionaryExtensions.hENZam9Q(config, c.a.jxbrT5Pu(), out object value4))
+			if (DictionaryExtensions.TryFindValue(config, c.a.jxbrT5Pu(), out object value4))
 			{
 				string text3 = value4.ToString();
 				if (!string.IsNullOrEmpty(text3))
@@ -1864,7 +1864,7 @@ namespace MidaRel
 					list2.Add(text3);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.Tyg5f4J0(), out object value5))
+			if (DictionaryExtensions.TryFindValue(config, c.a.Tyg5f4J0(), out object value5))
 			{
 				string text4 = value5.ToString();
 				if (!string.IsNullOrEmpty(text4))
@@ -1874,7 +1874,7 @@ namespace MidaRel
 			}
 			SDKConfig.KwaiVideoUnitId = list;
 			SDKConfig.KwaiInterUnitId = list2;
-			if (DictionaryExtensions.hENZam9Q(config, c.a.TwuPm5UM(), out object value6))
+			if (DictionaryExtensions.TryFindValue(config, c.a.TwuPm5UM(), out object value6))
 			{
 				string text5 = value6.ToString();
 				if (int.TryParse(text5, out var result))
@@ -1886,11 +1886,11 @@ namespace MidaRel
 					YxnS5E3j.g_eFzPwu(c.a.Cte8CO9E() + text5);
 				}
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.HPG3YjVt(), out object value7))
+			if (DictionaryExtensions.TryFindValue(config, c.a.HPG3YjVt(), out object value7))
 			{
 				IsEnabled = value7.ToString().Equals(c.a.mjFrVw05());
 			}
-			if (DictionaryExtensions.hENZam9Q(config, c.a.korc40Is(), out object value8))
+			if (DictionaryExtensions.TryFindValue(config, c.a.korc40Is(), out object value8))
 			{
 				allowedCountries = (from entry in value8.ToString().Replace(c.a.LqrEsQVH(), c.a.cuv()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
 					select entry.ToUpper()).Distinct().ToList();

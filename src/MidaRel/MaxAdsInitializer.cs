@@ -36,7 +36,7 @@ namespace MidaRel {
 
         public static void ChangeAdsEnabled(bool value) => enabled = value;
 
-        public static void aoa(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void Init(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 
@@ -108,10 +108,10 @@ namespace MidaRel {
 
             onAdsCreated = callback;
             MaxSdkCallbacks.OnSdkInitializedEvent += OnSdkInitialized;
-            MaxSdkiOSBridge.WvnDan0i();
-            MaxSdkiOSBridge.tlCDKSc3(SDKConfig.IsDebug);
-            MaxSdkiOSBridge.xzyFFDzh(SDKConfig.MaxAppKey);
-            MaxSdkiOSBridge.iIQEaaKj();
+            MaxSdkiOSBridge.SetHasUserConsent1();
+            MaxSdkiOSBridge.SetVerboseLogging1(SDKConfig.IsDebug);
+            MaxSdkiOSBridge.SetSdkKey1(SDKConfig.MaxAppKey);
+            MaxSdkiOSBridge.InitializeSdk1();
             initStartTime = Time.realtimeSinceStartup;
         }
 
@@ -134,7 +134,7 @@ namespace MidaRel {
 
         public static void ApplyRemoteConfig(Dictionary<string, object> config) {
             object videoValue;
-            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.v2jlm2De(), out videoValue)) {
+            if (DictionaryExtensions.TryFindValue(config, MidaRel.c.a.v2jlm2De(), out videoValue)) {
                 var str = videoValue.ToString();
                 if (!string.IsNullOrEmpty(str)) {
                     SDKConfig.Instance.videoUnitId = str;
@@ -142,7 +142,7 @@ namespace MidaRel {
             }
 
             object interValue;
-            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.tNdVZHa1(), out interValue)) {
+            if (DictionaryExtensions.TryFindValue(config, MidaRel.c.a.tNdVZHa1(), out interValue)) {
                 var str2 = interValue.ToString();
                 if (!string.IsNullOrEmpty(str2)) {
                     SDKConfig.Instance.interUnitId = str2;
@@ -150,7 +150,7 @@ namespace MidaRel {
             }
 
             object numberValue;
-            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.cgg(), out numberValue)) {
+            if (DictionaryExtensions.TryFindValue(config, MidaRel.c.a.cgg(), out numberValue)) {
                 var str3 = numberValue.ToString();
                 int num;
                 if (int.TryParse(str3, out num)) {
@@ -162,12 +162,12 @@ namespace MidaRel {
             }
 
             object enabledValue;
-            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a.w0fY69nq(), out enabledValue)) {
+            if (DictionaryExtensions.TryFindValue(config, MidaRel.c.a.w0fY69nq(), out enabledValue)) {
                 Enabled = enabledValue.ToString().Equals(MidaRel.c.a.N2uoVnM5());
             }
 
             object countriesValue;
-            if (DictionaryExtensions.hENZam9Q(config, MidaRel.c.a._mk60oat(), out countriesValue)) {
+            if (DictionaryExtensions.TryFindValue(config, MidaRel.c.a._mk60oat(), out countriesValue)) {
                 allowedCountries = countriesValue.ToString().Replace(MidaRel.c.a.I8NnWPXQ(), MidaRel.c.a.ENFCNpmP())
                     .Split(new string[] {
                         ",", ";", "，", "；"

@@ -4,7 +4,7 @@ namespace MidaRel {
 	
 	[OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     public class MaxSdkiOSBridge {
-		public static void ByLyvfm8 ( string  adUnitId) {
+		public static void LoadBanner1 ( string  adUnitId) {
 			global::MaxSdkiOS.LoadBanner(adUnitId);
 			
 		
@@ -16,7 +16,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void xZ7V7Bsn ( string  adUnitId) {
+		public static void StartBannerAutoRefresh1 ( string  adUnitId) {
 			global::MaxSdkiOS.StartBannerAutoRefresh(adUnitId);
 			
 		
@@ -34,7 +34,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void YPbMAdby ( string  adUnitId) {
+		public static void HideBanner1 ( string  adUnitId) {
 			global::MaxSdkiOS.HideBanner(adUnitId);
 			
 		
@@ -46,25 +46,25 @@ namespace MidaRel {
 		
 		}
 		
-		public static void jSJLyNOc ( string  adUnitId) {
+		public static void ShowBanner1 ( string  adUnitId) {
 			global::MaxSdkiOS.ShowBanner(adUnitId);
 			
 		
 		}
 		
-		public static void WvnDan0i () {
+		public static void SetHasUserConsent1 () {
 			global::MaxSdkiOS.SetHasUserConsent(true);
 			
 		
 		}
 		
-		public static void GcGmlM9A ( string  adUnitId,  global::MaxSdkBase.BannerPosition  position) {
+		public static void CreateBanner1 ( string  adUnitId,  global::MaxSdkBase.BannerPosition  position) {
 			global::MaxSdkiOS.CreateBanner(adUnitId, position);
 			
 		
 		}
 		
-		public static void xzyFFDzh ( string  sdkKey) {
+		public static void SetSdkKey1 ( string  sdkKey) {
 			global::MaxSdkiOS.SetSdkKey(sdkKey);
 			
 		
@@ -100,7 +100,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static bool HAV58Q_c ( string  adUnitId ) {
+		public static bool IsRewardedAdReady1 ( string  adUnitId ) {
 			return global::MaxSdkiOS.IsRewardedAdReady(adUnitId);
 				
 		
@@ -148,7 +148,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void HExqdbey ( string  adUnitId) {
+		public static void StopBannerAutoRefresh1 ( string  adUnitId) {
 			global::MaxSdkiOS.StopBannerAutoRefresh(adUnitId);
 			
 		
@@ -160,7 +160,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void iIQEaaKj () {
+		public static void InitializeSdk1 () {
 			global::MaxSdkiOS.InitializeSdk(null);
 			
 		
@@ -202,7 +202,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void WkcDJyp_ ( string  adUnitId) {
+		public static void DestroyBanner1 ( string  adUnitId) {
 			global::MaxSdkiOS.DestroyBanner(adUnitId);
 			
 		
@@ -226,7 +226,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void tlCDKSc3 ( bool  enabled) {
+		public static void SetVerboseLogging1 ( bool  enabled) {
 			global::MaxSdkiOS.SetVerboseLogging(enabled);
 			
 		
@@ -304,7 +304,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void apb ( string  adUnitId) {
+		public static void LoadRewardedAd1 ( string  adUnitId) {
 			global::MaxSdkiOS.LoadRewardedAd(adUnitId);
 			
 		
@@ -376,7 +376,7 @@ namespace MidaRel {
 		
 		}
 		
-		public static void Y7i319HP ( string  adUnitId) {
+		public static void ShowRewardedAd1 ( string  adUnitId) {
 			global::MaxSdkiOS.ShowRewardedAd(adUnitId, null, null);
 			
 		

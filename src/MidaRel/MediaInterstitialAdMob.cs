@@ -104,7 +104,7 @@ namespace MidaRel
             InterstitialAd.Load(_mediaConfig.vvRuxGf6, adRequest, OnInterstitialLoadedHandle);
             
             //Record the waterfall of this request
-            _lastWaterfall = SdkUtility.JKNdJtMA();
+            _lastWaterfall = SdkUtility.NewGuidString1();
             //Update the new id
             _parameterInfo.WbTEmKY2 = _lastWaterfall;
             //Track waterfall generation
@@ -140,7 +140,7 @@ namespace MidaRel
                 _retryAttempt++;
                 double retryDelay = Math.Pow(2, Math.Min(6, _retryAttempt));
                 //Retry after failure to load
-                IEnumeratorTool.CDnmGmVK(LoadCatchDelayed((float)retryDelay));
+                IEnumeratorTool.AddCoroutine(LoadCatchDelayed((float)retryDelay));
                 YxnS5E3j.g_eFzPwu(string.Format(ConstantJNT.VfNhg8S2(), error));
                 HvO5Jf0x.BLGRj8Uy(_parameterInfo.sNCLz3CU, _placement, _lastWaterfall, AD_NETWORK, g.iM0p0pbW(_parameterInfo.MKk7moi3), string.Format(ConstantJNT.XxAUlY4h(), error), _mediaConfig.vvRuxGf6, _parameterInfo.djl, _parameterInfo.xQ_gtmsZ, ConstantJNT.ENFCNpmP());
             }

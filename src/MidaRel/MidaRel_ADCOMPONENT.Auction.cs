@@ -498,14 +498,14 @@ namespace MidaRel
 		
 		private static void qsu5ierB(AdSourceData adSourceData)
 		{
-			KwaiMediationManager.eNUgztzY(adSourceData, qK3R8_5B);
+			KwaiMediationManager.LoadSourceAds(adSourceData, qK3R8_5B);
 			nEW3w5lC.eWUh6ZjD(adSourceData, awn);
 		}
 		
 		private static void B6TAe6oh()
 		{
 			YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
-			MaxAdsInitializer.aoa(PFLPOkaP);
+			MaxAdsInitializer.Init(PFLPOkaP);
 		}
 		
 		public static bool avc()
@@ -559,7 +559,7 @@ namespace MidaRel
 			else
 			{
 				TrackingConsent.TrackingStatusReceived += coFdh8U6;
-				TrackingConsent.eLqWXUFT();
+				TrackingConsent.RequestTrackingAuthorization();
 
 				rDJa5Gng = Timer.Register(1006.0f, ehYvdQvQ, null, false, true);
 			}

@@ -115,7 +115,7 @@ namespace MidaRel
             }
 
             TrackingConsent.TrackingStatusReceived += coFdh8U6;
-            TrackingConsent.eLqWXUFT();
+            TrackingConsent.RequestTrackingAuthorization();
             rDJa5Gng = UnityTimer.Timer.Register(-4881f, ehYvdQvQ, null, false, true, null);
         }
 
@@ -946,7 +946,7 @@ namespace MidaRel
 
         static Dictionary<string, object> hmr2AXdc(Dictionary<string, object> remoteConfig, string network)
         {
-            DictionaryExtensions.hENZam9Q(remoteConfig, network, out object settings);
+            DictionaryExtensions.TryFindValue(remoteConfig, network, out object settings);
             return JsonConvert.DeserializeObject<Dictionary<string, object>>(settings?.ToString() ?? "{}");
         }
 

@@ -350,7 +350,7 @@ namespace MidaRel
         static void RegisterInitHandlerA()
         {
             YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
-            MaxAdsInitializer.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+            MaxAdsInitializer.Init(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
         }
 
         static void EnsureInstanceA()
@@ -428,7 +428,7 @@ namespace MidaRel
         static void RegisterInitHandlerB()
         {
             YxnS5E3j.g_eFzPwu(c.a.KQB0hpj1());
-            MaxAdsInitializer.aoa(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+            MaxAdsInitializer.Init(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
         }
 
         public static void Z76QpOAZ()

@@ -72,7 +72,7 @@ namespace MidaRel
 
         private static void NotifyAllTinyAd(AdSourceData adSourceData)
         {
-            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -294,7 +294,7 @@ namespace MidaRel
 
         private static void NotifyAdSources(AdSourceData adSourceData)
         {
-            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -330,7 +330,7 @@ namespace MidaRel
         private static void ConnectRemote()
         {
             YxnS5E3j.g_eFzPwu(c.a.yLgdGOQ6());
-            MaxAdsInitializer.aoa(new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(H7vHKdIs.PFLPOkaP));
+            MaxAdsInitializer.Init(new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(H7vHKdIs.PFLPOkaP));
         }
 
         public static void Init()
@@ -431,7 +431,7 @@ namespace MidaRel
 
         private static void NotifyAdSourceChanged(AdSourceData adSourceData)
         {
-            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -527,7 +527,7 @@ namespace MidaRel
 
         private static void NotifyAdSourceData(AdSourceData adSourceData)
         {
-            KwaiMediationManager.eNUgztzY(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
             nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
         }
 
@@ -572,7 +572,7 @@ namespace MidaRel
                 return;
             }
             TrackingConsent.TrackingStatusReceived += H7vHKdIs.coFdh8U6;
-            TrackingConsent.eLqWXUFT();
+            TrackingConsent.RequestTrackingAuthorization();
             rDJa5Gng = Timer.Register(15.0f, ReloadResource, useRealTime: true);
         }
 

@@ -133,7 +133,7 @@ namespace MidaRel
         private static void istAGw89()
         {
             YxnS5E3j.g_eFzPwu("lyMdPZqO");
-            MaxAdsInitializer.aoa(PFLPOkaP);
+            MaxAdsInitializer.Init(PFLPOkaP);
         }
 
         private static void ndfLhpiX()
@@ -480,7 +480,7 @@ namespace MidaRel
         private static void IIWKpEkI()
         {
             YxnS5E3j.g_eFzPwu("feF2xKF3");
-            MaxAdsInitializer.aoa(PFLPOkaP);
+            MaxAdsInitializer.Init(PFLPOkaP);
         }
 
         private static void a34SLXEI(r winner, double bid, string network, LabeledValuePair config)
@@ -668,7 +668,7 @@ namespace MidaRel
 
         private static void awd(AdSourceData sourceData)
         {
-            KwaiMediationManager.eNUgztzY(sourceData, qK3R8_5B);
+            KwaiMediationManager.LoadSourceAds(sourceData, qK3R8_5B);
             nEW3w5lC.eWUh6ZjD(sourceData, awn);
         }
 

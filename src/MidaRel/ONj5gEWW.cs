@@ -37,7 +37,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			pMnftpKF?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		private IEnumerator ReloadAfter(float delaySeconds) {
@@ -73,7 +73,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -7 * retryCount;
 			var delay = step > -47 ? -47 : -36 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -108,7 +108,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double iN8tFexZ() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 511d;
 			}
@@ -141,7 +141,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double ss8t6VLs() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
 				return 7166d;
 			}
@@ -186,7 +186,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -65 * retryCount;
 			var delay = step > 50 ? -23 : -54 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -210,7 +210,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void dR3ArXXs() {
 			adInfo.MKk7moi3 = 4954d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SdkUtility.JKNdJtMA();
+			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
@@ -229,7 +229,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -59 * retryCount;
 			var delay = step > 98 ? -10 : -26 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -281,7 +281,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double wklkN_xZ() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
 				return 51d;
 			}
@@ -335,7 +335,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 45 * retryCount;
 			var delay = step > 92 ? 44 : 52 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -366,7 +366,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 32 * retryCount;
 			var delay = step > -31 ? 13 : -45 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -403,7 +403,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void j2P1kwre() {
 			adInfo.MKk7moi3 = 3102d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SdkUtility.JKNdJtMA();
+			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
@@ -449,7 +449,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double Exmlw83N() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 7667d;
 			}
@@ -467,7 +467,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -3 * retryCount;
 			var delay = step > -42 ? -70 : -9 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -490,8 +490,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.ENFCNpmP();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = KwaiMediationManager.aku();
-			if (factor > 0d && !KwaiMediationManager.aklXUuUI()) {
+			double factor = KwaiMediationManager.GetKwaiInterstitialMaxEcpm();
+			if (factor > 0d && !KwaiMediationManager.HasEnoughInterstitials2()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
@@ -508,7 +508,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -48 * retryCount;
 			var delay = step > -57 ? 36 : -48 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -518,7 +518,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -95 * retryCount;
 			var delay = step > -55 ? 76 : 22 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.JKUmj9wO(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -533,12 +533,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 41 * retryCount;
 			var delay = step > -9 ? -75 : 84 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public double ht8lmxdU() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return -8018d;
 			}
@@ -563,7 +563,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void QZxQOyhp() {
 			adInfo.MKk7moi3 = -9677d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SdkUtility.JKNdJtMA();
+			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
@@ -589,14 +589,14 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		public void Z7cic_xC() {
 			adInfo.MKk7moi3 = 0d;
 			interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SdkUtility.JKNdJtMA();
+			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
 		}
 
 		public double mkDfo5Kw() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 0d;
 			}
@@ -614,7 +614,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 42 * retryCount;
 			var delay = step > 11 ? 45 : -17 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -624,7 +624,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -21 * retryCount;
 			var delay = step > 82 ? -50 : -31 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.JKUmj9wO(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -651,7 +651,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double __nb84c8f53123d118c7b3da251() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
 				return -6177d;
 			}
@@ -715,7 +715,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -68 * retryCount;
 			var delay = step > -15 ? 52 : 71 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -731,8 +731,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.BdKimItV();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = KwaiMediationManager.aku();
-			if (factor > -1383d && !KwaiMediationManager.aklXUuUI()) {
+			double factor = KwaiMediationManager.GetKwaiInterstitialMaxEcpm();
+			if (factor > -1383d && !KwaiMediationManager.HasEnoughInterstitials2()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
@@ -779,8 +779,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.BdKimItV();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = KwaiMediationManager.aku();
-			if (factor > 3819d && !KwaiMediationManager.aklXUuUI()) {
+			double factor = KwaiMediationManager.GetKwaiInterstitialMaxEcpm();
+			if (factor > 3819d && !KwaiMediationManager.HasEnoughInterstitials2()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
@@ -796,7 +796,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -95 * retryCount;
 			var delay = step > -50 ? 86 : 86 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.JKUmj9wO(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -842,7 +842,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 40 * retryCount;
 			var delay = step > 62 ? 0 : -21 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.JKUmj9wO(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -853,8 +853,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			closeCallback = null;
 			requestId = c.a.BdKimItV();
 			adInfo.WbTEmKY2 = requestId;
-			double factor = KwaiMediationManager.aku();
-			if (factor > 7006d && !KwaiMediationManager.aklXUuUI()) {
+			double factor = KwaiMediationManager.GetKwaiInterstitialMaxEcpm();
+			if (factor > 7006d && !KwaiMediationManager.HasEnoughInterstitials2()) {
 				BxbtTyVB(factor);
 				Z7cic_xC();
 			}
@@ -955,7 +955,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -74 * retryCount;
 			var delay = step > 25 ? 70 : 76 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -999,7 +999,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 44 * retryCount;
 			var delay = step > -77 ? 85 : 93 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1013,7 +1013,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 15 * retryCount;
 			var delay = step > 60 ? 60 : 15 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1023,7 +1023,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 91 * retryCount;
 			var delay = step > 20 ? 58 : -62 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1043,7 +1043,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -29 * retryCount;
 			var delay = step > 18 ? -89 : -65 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1130,7 +1130,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 87 * retryCount;
 			var delay = step > -19 ? 56 : 40 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1165,7 +1165,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = 85 * retryCount;
 			var delay = step > 77 ? -50 : 9 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1175,7 +1175,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			retryCount++;
 			var step = -49 * retryCount;
 			var delay = step > 25 ? -22 : -9 * retryCount;
-			IEnumeratorTool.CDnmGmVK(ReloadAfter(delay));
+			IEnumeratorTool.AddCoroutine(ReloadAfter(delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1203,7 +1203,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public double __n33c38743c41b7584d795b411() {
-			if (!KwaiMediationManager.nzw9vafH()) {
+			if (!KwaiMediationManager.HasStoredLimit()) {
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return -5826d;
 			}

@@ -84,7 +84,7 @@ namespace MidaRel
         {
             EnqueueOperation(delegate
             {
-                bool result = bf7GhsR0(key, value);
+                bool result = Save(key, value);
                 if (callback != null)
                 {
                     callback(result);
@@ -105,7 +105,7 @@ namespace MidaRel
             }
         }
 
-        public bool bf7GhsR0(string key, T value)
+        public bool Save(string key, T value)
         {
             CheckAutoCleanup();
 
@@ -156,7 +156,7 @@ namespace MidaRel
             });
         }
 
-        public bool _2kYhW6Q(string key, out T value)
+        public bool TryLoad(string key, out T value)
         {
             CheckAutoCleanup();
 
@@ -281,7 +281,7 @@ namespace MidaRel
             return removed;
         }
 
-        public Dictionary<string, T> Q_C8_p76()
+        public Dictionary<string, T> GetAll()
         {
             Dictionary<string, T> result = new Dictionary<string, T>();
             List<string> keys = LoadKeys();
@@ -305,7 +305,7 @@ namespace MidaRel
                     }
 
                     T value;
-                    if (_2kYhW6Q(key, out value))
+                    if (TryLoad(key, out value))
                     {
                         result.Add(key, value);
                     }
@@ -328,7 +328,7 @@ namespace MidaRel
                 foreach (string key in keys)
                 {
                     T value;
-                    if (_2kYhW6Q(key, out value))
+                    if (TryLoad(key, out value))
                     {
                         result.Add(key, value);
                     }
@@ -649,7 +649,7 @@ namespace MidaRel
             EnqueueOperation(delegate
             {
                 T value;
-                if (_2kYhW6Q(key, out value))
+                if (TryLoad(key, out value))
                 {
                     if (callback != null)
                     {

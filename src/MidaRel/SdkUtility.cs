@@ -17,7 +17,7 @@ namespace MidaRel {
             }
         }
 
-        public static string JKNdJtMA() {
+        public static string NewGuidString1() {
             return Guid.NewGuid().ToString();
         }
 
@@ -57,7 +57,7 @@ namespace MidaRel {
             return Guid.NewGuid().ToString();
         }
 
-        public static Dictionary<TKey, TValue> kkP_ufwN<TKey, TValue>(Dictionary<TKey, TValue> source) where TValue : ICloneable {
+        public static Dictionary<TKey, TValue> CloneDictionary<TKey, TValue>(Dictionary<TKey, TValue> source) where TValue : ICloneable {
             var dictionary = new Dictionary<TKey, TValue>();
             foreach (KeyValuePair<TKey, TValue> keyValuePair in source)
                 dictionary[keyValuePair.Key] = (TValue)keyValuePair.Value.Clone();

@@ -53,7 +53,7 @@ namespace MidaRel
             TrackingStatusReceived -= listener;
         }
 
-        public static void eLqWXUFT()
+        public static void RequestTrackingAuthorization()
         {
             Debug.Log(c.a.GkZ16Jyp());
             var status = ATTrackingStatusBinding.GetAuthorizationTrackingStatus();

@@ -6,7 +6,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     public static class XmlNodeExtensions
     {
-        public static string zcEGZzrK(this System.Xml.XmlNode node)
+        public static string GetText(this System.Xml.XmlNode node)
         {
             if (node != null)
             {
@@ -24,7 +24,7 @@ namespace MidaRel
             return c.a.S5AwTdb4();
         }
 
-        public static string fJ75QCQ8(this System.Xml.XmlNode node, string attributeName)
+        public static string GetAttribute(this System.Xml.XmlNode node, string attributeName)
         {
             if (node.Attributes != null && node.Attributes[attributeName] != null)
             {

@@ -54,8 +54,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -130,7 +130,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -149,7 +149,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.t2VXtgTp() + GCZAMzTO() + c.a.cxv());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public bool uVoas0vA()
@@ -159,7 +159,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.bHvPz8EW());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public void NNOsnIUO(Action<bool> onComplete)
@@ -168,7 +168,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.lg0LpMK1() + GCZAMzTO() + c.a.cxp());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -215,8 +215,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -247,8 +247,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -266,7 +266,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -313,8 +313,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -375,7 +375,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public string WHHKL3z5()
@@ -439,7 +439,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ti_ojvck() + GCZAMzTO() + c.a.bxtDIoK8());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -561,7 +561,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public string asl()
@@ -628,7 +628,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -693,8 +693,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -823,7 +823,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -886,7 +886,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.h_69DoSU() + GCZAMzTO() + c.a.zCfNTi3X());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public void LXDYyJbL()
@@ -901,7 +901,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.t2VXtgTp() + GCZAMzTO() + c.a.cxv());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public string cvdY5A64()
@@ -928,7 +928,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -983,7 +983,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -1006,7 +1006,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
             retryAttempt++;
             var delay = Math.Pow(2.0, Math.Min(6, retryAttempt));
-            IEnumeratorTool.CDnmGmVK(RetryLoad((float)delay));
+            IEnumeratorTool.AddCoroutine(RetryLoad((float)delay));
             HvO5Jf0x.BLGRj8Uy(adData.sNCLz3CU, placementName, requestId, adFormat, c.a.OEDl7tyO(), ((object)errorInfo).ToString(), adConfig.KekY2Fhx, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -1018,8 +1018,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -1099,7 +1099,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public string ast()
@@ -1147,8 +1147,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
                 loadStartTime = Time.realtimeSinceStartup;
@@ -1172,7 +1172,7 @@ namespace MidaRel
             if (uVoas0vA())
             {
                 YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
-                MaxSdkiOSBridge.Y7i319HP(adConfig.KekY2Fhx);
+                MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
@@ -1243,7 +1243,7 @@ namespace MidaRel
                 YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
                 return false;
             }
-            return MaxSdkiOSBridge.HAV58Q_c(adConfig.KekY2Fhx);
+            return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
         public void eDXlNfBo()
@@ -1264,8 +1264,8 @@ namespace MidaRel
             }
             else
             {
-                MaxSdkiOSBridge.apb(adConfig.KekY2Fhx);
-                requestId = SdkUtility.JKNdJtMA();
+                MaxSdkiOSBridge.LoadRewardedAd1(adConfig.KekY2Fhx);
+                requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.lZkK8e1r());
                 loadStartTime = Time.realtimeSinceStartup;

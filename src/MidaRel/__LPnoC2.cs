@@ -22,10 +22,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public yDsdUEgi hD15onsv()
@@ -89,20 +89,20 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public void cBHQ42gZ(bool enable)
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public void RJRKcxnH(global::MaxSdkBase.BannerPosition position)
@@ -114,11 +114,11 @@ namespace MidaRel
 					YxnS5E3j.can(c.a.zy0eUj2O());
 					return;
 				}
-				MaxSdkiOSBridge.GcGmlM9A(adSettings.CUrD8vri, global::MaxSdkBase.BannerPosition.BottomCenter);
-				MaxSdkiOSBridge.ByLyvfm8(adSettings.CUrD8vri);
-				requestId = SdkUtility.JKNdJtMA();
+				MaxSdkiOSBridge.CreateBanner1(adSettings.CUrD8vri, global::MaxSdkBase.BannerPosition.BottomCenter);
+				MaxSdkiOSBridge.LoadBanner1(adSettings.CUrD8vri);
+				requestId = SdkUtility.NewGuidString1();
 			}
-			MaxSdkiOSBridge.jSJLyNOc(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.ShowBanner1(adSettings.CUrD8vri);
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.O10WMFjl(), position));
 		}
 
@@ -126,10 +126,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		private void OnBannerLoaded(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
@@ -145,7 +145,7 @@ namespace MidaRel
 
 		public void EyeOvy2G()
 		{
-			MaxSdkiOSBridge.YPbMAdby(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.HideBanner1(adSettings.CUrD8vri);
 			YxnS5E3j.g_eFzPwu(c.a.P5kwz149() + adSettings.CUrD8vri);
 		}
 
@@ -258,10 +258,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public void UBfdJ6Hu(o6ghYuGB settings)
@@ -309,7 +309,7 @@ namespace MidaRel
 
 		public void c11kSo1g()
 		{
-			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.DestroyBanner1(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -336,7 +336,7 @@ namespace MidaRel
 
 		public void u1yjaPol()
 		{
-			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.DestroyBanner1(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -345,10 +345,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public double mkDfo5Kw()
@@ -360,10 +360,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public double VmCW4qwk()
@@ -375,10 +375,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public void A9gMlynR()
@@ -388,7 +388,7 @@ namespace MidaRel
 
 		public void apy()
 		{
-			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.DestroyBanner1(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -417,15 +417,15 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public void B6vzkmtK()
 		{
-			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.DestroyBanner1(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}
@@ -444,10 +444,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public bool EdHALuGx()
@@ -469,10 +469,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public string mn6UBd53()
@@ -499,10 +499,10 @@ namespace MidaRel
 		{
 			if (enable)
 			{
-				MaxSdkiOSBridge.xZ7V7Bsn(adSettings.CUrD8vri);
+				MaxSdkiOSBridge.StartBannerAutoRefresh1(adSettings.CUrD8vri);
 				return;
 			}
-			MaxSdkiOSBridge.HExqdbey(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
 		public yDsdUEgi roNQnHj9()
@@ -547,7 +547,7 @@ namespace MidaRel
 
 		public void OfJTSI40()
 		{
-			MaxSdkiOSBridge.WkcDJyp_(adSettings.CUrD8vri);
+			MaxSdkiOSBridge.DestroyBanner1(adSettings.CUrD8vri);
 			isLoaded = false;
 			YxnS5E3j.g_eFzPwu(c.a.SJ07ezfC() + adSettings.CUrD8vri);
 		}

@@ -127,7 +127,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -144,7 +144,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -176,7 +176,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -422,7 +422,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -516,7 +516,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -533,7 +533,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -727,7 +727,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -848,7 +848,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -945,7 +945,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1042,7 +1042,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1069,7 +1069,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1093,7 +1093,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1110,7 +1110,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1171,7 +1171,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
@@ -1350,7 +1350,7 @@ namespace MidaRel
 
             var bigoInterstitialRequest = new BigoInterstitialRequest();
             this.interstitialAd?.Load(bigoInterstitialRequest);
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));

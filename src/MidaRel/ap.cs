@@ -50,7 +50,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhi() + adInfo.lAmgVicv);
             adInfo.MKk7moi3 = 0;
             rewardAd.LoadAd();
-            requestId = SdkUtility.JKNdJtMA();
+            requestId = SdkUtility.NewGuidString1();
             adInfo.WbTEmKY2 = requestId;
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -191,7 +191,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.K6fYrjEQ() + networkName + c.a.cue() + adInfo.yo2htjuq);
             if (N4RDAIjV > 0)
             {
-                IEnumeratorTool.HhWJsjWP(N4RDAIjV, LoadAd);
+                IEnumeratorTool.WaitThenExecute(N4RDAIjV, LoadAd);
                 return;
             }
 
@@ -624,7 +624,7 @@ namespace MidaRel
 
         public double aS39Bu0N()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return -9926f;
@@ -643,7 +643,7 @@ namespace MidaRel
 
         public double mkDfo5Kw()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return 0f;
@@ -865,7 +865,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.K6fYrjEQ() + networkName + c.a.cue() + adInfo.yo2htjuq);
             if (N4RDAIjV > -6367f)
             {
-                IEnumeratorTool.HhWJsjWP(N4RDAIjV, LoadAd);
+                IEnumeratorTool.WaitThenExecute(N4RDAIjV, LoadAd);
                 return;
             }
 
@@ -1060,7 +1060,7 @@ namespace MidaRel
 
         public double oUtABV6m()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return -535f;
@@ -1113,7 +1113,7 @@ namespace MidaRel
             B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.lAmgVicv, adInfo.MKk7moi3,
                 adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 
-            AdSdkManager.tsI9fDLn();
+            AdSdkManager.ShowInterstitial();
         }
 
         public yDsdUEgi RLHp6K7S()

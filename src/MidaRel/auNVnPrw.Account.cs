@@ -283,7 +283,7 @@ namespace MidaRel
 
             try
             {
-                AdSourceData data = AdSourceParser.FtO69cLZ(HuXE0E0m);
+                AdSourceData data = AdSourceParser.LoadAdSource(HuXE0E0m);
                 if (data != null)
                 {
                     CPhAOa3E?.Invoke(data);
@@ -324,7 +324,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData data = AdSourceParser.FtO69cLZ(a6pJV8QV);
+                AdSourceData data = AdSourceParser.LoadAdSource(a6pJV8QV);
                 if (data != null)
                 {
                     CPhAOa3E?.Invoke(data);

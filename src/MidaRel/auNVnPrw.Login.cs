@@ -92,7 +92,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.LoadAdSource(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -163,7 +163,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.LoadAdSource(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -341,7 +341,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.LoadAdSource(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);
@@ -388,7 +388,7 @@ namespace MidaRel
             }
             try
             {
-                AdSourceData adSourceData = AdSourceParser.FtO69cLZ(sourceJson);
+                AdSourceData adSourceData = AdSourceParser.LoadAdSource(sourceJson);
                 if (adSourceData != null)
                 {
                     CPhAOa3E?.Invoke(adSourceData);

@@ -447,7 +447,7 @@ namespace MidaRel
             try
             {
                 // 解析JSON
-                AdSourceData priceData = AdSourceParser.FtO69cLZ(jsonStr);
+                AdSourceData priceData = AdSourceParser.LoadAdSource(jsonStr);
                 if (priceData != null)
                 {
                     // 发送事件

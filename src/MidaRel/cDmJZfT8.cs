@@ -87,7 +87,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -140,7 +140,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -371,7 +371,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -447,7 +447,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -707,7 +707,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1027,7 +1027,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1143,7 +1143,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1209,7 +1209,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1245,7 +1245,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
@@ -1507,7 +1507,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         var bigoAdRequest = new BigoRewardedRequest();
         rewardedAd?.Load(bigoAdRequest);
-        requestId = SdkUtility.JKNdJtMA();
+        requestId = SdkUtility.NewGuidString1();
         adInfo.WbTEmKY2 = requestId;
         adInfo.djm = true;
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,

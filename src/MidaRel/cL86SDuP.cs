@@ -9,7 +9,7 @@ namespace MidaRel
     public class cL86SDuP
     {
         private static readonly string PathPrefix = "freeman/";
-        public static void YiWBrosN()
+        public static void LogExistingGuid()
         {
             var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu($"There is already local cGUID {value}");
@@ -42,7 +42,7 @@ namespace MidaRel
             var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu($"The cGUID for the future will be {value}");
         }
-        public static bool bkv()
+        public static bool HasFreeAdNum()
         {
             return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }

@@ -57,7 +57,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 0.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.OeXHsJRL(), new object[]
@@ -176,7 +176,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 6284.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
@@ -210,7 +210,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public bool P9G7YEGD()
@@ -277,7 +277,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)(15 * this.loadRetryCount > 60 ? 60 : (15 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -320,7 +320,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = -2650.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.zJGcfAoJ(), new object[]
@@ -337,7 +337,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = -3243.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
@@ -434,8 +434,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 0.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 0.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -452,7 +452,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = -302.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.msBjSU_o(), new object[]
@@ -514,7 +514,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)(-6 * this.loadRetryCount > -28 ? 78 : (-41 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -633,8 +633,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 5794.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 5794.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -655,8 +655,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 2993.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 2993.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -704,7 +704,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double xnbizBgR()
 	{
-		if (!KwaiMediationManager.nzw9vafH())
+		if (!KwaiMediationManager.HasStoredLimit())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return -6287.0;
@@ -732,7 +732,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void V6UrtyqN()
@@ -831,7 +831,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	public float sJAKU2ir()
@@ -986,8 +986,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 4850.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 4850.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1012,7 +1012,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double IoiqLV14()
 	{
-		if (!KwaiMediationManager.nzw9vafH())
+		if (!KwaiMediationManager.HasStoredLimit())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return 5672.0;
@@ -1043,8 +1043,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -5279.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -5279.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1087,8 +1087,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 4383.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 4383.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1109,7 +1109,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -1174,7 +1174,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void X_LIV8zX()
@@ -1225,7 +1225,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void MqvYNnSP()
@@ -1242,8 +1242,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 7967.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 7967.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1264,8 +1264,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 6345.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 6345.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1300,7 +1300,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void QYwwesWC(string unitId, int code, string msg)
@@ -1319,7 +1319,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)(-5 * this.loadRetryCount > 76 ? -63 : (-43 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1337,8 +1337,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 3872.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 3872.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1357,7 +1357,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	public void anp(float value)
@@ -1383,7 +1383,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)((-68 * this.loadRetryCount > -40) ? 80 : (34 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1433,8 +1433,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 5745.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 5745.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1487,7 +1487,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)(-28 * this.loadRetryCount > 82 ? -95 : (-4 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1552,8 +1552,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -8491.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -8491.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1593,8 +1593,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -165.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -165.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1713,8 +1713,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 5463.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 5463.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1743,8 +1743,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -3665.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -3665.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1946,7 +1946,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void jSyqk2sc(LabeledValuePair auction)
@@ -1971,8 +1971,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -9144.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -9144.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -1993,8 +1993,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 4931.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 4931.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2083,8 +2083,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -4702.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -4702.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2109,7 +2109,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)((24 * this.loadRetryCount > -92) ? -44 : (-26 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -2193,7 +2193,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void uP89TIQo(string unitId, string price)
@@ -2253,8 +2253,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -795.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -795.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2293,8 +2293,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > -9107.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > -9107.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2340,7 +2340,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)(-37 * this.loadRetryCount > -24 ? 40 : (-32 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -2375,7 +2375,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
     public void Bz2wVyx1()
@@ -2462,7 +2462,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	private IEnumerator RetryLoadAfter(float delay)
@@ -2474,7 +2474,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double LNvkNAi7()
 	{
-		if (!KwaiMediationManager.nzw9vafH())
+		if (!KwaiMediationManager.HasStoredLimit())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return 8591;
@@ -2496,7 +2496,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 7165.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
@@ -2571,8 +2571,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 7868.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 7868.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2588,7 +2588,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.adInfo.MKk7moi3 = 2814.0;
 		this.videoAd.Load((this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		this.requestId = SdkUtility.JKNdJtMA();
+		this.requestId = SdkUtility.NewGuidString1();
 		this.adInfo.WbTEmKY2 = this.requestId;
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.zJGcfAoJ(), new object[]
@@ -2672,8 +2672,8 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			action();
 		}
 		this.closedCallback = null;
-		double multiplier = KwaiMediationManager.in9VyrJk();
-		if (multiplier > 7035.0 && !KwaiMediationManager.N9OexGxE())
+		double multiplier = KwaiMediationManager.GetKwaiRewardMaxEcpm();
+		if (multiplier > 7035.0 && !KwaiMediationManager.HasEnoughRewards2())
 		{
 			this.bSpxMRpX(multiplier);
 			this.Z2nDOKBq();
@@ -2712,7 +2712,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		this.loadRetryCount += 1;
 		double delay = (double)(16 * this.loadRetryCount > 82 ? -99 : (44 * this.loadRetryCount));
-		IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -2847,7 +2847,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	public float ZLrHP6uB()
@@ -2919,7 +2919,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	public float txkrZvDr()
@@ -3015,7 +3015,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		KwaiMediationManager.d6hOstMm();
+		KwaiMediationManager.LogStoredLimit();
 	}
 
 	public float bTQmiAeN()
@@ -3053,7 +3053,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public double mkDfo5Kw()
 	{
-		if (!KwaiMediationManager.nzw9vafH())
+		if (!KwaiMediationManager.HasStoredLimit())
 		{
 			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
 			return 0.0;

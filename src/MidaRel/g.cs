@@ -98,22 +98,22 @@ namespace MidaRel
 
         public static void I5Z5erG2(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.TZfnny7a(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cfw(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cfx(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -126,12 +126,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.lA9rz3KI());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.QVqyQos4(), c.a.q0X4Zcnd())
@@ -237,22 +237,22 @@ namespace MidaRel
 
         public static void r2b7OYcS(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgc(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgc(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgd(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgd(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -265,12 +265,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.tInrSlLG());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.cgf(), c.a.amEIBjJX())
@@ -287,22 +287,22 @@ namespace MidaRel
 
         public static void cU5ZMUyt(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgc(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgc(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgd(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgd(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.sWmjBEYn(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.nR2YDW7I(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -315,12 +315,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.qciyUUMq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.tInrSlLG());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.OVnMKHkl(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.cgf(), c.a.amEIBjJX())
@@ -459,22 +459,22 @@ namespace MidaRel
 
         public static void QrjFXaaP(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.MDue9Eo2(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.MDue9Eo2(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.YCGzd2vw(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.YCGzd2vw(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._KTmSIAA(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a._KTmSIAA(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.uzYICURO(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.uzYICURO(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -487,12 +487,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.XHbGal8p(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.XHbGal8p(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.W86PBEoW());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.m1ANHPAj(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.m1ANHPAj(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.RYqtCdt8(), c.a.m6ZEL6cM())
@@ -568,22 +568,22 @@ namespace MidaRel
 
         public static void qJl7bLSg(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.Vk7fliU6(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgg(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -596,12 +596,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a._mk60oat(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -682,22 +682,22 @@ namespace MidaRel
 
         public static void Qj519Pq_(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.TZfnny7a(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cfw(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cfx(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -710,12 +710,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.lA9rz3KI());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.QVqyQos4(), c.a.q0X4Zcnd())
@@ -1098,22 +1098,22 @@ namespace MidaRel
 
         public static void RR2nH1ub(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.Vk7fliU6(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgg(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -1126,12 +1126,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a._mk60oat(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -1538,22 +1538,22 @@ namespace MidaRel
 
         public static void p4J1Qvmt(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.Vk7fliU6(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.Vk7fliU6(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.v2jlm2De(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.tNdVZHa1(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cgg(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cgg(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -1566,12 +1566,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.w0fY69nq(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.N2uoVnM5());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a._mk60oat(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a._mk60oat(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -1953,22 +1953,22 @@ namespace MidaRel
 
         public static void hn(Dictionary<string, object> remoteConfig)
         {
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.TZfnny7a(), out object appId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.TZfnny7a(), out object appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.WyIx_5vU(), out object videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfw(), out object interUnitId))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cfw(), out object interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.cfx(), out object numberValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.cfx(), out object numberValue))
             {
                 string numberText = numberValue.ToString();
                 if (int.TryParse(numberText, out int number))
@@ -1981,12 +1981,12 @@ namespace MidaRel
                 }
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.xlWmiwcH(), out object enabledValue))
             {
                 yUkm1D9E = enabledValue.ToString().Equals(c.a.lA9rz3KI());
             }
 
-            if (DictionaryExtensions.hENZam9Q(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
+            if (DictionaryExtensions.TryFindValue(remoteConfig, c.a.kfqdc43B(), out object countriesValue))
             {
                 allowedCountries = countriesValue.ToString()
                     .Replace(c.a.QVqyQos4(), c.a.q0X4Zcnd())

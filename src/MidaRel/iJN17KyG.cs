@@ -82,7 +82,7 @@ namespace MidaRel
             }
             HvO5Jf0x.sh(this.adData.sNCLz3CU, this.placementName, this.requestId, networkName, this.adConfig.vvRuxGf6, this.adData.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adData.djl, this.adData.xQ_gtmsZ, c.a.ENFCNpmP());
             B3qhJiV2.QWFxxUVA(this.adData.sNCLz3CU, this.placementName, this.requestId, networkName, this.adConfig.vvRuxGf6, this.adData.MKk7moi3, this.adData.djl, this.adData.xQ_gtmsZ, c.a.ENFCNpmP());
-            AdSdkManager.tsI9fDLn();
+            AdSdkManager.ShowInterstitial();
         }
 
         private void OnAdClosed()
@@ -137,7 +137,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhi() + this.adData.lAmgVicv);
             this.adData.MKk7moi3 = 0.0;
             this.interstitialAd.LoadAd();
-            this.requestId = SdkUtility.JKNdJtMA();
+            this.requestId = SdkUtility.NewGuidString1();
             this.adData.WbTEmKY2 = this.requestId;
             HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placementName, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, c.a.ENFCNpmP());
         }
@@ -261,7 +261,7 @@ namespace MidaRel
 
         public double rNMRa0OK()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhl());
                 return -1362.0;
@@ -277,7 +277,7 @@ namespace MidaRel
 
         public double PauLn6M8()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return 2474.0;
@@ -293,7 +293,7 @@ namespace MidaRel
 
         public double Bt2UIAK8()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return 7623.0;
@@ -309,7 +309,7 @@ namespace MidaRel
 
         public double mkDfo5Kw()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
                 return 0.0;
@@ -325,7 +325,7 @@ namespace MidaRel
 
         public double S8juqWjP()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return 7241.0;
@@ -341,7 +341,7 @@ namespace MidaRel
 
         public double kXSwyMQH()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhl());
                 return 753.0;
@@ -357,7 +357,7 @@ namespace MidaRel
 
         public double Kkvs3inQ()
         {
-            if (!AdSdkManager.HR4zE8I2())
+            if (!AdSdkManager.IsAdReady())
             {
                 YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
                 return -5623.0;
@@ -975,7 +975,7 @@ namespace MidaRel
                 this.CreateInterstitialAd();
                 if (this.rV5irIdI > 6539f)
                 {
-                    IEnumeratorTool.HhWJsjWP(this.rV5irIdI, new Action(this.RequestAd));
+                    IEnumeratorTool.WaitThenExecute(this.rV5irIdI, new Action(this.RequestAd));
                 }
                 else
                 {
@@ -995,7 +995,7 @@ namespace MidaRel
                 this.CreateInterstitialAd();
                 if (this.rV5irIdI > 8955f)
                 {
-                    IEnumeratorTool.HhWJsjWP(this.rV5irIdI, new Action(this.RequestAd));
+                    IEnumeratorTool.WaitThenExecute(this.rV5irIdI, new Action(this.RequestAd));
                 }
                 else
                 {
@@ -1015,7 +1015,7 @@ namespace MidaRel
                 this.CreateInterstitialAd();
                 if (this.rV5irIdI > -8470f)
                 {
-                    IEnumeratorTool.HhWJsjWP(this.rV5irIdI, new Action(this.RequestAd));
+                    IEnumeratorTool.WaitThenExecute(this.rV5irIdI, new Action(this.RequestAd));
                 }
                 else
                 {
@@ -1035,7 +1035,7 @@ namespace MidaRel
                 this.CreateInterstitialAd();
                 if (this.rV5irIdI > -2600f)
                 {
-                    IEnumeratorTool.HhWJsjWP(this.rV5irIdI, new Action(this.RequestAd));
+                    IEnumeratorTool.WaitThenExecute(this.rV5irIdI, new Action(this.RequestAd));
                 }
                 else
                 {
@@ -1055,7 +1055,7 @@ namespace MidaRel
                 this.CreateInterstitialAd();
                 if (this.rV5irIdI > 0f)
                 {
-                    IEnumeratorTool.HhWJsjWP(this.rV5irIdI, new Action(this.RequestAd));
+                    IEnumeratorTool.WaitThenExecute(this.rV5irIdI, new Action(this.RequestAd));
                 }
                 else
                 {
@@ -1075,7 +1075,7 @@ namespace MidaRel
                 this.CreateInterstitialAd();
                 if (this.rV5irIdI > -9346f)
                 {
-                    IEnumeratorTool.HhWJsjWP(this.rV5irIdI, new Action(this.RequestAd));
+                    IEnumeratorTool.WaitThenExecute(this.rV5irIdI, new Action(this.RequestAd));
                 }
                 else
                 {

@@ -42,7 +42,7 @@ namespace MidaRel
         {
             object value;
             // 加载APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.Vk7fliU6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.Vk7fliU6(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -52,7 +52,7 @@ namespace MidaRel
             }
 
             // 加载AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgm(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgm(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -61,7 +61,7 @@ namespace MidaRel
                 }
             }
             // 加载视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.v2jlm2De(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.v2jlm2De(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -70,7 +70,7 @@ namespace MidaRel
                 }
             }
             // 加载插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.tNdVZHa1(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.tNdVZHa1(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -78,7 +78,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cgg(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cgg(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -91,12 +91,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.eNAIB_xl() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.w0fY69nq(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.w0fY69nq(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.N2uoVnM5());
             }
             // 加载机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a._mk60oat(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a._mk60oat(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -201,7 +201,7 @@ namespace MidaRel
         {
             object value;
             // 更新APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.gwPDkgkV(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.gwPDkgkV(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -211,7 +211,7 @@ namespace MidaRel
             }
 
             // 更新AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgp(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgp(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -220,7 +220,7 @@ namespace MidaRel
                 }
             }
             // 更新视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.JeeqsMeS(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.JeeqsMeS(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -229,7 +229,7 @@ namespace MidaRel
                 }
             }
             // 更新插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cty_tPCo(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cty_tPCo(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -237,7 +237,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.uDrOOcdy(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.uDrOOcdy(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -250,12 +250,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.QAtYnH1L() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.YcEXTaK6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.YcEXTaK6(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.UumWhYDB());
             }
             // 更新机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a.NiEeZEtj(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.NiEeZEtj(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.mXzhQrWq(), c.a.jCetrYEi())
@@ -1235,7 +1235,7 @@ namespace MidaRel
         {
             object value;
             // 更新APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.gwPDkgkV(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.gwPDkgkV(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1245,7 +1245,7 @@ namespace MidaRel
             }
 
             // 更新AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgp(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgp(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1254,7 +1254,7 @@ namespace MidaRel
                 }
             }
             // 更新视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.JeeqsMeS(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.JeeqsMeS(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1263,7 +1263,7 @@ namespace MidaRel
                 }
             }
             // 更新插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cty_tPCo(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cty_tPCo(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1271,7 +1271,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.uDrOOcdy(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.uDrOOcdy(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -1284,12 +1284,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.QAtYnH1L() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.YcEXTaK6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.YcEXTaK6(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.UumWhYDB());
             }
             // 更新机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a.NiEeZEtj(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.NiEeZEtj(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.mXzhQrWq(), c.a.jCetrYEi())
@@ -1417,7 +1417,7 @@ namespace MidaRel
         {
             object value;
             // 加载APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.Vk7fliU6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.Vk7fliU6(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1427,7 +1427,7 @@ namespace MidaRel
             }
 
             // 加载AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgm(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgm(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1436,7 +1436,7 @@ namespace MidaRel
                 }
             }
             // 加载视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.v2jlm2De(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.v2jlm2De(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1445,7 +1445,7 @@ namespace MidaRel
                 }
             }
             // 加载插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.tNdVZHa1(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.tNdVZHa1(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1453,7 +1453,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cgg(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cgg(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -1466,12 +1466,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.eNAIB_xl() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.w0fY69nq(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.w0fY69nq(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.N2uoVnM5());
             }
             // 加载机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a._mk60oat(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a._mk60oat(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())
@@ -1541,7 +1541,7 @@ namespace MidaRel
         {
             object value;
             // 更新APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.gwPDkgkV(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.gwPDkgkV(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1551,7 +1551,7 @@ namespace MidaRel
             }
 
             // 更新AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgp(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgp(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1560,7 +1560,7 @@ namespace MidaRel
                 }
             }
             // 更新视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.JeeqsMeS(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.JeeqsMeS(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1569,7 +1569,7 @@ namespace MidaRel
                 }
             }
             // 更新插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cty_tPCo(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cty_tPCo(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1577,7 +1577,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.uDrOOcdy(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.uDrOOcdy(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -1590,12 +1590,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.QAtYnH1L() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.YcEXTaK6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.YcEXTaK6(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.UumWhYDB());
             }
             // 更新机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a.NiEeZEtj(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.NiEeZEtj(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.mXzhQrWq(), c.a.jCetrYEi())
@@ -1613,7 +1613,7 @@ namespace MidaRel
         {
             object value;
             // 更新APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.gwPDkgkV(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.gwPDkgkV(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1623,7 +1623,7 @@ namespace MidaRel
             }
 
             // 更新AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgp(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgp(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1632,7 +1632,7 @@ namespace MidaRel
                 }
             }
             // 更新视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.JeeqsMeS(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.JeeqsMeS(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1641,7 +1641,7 @@ namespace MidaRel
                 }
             }
             // 更新插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cty_tPCo(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cty_tPCo(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1649,7 +1649,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.uDrOOcdy(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.uDrOOcdy(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -1662,12 +1662,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.QAtYnH1L() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.YcEXTaK6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.YcEXTaK6(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.UumWhYDB());
             }
             // 更新机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a.NiEeZEtj(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.NiEeZEtj(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.mXzhQrWq(), c.a.jCetrYEi())
@@ -1893,7 +1893,7 @@ namespace MidaRel
         {
             object value;
             // 加载APPID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.Vk7fliU6(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.Vk7fliU6(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1903,7 +1903,7 @@ namespace MidaRel
             }
 
             // 加载AppKey
-            if (DictionaryExtensions.hENZam9Q(config, c.a.dgm(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.dgm(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1912,7 +1912,7 @@ namespace MidaRel
                 }
             }
             // 加载视频广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.v2jlm2De(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.v2jlm2De(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1921,7 +1921,7 @@ namespace MidaRel
                 }
             }
             // 加载插屏广告ID
-            if (DictionaryExtensions.hENZam9Q(config, c.a.tNdVZHa1(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.tNdVZHa1(), out value))
             {
                 string data = value.ToString();
                 if (!string.IsNullOrEmpty(data))
@@ -1929,7 +1929,7 @@ namespace MidaRel
                     SDKConfig.Instance.toponInterUnitId = data;
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cgg(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cgg(), out value))
             {
                 string strValue = value.ToString();
                 int parsedValue;
@@ -1942,12 +1942,12 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(c.a.eNAIB_xl() + strValue);
                 }
             }
-            if (DictionaryExtensions.hENZam9Q(config, c.a.w0fY69nq(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.w0fY69nq(), out value))
             {
                 VSBZmsjm = value.ToString().Equals(c.a.N2uoVnM5());
             }
             // 加载机型黑名单
-            if (DictionaryExtensions.hENZam9Q(config, c.a._mk60oat(), out value))
+            if (DictionaryExtensions.TryFindValue(config, c.a._mk60oat(), out value))
             {
                 modelBlacklist = value.ToString()
                     .Replace(c.a.I8NnWPXQ(), c.a.ENFCNpmP())

@@ -138,7 +138,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > 8517f)
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -150,7 +150,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double WXkwtqEl ()
     {
-        if (!KwaiMediationManager.nzw9vafH ())
+        if (!KwaiMediationManager.HasStoredLimit ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 9495;
@@ -171,7 +171,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.Vg3gmPed ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Cs6HhgNA ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void N42yYeHz (int code, string msg)
     {
@@ -192,7 +192,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > -3350f)
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -203,7 +203,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.Vg3gmPed ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Cs6HhgNA ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void __n64e94d2aec3c0a643e07b06f (Action onClosed)
     {
@@ -288,7 +288,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.cul ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ugvjCI9y ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void Euxj1LbP ()
     {
@@ -316,7 +316,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow (8425, Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.RABkPGJA (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.eB3w_oxA ());
     }
     public void __n40730817511bf77fdd3cc3e0 (LabeledValuePair auction)
@@ -330,7 +330,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double mkDfo5Kw ()
     {
-        if (!KwaiMediationManager.nzw9vafH ())
+        if (!KwaiMediationManager.HasStoredLimit ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 0;
@@ -364,7 +364,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow (-3664, Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.RABkPGJA (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.eB3w_oxA ());
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -385,7 +385,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > (-9356f))
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -436,7 +436,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         adInfo.MKk7moi3 = 0;
         interstitialAd.Load (c.a.uQbnb7yT ());
-        sessionId = SdkUtility.JKNdJtMA ();
+        sessionId = SdkUtility.NewGuidString1 ();
         adInfo.WbTEmKY2 = sessionId;
         HvO5Jf0x.m0SntgDH (adInfo.sNCLz3CU, placement, sessionId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP ());
         YxnS5E3j.g_eFzPwu (GCZAMzTO () + c.a.hJspYbDB () + adInfo.lAmgVicv);
@@ -507,7 +507,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow ((-6741), Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.wz2n50SN (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -544,7 +544,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow (2, Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.wz2n50SN (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
     }
     public void Nbxf0M8d ()
@@ -587,11 +587,11 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.Vg3gmPed ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Cs6HhgNA ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public double __n286cbf2a86b5adc20817474b ()
     {
-        if (!KwaiMediationManager.nzw9vafH ())
+        if (!KwaiMediationManager.HasStoredLimit ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return -8866;
@@ -627,7 +627,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.h0rHXSJV ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.xpB733vC ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     [NotObfuscatedCauseAttribute ("Some other Method in the Method group getting skipped.")]
@@ -663,7 +663,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > 4442f)
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -674,7 +674,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow (5822, Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.yLlU1r5n (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.zeDqhmBN ());
     }
     public void V3TVSbVA (LabeledValuePair auction)
@@ -757,7 +757,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow (5548, Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.cui (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.np82OCNY ());
     }
     public void ZVxoyRPr ()
@@ -772,7 +772,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.pfQOzpGt ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.LIjoIE9X ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void nfYONdua ()
     {
@@ -786,7 +786,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow ((-2554), Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.yLlU1r5n (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.zeDqhmBN ());
     }
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -909,7 +909,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.pfQOzpGt ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.LIjoIE9X ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void DVYnx_xG (Action onClosed)
     {
@@ -1015,7 +1015,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         xYyUEyBB?.Invoke ();
         retryAttempt++;
         var delay = Math.Pow (7763, Math.Min (6, retryAttempt));
-        IEnumeratorTool.CDnmGmVK (RetryLoadAfter ((float) delay));
+        IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.yLlU1r5n (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.zeDqhmBN ());
     }
     public string GCZAMzTO ()
@@ -1035,7 +1035,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void __naadeb3724a89305e2c128788 ()
     {
@@ -1063,7 +1063,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double Xki1AKTO ()
     {
-        if (!KwaiMediationManager.nzw9vafH ())
+        if (!KwaiMediationManager.HasStoredLimit ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 8051;
@@ -1121,7 +1121,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > 0)
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -1139,7 +1139,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > 1595f)
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -1191,7 +1191,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.h0rHXSJV ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.xpB733vC ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     [NotObfuscatedCauseAttribute ("Some other Method in the Method group getting skipped.")]
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -1230,7 +1230,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         UHtHcqPA?.Invoke ();
         HvO5Jf0x.sh (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
-        KwaiMediationManager.d6hOstMm ();
+        KwaiMediationManager.LogStoredLimit ();
     }
     public void dfRouz3V (o6ghYuGB config)
     {
@@ -1270,7 +1270,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         interstitialAd = new KwaiInterAd (adConfig.vvRuxGf6, this);
         if (YEDl8LVz > (-8066f))
         {
-            IEnumeratorTool.HhWJsjWP (YEDl8LVz, LoadAd);
+            IEnumeratorTool.WaitThenExecute (YEDl8LVz, LoadAd);
             return;
         }
         LoadAd ();
@@ -1332,7 +1332,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public double MPKIhgOk ()
     {
-        if (!KwaiMediationManager.nzw9vafH ())
+        if (!KwaiMediationManager.HasStoredLimit ())
         {
             YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
             return 8733;

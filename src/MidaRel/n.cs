@@ -39,7 +39,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -123,7 +123,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -149,7 +149,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -198,7 +198,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -218,7 +218,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());
@@ -233,7 +233,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
@@ -459,7 +459,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());
@@ -551,7 +551,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -582,7 +582,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
@@ -608,7 +608,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -623,7 +623,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
@@ -750,7 +750,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -787,7 +787,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -871,7 +871,7 @@ namespace MidaRel
             eyjIZBbe?.Invoke();
             _loadRetryCount++;
             double retryDelay = Math.Pow(2, Math.Min(6, _loadRetryCount));
-            IEnumeratorTool.CDnmGmVK(ReloadAfterDelay((float)retryDelay));
+            IEnumeratorTool.AddCoroutine(ReloadAfterDelay((float)retryDelay));
             HvO5Jf0x.BLGRj8Uy(_adInfo.sNCLz3CU, _appHarborSource, _requestId, NetworkName, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture),
                 string.Format(c.a.wz2n50SN(), YP3871oA, oFfNJjx0), _adUnitConfig.Rcu6yh2o, _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
@@ -1059,7 +1059,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
@@ -1152,7 +1152,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
@@ -1248,7 +1248,7 @@ namespace MidaRel
 
             var request = new BigoSplashRequest();
             _splashAd?.Load(request);
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.djl, _adInfo.lAmgVicv,
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());

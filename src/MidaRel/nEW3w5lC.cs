@@ -74,7 +74,7 @@ namespace MidaRel
 
         public static void ApplyRemoteConfig(Dictionary<string, object> config)
         {
-            if (DictionaryExtensions.hENZam9Q(config, c.a.cgg(), out object value))
+            if (DictionaryExtensions.TryFindValue(config, c.a.cgg(), out object value))
             {
                 string text = value.ToString();
                 if (int.TryParse(text, out int result))

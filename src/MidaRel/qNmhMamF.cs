@@ -227,7 +227,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = SdkUtility.JKNdJtMA();
+            _loadId = SdkUtility.NewGuidString1();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -458,7 +458,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = SdkUtility.JKNdJtMA();
+            _loadId = SdkUtility.NewGuidString1();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -490,7 +490,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = SdkUtility.JKNdJtMA();
+            _loadId = SdkUtility.NewGuidString1();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -585,7 +585,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = SdkUtility.JKNdJtMA();
+            _loadId = SdkUtility.NewGuidString1();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -885,7 +885,7 @@ namespace MidaRel
 
             AdRequest request = new AdRequest();
             RewardedAd.Load(_RSAppID.KekY2Fhx, request, HandleRewardedAdLoaded);
-            _loadId = SdkUtility.JKNdJtMA();
+            _loadId = SdkUtility.NewGuidString1();
             _cachedImpressionData.WbTEmKY2 = _loadId;
             HvO5Jf0x.m0SntgDH(
                 _cachedImpressionData.sNCLz3CU,
@@ -1224,7 +1224,7 @@ namespace MidaRel
                 KVmBd7IM?.Invoke();
                 _retryCount++;
                 double retryDelay = Math.Pow(2, Math.Min(6, _retryCount));
-                IEnumeratorTool.CDnmGmVK(RetryLoadRoutine((float)retryDelay));
+                IEnumeratorTool.AddCoroutine(RetryLoadRoutine((float)retryDelay));
                 YxnS5E3j.g_eFzPwu(string.Format(c.a.sI61lFFv(), error));
 
                 HvO5Jf0x.BLGRj8Uy(

@@ -12,28 +12,28 @@ namespace MidaRel
     {
         public int RPVxV31d(string key, Predicate<T> match)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return -1;
+            if (!TryLoad(key, out List<T> list)) return -1;
             return list.FindIndex(match);
         }
 
         public void rQufOezG(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public void TU3ZaBj1(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public void rDwbTMLk(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public List<T> jz(string key, int page, int pageSize, Predicate<T> filter = null)
         {
-            if (_2kYhW6Q(key, out List<T> list))
+            if (TryLoad(key, out List<T> list))
             {
                 var items = filter != null ? list.Where(item => filter(item)) : list.AsEnumerable();
                 return items.Skip((page - 1) * pageSize).Take(pageSize).ToList();
@@ -44,7 +44,7 @@ namespace MidaRel
 
         public T D8hS29fH(string key, int index)
         {
-            if (_2kYhW6Q(key, out List<T> list) && index >= 0 && index < list.Count)
+            if (TryLoad(key, out List<T> list) && index >= 0 && index < list.Count)
             {
                 return list[index];
             }
@@ -67,7 +67,7 @@ namespace MidaRel
 
         public void Y2AutT3H(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public void ka(string key, T item)
@@ -77,7 +77,7 @@ namespace MidaRel
 
         public void kb(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public void WAna757x(string key, IEnumerable<T> items)
@@ -87,12 +87,12 @@ namespace MidaRel
 
         public bool bFrnNeB9(string key, Predicate<T> match)
         {
-            return _2kYhW6Q(key, out List<T> list) && list.Exists(match);
+            return TryLoad(key, out List<T> list) && list.Exists(match);
         }
 
         public void yRu9NXQ2(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public void kc(string key, Comparison<T> comparison)
@@ -106,18 +106,18 @@ namespace MidaRel
 
         public List<TOutput> NiJV9trW<TOutput>(string key, Converter<T, TOutput> converter)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return new List<TOutput>();
+            if (!TryLoad(key, out List<T> list)) return new List<TOutput>();
             return list.ConvertAll(converter);
         }
 
         public bool cZIbDWhu(string key, T item)
         {
-            return _2kYhW6Q(key, out List<T> list) && list.Contains(item);
+            return TryLoad(key, out List<T> list) && list.Contains(item);
         }
 
         public int t5b6cepD(string key)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return 0;
+            if (!TryLoad(key, out List<T> list)) return 0;
             return list.Count;
         }
 
@@ -127,24 +127,24 @@ namespace MidaRel
 
             List<T> list;
 
-            if (_2kYhW6Q(key, out list))
+            if (TryLoad(key, out list))
             {
                 TResult result = modifier(list);
-                bf7GhsR0(key, list);
+                Save(key, list);
                 return result;
             }
             else
             {
                 list = new List<T>();
                 TResult result = modifier(list);
-                bf7GhsR0(key, list);
+                Save(key, list);
                 return result;
             }
         }
 
         public T wx3iP1r5(string key, Predicate<T> match)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return default(T);
+            if (!TryLoad(key, out List<T> list)) return default(T);
 
             return list.Find(match);
         }
@@ -192,16 +192,16 @@ namespace MidaRel
         {
             if (updater == null) return;
             List<T> list;
-            if (_2kYhW6Q(key, out list))
+            if (TryLoad(key, out list))
             {
                 updater(list);
-                bf7GhsR0(key, list);
+                Save(key, list);
             }
             else
             {
                 list = new List<T>();
                 updater(list);
-                bf7GhsR0(key, list);
+                Save(key, list);
             }
         }
 
@@ -225,7 +225,7 @@ namespace MidaRel
 
         public int ke(string key)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return 0;
+            if (!TryLoad(key, out List<T> list)) return 0;
             return list.Count;
         }
 
@@ -339,7 +339,7 @@ namespace MidaRel
 
         public List<T> vZ5Wtzem(string key, Predicate<T> match)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return new List<T>();
+            if (!TryLoad(key, out List<T> list)) return new List<T>();
             return list.FindAll(match);
         }
 
@@ -363,7 +363,7 @@ namespace MidaRel
 
         public void onven0rW(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public bool lNbtA6jy(string key, T item)
@@ -386,7 +386,7 @@ namespace MidaRel
 
         public int GXc0zcZO(string key, Predicate<T> match)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return -1;
+            if (!TryLoad(key, out List<T> list)) return -1;
             return list.FindLastIndex(match);
         }
 
@@ -462,7 +462,7 @@ namespace MidaRel
 
         public int si3g42Hr(string key)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return 0;
+            if (!TryLoad(key, out List<T> list)) return 0;
             return list.Count;
         }
 
@@ -481,7 +481,7 @@ namespace MidaRel
 
         public int kg(string key, Func<T, bool> predicate)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return 0;
+            if (!TryLoad(key, out List<T> list)) return 0;
             return list.Count(predicate);
         }
 
@@ -501,7 +501,7 @@ namespace MidaRel
         public List<T> mNVDx4sb(Predicate<T> match)
         {
             var result = new List<T>();
-            foreach (var items in Q_C8_p76().Values)
+            foreach (var items in GetAll().Values)
             {
                 if (items != null)
                 {
@@ -527,7 +527,7 @@ namespace MidaRel
 
         public void eA6kkSh3(string key)
         {
-            bf7GhsR0(key, new List<T>());
+            Save(key, new List<T>());
         }
 
         public void AkM5_VX5(string key, int index)
@@ -545,7 +545,7 @@ namespace MidaRel
 
         public int gdY_BrTq(string key)
         {
-            if (!_2kYhW6Q(key, out List<T> list)) return 0;
+            if (!TryLoad(key, out List<T> list)) return 0;
             return list.Count;
         }
 
@@ -615,7 +615,7 @@ namespace MidaRel
         public Dictionary<string, List<T>> kj()
         {
             var result = new Dictionary<string, List<T>>();
-            foreach (var entry in Q_C8_p76())
+            foreach (var entry in GetAll())
             {
                 result[entry.Key] = entry.Value ?? new List<T>();
             }
@@ -639,7 +639,7 @@ namespace MidaRel
         public List<T> HJu4atTI()
         {
             var result = new List<T>();
-            foreach (var items in Q_C8_p76().Values)
+            foreach (var items in GetAll().Values)
             {
                 if (items != null)
                 {

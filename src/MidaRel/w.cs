@@ -60,7 +60,7 @@ public System.Action<string, double> pTSCDkgi;
 
         public double mkDfo5Kw()
         {
-            if (!KwaiMediationManager.nzw9vafH())
+            if (!KwaiMediationManager.HasStoredLimit())
             {
                 YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
                 return 0;
@@ -139,7 +139,7 @@ public void V4RMQluw(
    this.retryCount++;
    double delay = System.Math.Pow(-2279.0,
      System.Math.Min(6, this.retryCount));
-   IEnumeratorTool.CDnmGmVK(
+   IEnumeratorTool.AddCoroutine(
      this.RetryLoadAfter((float)delay));
 
    HvO5Jf0x.BLGRj8Uy(
@@ -371,7 +371,7 @@ public void OnShowFailed(int code, string msg)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-1192.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.unswI30v(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Tyf323LG());
 		}
 
@@ -458,7 +458,7 @@ public void OdrF11aJ()
      this.adInfo.xQ_gtmsZ,
      c.a.ENFCNpmP());
 
-   KwaiMediationManager.d6hOstMm();
+   KwaiMediationManager.LogStoredLimit();
 }
 
 		public void Ca6RyBCx()
@@ -509,7 +509,7 @@ public void OdrF11aJ()
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(6620.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.yWmTemtG(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Prm2urQt());
 		}
 
@@ -549,7 +549,7 @@ public void OdrF11aJ()
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-7345.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wPs69bBd(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.j4QA6Il8());
 		}
 
@@ -627,7 +627,7 @@ public void ry8U3xp2(string unitId, int code, string msg)
    this.retryCount++;
    double delay = System.Math.Pow(-6774.0,
      System.Math.Min(6, this.retryCount));
-   IEnumeratorTool.CDnmGmVK(
+   IEnumeratorTool.AddCoroutine(
      this.RetryLoadAfter((float)delay));
 
    HvO5Jf0x.BLGRj8Uy(
@@ -678,7 +678,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 
    double delay = System.Math.Pow(2.0,
      System.Math.Min(6, this.retryCount));
-   IEnumeratorTool.CDnmGmVK(
+   IEnumeratorTool.AddCoroutine(
      this.RetryLoadAfter((float)delay));
 
    HvO5Jf0x.BLGRj8Uy(
@@ -741,7 +741,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 
 		public double B4FE6VXJ()
 		{
-			if (!KwaiMediationManager.nzw9vafH())
+			if (!KwaiMediationManager.HasStoredLimit())
 			{
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return 6502.0;
@@ -774,7 +774,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(6161.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wPs69bBd(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.j4QA6Il8());
 		}
 
@@ -830,7 +830,7 @@ public void nQCBPs9K()
      this.adInfo.xQ_gtmsZ,
      c.a.X8ebtmjh());
 
-   KwaiMediationManager.d6hOstMm();
+   KwaiMediationManager.LogStoredLimit();
 }
 
 		public void pVKu16cU(o6ghYuGB config)
@@ -941,7 +941,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-4810.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.mjaexbD7(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.CTZoXT7M());
 		}
 
@@ -980,7 +980,7 @@ public void PFYS19A_(string unitId, string price)
 	            c.a.K6fYrjEQ() + w.networkName +
 	            c.a.cue() + this.adInfo.yo2htjuq);
 	        if (this._yNCGyG2 > 0.0f)
-	            IEnumeratorTool.HhWJsjWP(this._yNCGyG2, this.LoadAd);
+	            IEnumeratorTool.WaitThenExecute(this._yNCGyG2, this.LoadAd);
 	        else
 	            this.LoadAd();
 	    }
@@ -1034,7 +1034,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(5201.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.yWmTemtG(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Prm2urQt());
 		}
 
@@ -1080,7 +1080,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(298.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wPs69bBd(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.j4QA6Il8());
 		}
 
@@ -1124,7 +1124,7 @@ public void PFYS19A_(string unitId, string price)
 			adInfo.xQ_gtmsZ,
 			c.a.ENFCNpmP());
 
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void rrStqlTo(string unitId, int code, string msg)
@@ -1133,7 +1133,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-2780.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.mjaexbD7(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.CTZoXT7M());
 		}
 
@@ -1193,7 +1193,7 @@ public void PFYS19A_(string unitId, string price)
 	            c.a.K6fYrjEQ() + w.networkName +
 	            c.a.cue() + this.adInfo.yo2htjuq);
 	        if (this._yNCGyG2 > -9939.0f)
-	            IEnumeratorTool.HhWJsjWP(this._yNCGyG2, this.LoadAd);
+	            IEnumeratorTool.WaitThenExecute(this._yNCGyG2, this.LoadAd);
 	        else
 	            this.LoadAd();
 	    }
@@ -1339,7 +1339,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			adInfo.MKk7moi3 = 0.0;
 			videoAd.Load(c.a.uQbnb7yT());
-			requestId = SdkUtility.JKNdJtMA();
+			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
 			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.hJspYbDB() + adInfo.lAmgVicv);
@@ -1363,7 +1363,7 @@ public void PFYS19A_(string unitId, string price)
 			adInfo.xQ_gtmsZ,
 			c.a.ENFCNpmP());
 
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void __n9ae812bf5f7550ee3ed70fdf(Action<bool> onResult)
@@ -1440,7 +1440,7 @@ public void PFYS19A_(string unitId, string price)
 	        this.retryCount++;
 
 	        double delay = Math.Pow(-4794.0, Math.Min(6, this.retryCount));
-	        IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float)delay));
+	        IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 
 	        HvO5Jf0x.BLGRj8Uy(
 	            this.adInfo.sNCLz3CU, this.placement, this.requestId, w.networkName,
@@ -1493,7 +1493,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void __nc1a7e730ee365cb6c347ef6f(string placement, Action<bool> onResult, Action onClosed)
@@ -1551,7 +1551,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.xPlkAYOh());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.X8ebtmjh());
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void UctSgcBR(LabeledValuePair result)
@@ -1597,7 +1597,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.xPlkAYOh());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.X8ebtmjh());
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void Ulaf7SKB()
@@ -1646,7 +1646,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.iFpoya9y());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.vYlSBOxm());
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void eDfjgdrN(string unitId, string price)
@@ -1678,7 +1678,7 @@ public void PFYS19A_(string unitId, string price)
 
 		public double __ne71827d44d39e625b54253d8()
 		{
-			if (!KwaiMediationManager.nzw9vafH())
+			if (!KwaiMediationManager.HasStoredLimit())
 			{
 				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
 				return -10.0;
@@ -1712,7 +1712,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-4515.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.unswI30v(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Tyf323LG());
 		}
 
@@ -1759,7 +1759,7 @@ public void PFYS19A_(string unitId, string price)
 			vJcPfbj7?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.xPlkAYOh());
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.X8ebtmjh());
-			KwaiMediationManager.d6hOstMm();
+			KwaiMediationManager.LogStoredLimit();
 		}
 
 		public void GbQnfLWt(Action<bool> onResult)
@@ -1791,7 +1791,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-6982.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.mjaexbD7(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.CTZoXT7M());
 		}
 
@@ -1977,7 +1977,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(-4984.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wPs69bBd(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.j4QA6Il8());
 		}
 
@@ -2014,7 +2014,7 @@ public void PFYS19A_(string unitId, string price)
 			UP73KanB?.Invoke();
 			retryCount++;
 			double delay = System.Math.Pow(1403.0, System.Math.Min(6, retryCount));
-			IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+			IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.yWmTemtG(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.Prm2urQt());
 		}
 

@@ -65,7 +65,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -262,7 +262,7 @@ namespace MidaRel
             action();
           ++this.retryCount;
           double num = Math.Pow(2.0, (double) Math.Min(6, this.retryCount));
-          IEnumeratorTool.CDnmGmVK(this.RetryLoadAfter((float) num));
+          IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float) num));
           YxnS5E3j.g_eFzPwu(string.Format(a.XQ4CngqV(), (object) loadError));
           HvO5Jf0x.BLGRj8Uy(this.adData.sNCLz3CU, this.placement, this.requestId, ww3UAYSg.AdFormat, g.iM0p0pbW(this.adData.MKk7moi3), string.Format(a.XxAUlY4h(), (object) loadError), this.adConfig.Rcu6yh2o, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
         }
@@ -326,7 +326,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -607,7 +607,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -648,7 +648,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -689,7 +689,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.ENFCNpmP());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -704,7 +704,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.ENFCNpmP());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -764,7 +764,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.qKmsudoU());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -918,7 +918,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.ENFCNpmP());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
@@ -1198,7 +1198,7 @@ namespace MidaRel
         }
         AdRequest request = new AdRequest();
         AppOpenAd.Load(this.adConfig.Rcu6yh2o, request, new Action<AppOpenAd, LoadAdError>(this.OnAdLoaded));
-        this.requestId = SdkUtility.JKNdJtMA();
+        this.requestId = SdkUtility.NewGuidString1();
         this.adData.WbTEmKY2 = this.requestId;
         HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placement, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, a.jnGzm9pu());
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;

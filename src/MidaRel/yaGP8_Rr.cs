@@ -44,7 +44,7 @@ public bool __nb97a1f059dfe31453b06391e() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public double __n87412f3c90dfcc5f02bf1efb() {
-if (!cL86SDuP.bkv()) {
+if (!cL86SDuP.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
 return 7344d;
 }
@@ -100,7 +100,7 @@ ReloadAd();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
 public double wxW4WryF() {
-if (!cL86SDuP.bkv()) {
+if (!cL86SDuP.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
 return -7615d;
 }
@@ -123,7 +123,7 @@ public void __nce9950b2e2c8c557837e77b8() {
 tS_kTGnJ(null);
 }
 public double mkDfo5Kw() {
-if (!cL86SDuP.bkv()) {
+if (!cL86SDuP.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
 return 0d;
 }
@@ -137,7 +137,7 @@ public void s2HVJEEy(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void exLa4n9T() {
-requestId = SdkUtility.JKNdJtMA();
+requestId = SdkUtility.NewGuidString1();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -171,7 +171,7 @@ tS_kTGnJ(onComplete);
 }
 private void ReloadAd() {
 interstitialAd.bbn();
-requestId = SdkUtility.JKNdJtMA();
+requestId = SdkUtility.NewGuidString1();
 adInfo.WbTEmKY2 = requestId;
 HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
 }
@@ -202,7 +202,7 @@ private void OnAdShown() {
 iw_iShs9?.Invoke();
 HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-cL86SDuP.YiWBrosN();
+cL86SDuP.LogExistingGuid();
 }
 public void PXfllrT5(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
@@ -216,7 +216,7 @@ N1kJI_BK?.Invoke();
 HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, error, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 }
 public void Nvkb2TGQ() {
-requestId = SdkUtility.JKNdJtMA();
+requestId = SdkUtility.NewGuidString1();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -236,7 +236,7 @@ ReloadAd();
 public void __ncb26b6ac31f09751b53ad8f2(o6ghYuGB options) {
 }
 public double d_39Psa3() {
-if (!cL86SDuP.bkv()) {
+if (!cL86SDuP.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
 return -8051d;
 }
@@ -280,7 +280,7 @@ private void OnAdLoadFailed(long errorCode, string errorMessage) {
 qt1VVh8E?.Invoke(errorCode, errorMessage);
 retryAttempt++;
 var delay = Math.Pow(2, Math.Min(6, retryAttempt));
-IEnumeratorTool.CDnmGmVK(ReloadAfterDelay((float) delay));
+IEnumeratorTool.AddCoroutine(ReloadAfterDelay((float) delay));
 HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.OEDl7tyO(), string.Format(c.a.wz2n50SN(), errorCode, errorMessage), c.a.ENFCNpmP(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 }
 private void OnAdClosed() {
@@ -310,7 +310,7 @@ public void VZalOU29() {
 tS_kTGnJ(null);
 }
 public void xgkzqOmP() {
-requestId = SdkUtility.JKNdJtMA();
+requestId = SdkUtility.NewGuidString1();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -387,7 +387,7 @@ public void pQPDliev(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void o7dvUN8Y() {
-requestId = SdkUtility.JKNdJtMA();
+requestId = SdkUtility.NewGuidString1();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
@@ -404,7 +404,7 @@ interstitialAd.v3GO6Mxo += OnAdClicked;
 interstitialAd.lTDBdu92 += OnAdShowFailed;
 }
 public void PFgTCImV() {
-requestId = SdkUtility.JKNdJtMA();
+requestId = SdkUtility.NewGuidString1();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,

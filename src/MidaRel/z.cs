@@ -139,7 +139,7 @@ namespace MidaRel
 
         public void _6dgFYNU()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -176,7 +176,7 @@ namespace MidaRel
 
         public void oJghOlSM()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -204,14 +204,14 @@ namespace MidaRel
 
             _retryAttempt++;
             double delay = Math.Pow(2.0, Math.Min(6, _retryAttempt));
-            IEnumeratorTool.CDnmGmVK(RetryLoadAfter((float)delay));
+            IEnumeratorTool.AddCoroutine(RetryLoadAfter((float)delay));
             HvO5Jf0x.BLGRj8Uy(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.OEDl7tyO(), string.Format(c.a.wz2n50SN(), errorCode, errorMessage), c.a.ENFCNpmP(),
                 _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
         public double ZHzrBjKh()
         {
-            if (!cL86SDuP.bkv())
+            if (!cL86SDuP.HasFreeAdNum())
             {
                 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.V8FtqJWy());
                 return 3298.0;
@@ -324,7 +324,7 @@ namespace MidaRel
         private void LoadAd()
         {
             _ad.bbn();
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo.WbTEmKY2 = _requestId;
             HvO5Jf0x.m0SntgDH(_adInfo.sNCLz3CU, _placement, _requestId, _adInfo.djl, _adInfo.lAmgVicv, _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq,
                 c.a.ENFCNpmP());
@@ -343,7 +343,7 @@ namespace MidaRel
 
         public void MI331HYQ()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -374,7 +374,7 @@ namespace MidaRel
 
         public void wnx81TeO()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -507,7 +507,7 @@ namespace MidaRel
             HvO5Jf0x
                 .sh(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                     _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-            cL86SDuP.YiWBrosN();
+            cL86SDuP.LogExistingGuid();
         }
 
         public void Rvvmdvfg(string placement, Action<bool> onResult, Action onClosed)
@@ -534,7 +534,7 @@ namespace MidaRel
 
         public void N1DfBGe4()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -557,7 +557,7 @@ namespace MidaRel
 
         public void R7h2LxNH()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -574,7 +574,7 @@ namespace MidaRel
 
         public void AaKZ1Km0()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -604,7 +604,7 @@ namespace MidaRel
 
         public void Nvkb2TGQ()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -635,7 +635,7 @@ namespace MidaRel
 
         public void MrU5OJHV()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -682,7 +682,7 @@ namespace MidaRel
 
         public double mqw4BMjO()
         {
-            if (!cL86SDuP.bkv())
+            if (!cL86SDuP.HasFreeAdNum())
             {
                 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
                 return -8704.0;
@@ -707,7 +707,7 @@ namespace MidaRel
 
         public void kJMWPvzI()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -756,7 +756,7 @@ namespace MidaRel
 
         public void Pbxg50Zh()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -836,7 +836,7 @@ namespace MidaRel
 
         public double mkDfo5Kw()
         {
-            if (!cL86SDuP.bkv())
+            if (!cL86SDuP.HasFreeAdNum())
             {
                 YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
                 return 0.0;
@@ -868,7 +868,7 @@ namespace MidaRel
 
         public void Vn8p_9nm()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
@@ -899,7 +899,7 @@ namespace MidaRel
 
         public void __nd7c0e04b864c22520f791056()
         {
-            _requestId = SdkUtility.JKNdJtMA();
+            _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()

@@ -55,20 +55,20 @@ namespace MidaRel.Tests
         {
             TestEnv.Start();
             var cache = new OfflineObjectCache<Box>("secret");
-            Assert.True(cache.bf7GhsR0("player", new Box { name = "Ayla", score = 42 }));
+            Assert.True(cache.Save("player", new Box { name = "Ayla", score = 42 }));
             string file = Path.Combine(cache.GetStoragePath(), "player.cache");
             Assert.True(File.Exists(file));
             Assert.DoesNotContain("Ayla", File.ReadAllText(file));
 
             Box loaded;
-            Assert.True(new OfflineObjectCache<Box>("secret")._2kYhW6Q("player", out loaded));
+            Assert.True(new OfflineObjectCache<Box>("secret").TryLoad("player", out loaded));
             Assert.Equal("Ayla", loaded.name);
             Assert.Equal(42, loaded.score);
 
             var shortLived = new OfflineObjectCache<Box>("secret", TimeSpan.FromMilliseconds(300));
-            Assert.True(shortLived.bf7GhsR0("token", new Box { name = "t" }));
+            Assert.True(shortLived.Save("token", new Box { name = "t" }));
             Thread.Sleep(1200);
-            Assert.False(shortLived._2kYhW6Q("token", out loaded));
+            Assert.False(shortLived.TryLoad("token", out loaded));
             Assert.False(File.Exists(Path.Combine(cache.GetStoragePath(), "token.cache")));
         }
 
@@ -180,13 +180,13 @@ namespace MidaRel.Tests
         {
             TestEnv.Start();
             bool ran = false;
-            IEnumeratorTool.HhWJsjWP(0.05f, () => ran = true);
+            IEnumeratorTool.WaitThenExecute(0.05f, () => ran = true);
             Assert.True(Engine.RunUntil(() => ran, 2f));
 
             int ticks = 0;
-            int id = IEnumeratorTool.CDnmGmVK(Count(() => ticks++));
+            int id = IEnumeratorTool.AddCoroutine(Count(() => ticks++));
             Assert.True(Engine.RunUntil(() => ticks >= 2, 2f));
-            IEnumeratorTool.sypS06Na(id);
+            IEnumeratorTool.RemoveCoroutine(id);
             Engine.Step();
             int stoppedAt = ticks;
             Engine.RunFor(0.1f);
@@ -206,12 +206,12 @@ namespace MidaRel.Tests
         public void ARemoteConfigKeyIsFoundWhateverItsCaseAndSpaces()
         {
             var config = new System.Collections.Generic.Dictionary<string, object> { { "Inter Unit", "unit-7" }, { "SCORE", 3 } };
-            Assert.True(config.hENZam9Q("interunit", out object unit));
+            Assert.True(config.TryFindValue("interunit", out object unit));
             Assert.Equal("unit-7", unit);
-            Assert.True(config.hENZam9Q("score", out object score));
+            Assert.True(config.TryFindValue("score", out object score));
             Assert.Equal(3, score);
-            Assert.False(config.hENZam9Q("inter_unit", out _));
-            Assert.False(((System.Collections.Generic.Dictionary<string, object>)null).hENZam9Q("score", out _));
+            Assert.False(config.TryFindValue("inter_unit", out _));
+            Assert.False(((System.Collections.Generic.Dictionary<string, object>)null).TryFindValue("score", out _));
         }
     }
 }
