@@ -213,11 +213,11 @@ namespace MidaRel
 
                         if (!string.IsNullOrEmpty(InterstitialKey)) {
                             iJN17KyG a1 = new iJN17KyG();
-                            a1.pVKu16cU(d);
-                            a1.Nvkb2TGQ();
+                            a1.SetConfig(d);
+                            a1.Initialize();
                             onInterstitialCreated?.Invoke(a1);
                             a1.unoctb6z += () => {
-                                OnAdClosed(a1.Ln8mTm1z());
+                                OnAdClosed(a1.GetParameter());
                             };
                             InterstitialAd = a1;
                         } else {
@@ -227,11 +227,11 @@ namespace MidaRel
 
                         if (!string.IsNullOrEmpty(RewardedVideoKey)) {
                             ap a2 = new ap();
-                            a2.pVKu16cU(d);
-                            a2.Nvkb2TGQ();
+                            a2.SetConfig(d);
+                            a2.Initialize();
                             onRewardedVideoCreated?.Invoke(a2);
                             a2._sUp3xOt += () => {
-                                OnAdClosed(a2.Ln8mTm1z());
+                                OnAdClosed(a2.GetParameter());
                             };
                             RewardedVideoAd = a2;
                         } else {

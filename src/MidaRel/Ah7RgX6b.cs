@@ -96,7 +96,7 @@ namespace MidaRel
             return loadDelay;
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.wnuwJI2m();
         }
@@ -116,14 +116,14 @@ namespace MidaRel
             return c.a.wnuwJI2m();
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 0;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -134,10 +134,10 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cpd());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpd());
                 return -5149;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -148,10 +148,10 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cpd());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpd());
                 return -2885;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -162,10 +162,10 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cpt());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return -9841;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -176,10 +176,10 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cpt());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return -4682;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -190,10 +190,10 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cpt());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return -653;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -204,10 +204,10 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cpt());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return 2455;
             }
-            if (adInfo != null && uVoas0vA())
+            if (adInfo != null && IsReady())
             {
                 return adInfo.MKk7moi3;
             }
@@ -232,7 +232,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (adInfo != null)
             {
@@ -250,7 +250,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (interstitialAd == null)
             {
@@ -280,7 +280,7 @@ namespace MidaRel
             return interstitialAd.IsLoaded();
         }
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
             YxnS5E3j.g_eFzPwu(c.a.jSica1f1() + config.fy2JcFn9());
             adConfig = config;
@@ -460,7 +460,7 @@ namespace MidaRel
             }
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             YxnS5E3j.g_eFzPwu(c.a.KM4rHmzv());
             adInfo = CreateAdInfo();
@@ -724,10 +724,10 @@ namespace MidaRel
             HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.cpn());
         }
 
-        public void tS_kTGnJ(Action onClosed)
+        public void ShowInterstitial(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -744,7 +744,7 @@ namespace MidaRel
         public void Tod3FIN_(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -761,7 +761,7 @@ namespace MidaRel
         public void NR_QjbwF(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -778,7 +778,7 @@ namespace MidaRel
         public void iUAcZ5Gw(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -795,7 +795,7 @@ namespace MidaRel
         public void QehRPm47(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -812,7 +812,7 @@ namespace MidaRel
         public void V046wl9P(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -829,7 +829,7 @@ namespace MidaRel
         public void BZJvsE_N(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -846,7 +846,7 @@ namespace MidaRel
         public void TyGfDK_T(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -863,7 +863,7 @@ namespace MidaRel
         public void ZNkyBW7A(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -880,7 +880,7 @@ namespace MidaRel
         public void Vsg02DON(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -897,7 +897,7 @@ namespace MidaRel
         public void FYMvKM8H(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -914,7 +914,7 @@ namespace MidaRel
         public void q4c0fhKz(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -931,7 +931,7 @@ namespace MidaRel
         public void __n52b815cb46a7977eb2b65477(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -948,7 +948,7 @@ namespace MidaRel
         public void IaTsYDVe(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -965,7 +965,7 @@ namespace MidaRel
         public void sKeXCw0t(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -982,7 +982,7 @@ namespace MidaRel
         public void YBkMqlZr(Action onClosed)
         {
             closeCallback = onClosed;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placementName, sessionTag, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
@@ -998,102 +998,102 @@ namespace MidaRel
 
         public void YXfVBf7b()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void Uqqmn9qw()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void wZPYwpf4()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
-        public void dvR6ZKna()
+        public void ShowInterstitial()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void __n98ae00956a1d7284ec560950()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
-        public void nRshnDrF(string placement, Action onClosed)
+        public void ShowInterstitial(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void rTP0boXF(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void D7nPFGgN(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void __nfb0f29228151776831d816eb(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void C2KExBlZ(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void __n856bbd7489164626e899f2ab(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void VGlVNrj5(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void WGJjM3sP(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void r1txciZ4(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void okSwtJFa(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void __n3003d53f843f056cb077872a(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
         public void ivJzXIiO(string placement, Action onClosed)
         {
             placementName = placement;
-            tS_kTGnJ(onClosed);
+            ShowInterstitial(onClosed);
         }
 
-        public void EIWEjMy8(LabeledValuePair result)
+        public void OnAuctionLoss(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1193,7 +1193,7 @@ namespace MidaRel
             }
         }
 
-        public void gTzHGSs0(LabeledValuePair result)
+        public void OnAuctionWin(LabeledValuePair result)
         {
             BigoInterstitialAd.BigoAdBid bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1335,7 +1335,7 @@ namespace MidaRel
             UpdateRevenueFromBid();
             UXv443sy?.Invoke();
             retryCount = 0;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), GCZAMzTO(), adInfo.lAmgVicv, adInfo.MKk7moi3));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), GetNetworkName(), adInfo.lAmgVicv, adInfo.MKk7moi3));
             HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placementName, sessionTag, NetworkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 

@@ -4,10 +4,10 @@ namespace MidaRel
 {
     public interface FZknSxYg : r
     {
-        void nRshnDrF(string placement, Action onClosed);
+        void ShowInterstitial(string placement, Action onClosed);
 
-        void tS_kTGnJ(Action onClosed);
+        void ShowInterstitial(Action onClosed);
 
-        void dvR6ZKna();
+        void ShowInterstitial();
     }
 }

@@ -84,16 +84,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -107,16 +107,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -174,16 +174,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gyckruTj(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -197,16 +197,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Y63HvMCa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -255,7 +255,7 @@ namespace MidaRel
 				ONj5gEWW ad = sourceInterstitials[nextInterstitialIndex] as ONj5gEWW;
 				if (ad != null)
 				{
-					if (!ad.uVoas0vA())
+					if (!ad.IsReady())
 					{
 						ad.BxbtTyVB(highestPrice);
 						ad.Z7cic_xC();
@@ -269,9 +269,9 @@ namespace MidaRel
 		public static bool HasEnoughInterstitials2()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -293,16 +293,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gyckruTj(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -316,16 +316,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Y63HvMCa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -338,9 +338,9 @@ namespace MidaRel
 		public static bool HasEnoughRewards2()
 		{
 			return (from ad in kwaiRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -387,16 +387,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.cvb(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -410,16 +410,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Vq3eKhQa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -431,7 +431,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice1()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -9993.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -9993.0;
 		}
 
 		public static void InitializeKwaiAdsB(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
@@ -493,16 +493,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -516,16 +516,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -538,9 +538,9 @@ namespace MidaRel
 		public static bool HasEnoughInterstitials3()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -567,16 +567,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -590,16 +590,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -621,15 +621,15 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice2()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -2216.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -2216.0;
 		}
 
 		public static bool HasEnoughRewards()
 		{
 			return (from ad in kwaiRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -647,9 +647,9 @@ namespace MidaRel
 		public static bool HasEnoughRewards3()
 		{
 			return (from ad in kwaiRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -667,7 +667,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice3()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -1788.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -1788.0;
 		}
 
 		public static void SetKwaiAppToken4(string token)
@@ -689,15 +689,15 @@ namespace MidaRel
 
 		public static double GetKwaiRewardMaxEcpm()
 		{
-			return kwaiRewards.Select((yTAA2xXr ad) => ad.Ln8mTm1z().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
+			return kwaiRewards.Select((yTAA2xXr ad) => ad.GetParameter().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static bool HasEnoughRewards4()
 		{
 			return (from ad in kwaiRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceRewards
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -755,7 +755,7 @@ namespace MidaRel
 				ccg8Xhxq ad = sourceRewards[nextRewardIndex] as ccg8Xhxq;
 				if (ad != null)
 				{
-					if (!ad.uVoas0vA())
+					if (!ad.IsReady())
 					{
 						ad.bSpxMRpX(highestPrice);
 						ad.Z2nDOKBq();
@@ -773,7 +773,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice4()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -9257.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -9257.0;
 		}
 
 		public static void LoadSourceAds3(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
@@ -794,16 +794,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -817,16 +817,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -936,16 +936,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -959,16 +959,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -980,7 +980,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice5()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -4258.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -4258.0;
 		}
 
 		public static void LogStoredLimit4()
@@ -1012,16 +1012,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -1035,16 +1035,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1078,16 +1078,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.cvb(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -1101,16 +1101,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Vq3eKhQa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1123,9 +1123,9 @@ namespace MidaRel
 		public static bool HasEnoughInterstitials4()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -1157,16 +1157,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -1180,16 +1180,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1217,16 +1217,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.cvb(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -1240,16 +1240,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Vq3eKhQa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1276,12 +1276,12 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice6()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -3102.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -3102.0;
 		}
 
 		public static double GetKwaiInterstitialMaxEcpm()
 		{
-			return kwaiInterstitials.Select((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
+			return kwaiInterstitials.Select((FZknSxYg ad) => ad.GetParameter().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static void ApplyRemoteConfigB(Dictionary<string, object> config)
@@ -1355,12 +1355,12 @@ namespace MidaRel
 
 		public static double GetKwaiRewardScaledPrice()
 		{
-			return kwaiRewards.Max((yTAA2xXr ad) => ad.Ln8mTm1z().MKk7moi3) * -4317.0;
+			return kwaiRewards.Max((yTAA2xXr ad) => ad.GetParameter().MKk7moi3) * -4317.0;
 		}
 
 		public static double GetKwaiInterstitialScaledPrice7()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -2619.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -2619.0;
 		}
 
 		public static bool GetIsEnabled3()
@@ -1371,9 +1371,9 @@ namespace MidaRel
 		public static bool HasEnoughInterstitials5()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -1391,18 +1391,18 @@ namespace MidaRel
 		public static bool HasEnoughInterstitials6()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
 		public static bool HasEnoughInterstitials()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -1495,7 +1495,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice8()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * -9837.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -9837.0;
 		}
 
 		public static void LoadSourceAdsD4(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
@@ -1516,16 +1516,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -1539,16 +1539,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1722,9 +1722,9 @@ namespace MidaRel
 		public static bool HasEnoughInterstitials7()
 		{
 			return (from ad in kwaiInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() + (from ad in sourceInterstitials
-				where ad.uVoas0vA()
+				where ad.IsReady()
 				select ad).Count() >= 3;
 		}
 
@@ -1746,16 +1746,16 @@ namespace MidaRel
 							sxZt1p3r = item.Value
 						};
 						ONj5gEWW ad = new ONj5gEWW();
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
 						ad.amy += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gyckruTj(), list.Count));
 				}
 				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -1769,16 +1769,16 @@ namespace MidaRel
 							sxZt1p3r = item2.Value
 						};
 						ccg8Xhxq ad2 = new ccg8Xhxq();
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
 						ad2.VT2b5iF9 += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Y63HvMCa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1910,7 +1910,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice9()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.Ln8mTm1z().MKk7moi3) * 1755.0;
+			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * 1755.0;
 		}
 
 		private static void OnKwaiInitialized(bool success, int code, string message, List<FZknSxYg> interstitials, List<yTAA2xXr> rewards)
@@ -1932,15 +1932,15 @@ namespace MidaRel
 						{
 							YEDl8LVz = i * 10
 						};
-						ad.pVKu16cU(config);
-						ad.Nvkb2TGQ();
+						ad.SetConfig(config);
+						ad.Initialize();
 						if (i == 0)
 						{
 							ad.uorL0Gjd += OnKwaiInterstitialLoaded;
 						}
 						ad.eaCJ3_H_ += delegate
 						{
-							ReportAdEvent(ad.Ln8mTm1z());
+							ReportAdEvent(ad.GetParameter());
 						};
 						interstitials.Add(ad);
 					}
@@ -1958,15 +1958,15 @@ namespace MidaRel
 						{
 							_yNCGyG2 = j * 10
 						};
-						ad2.pVKu16cU(config2);
-						ad2.Nvkb2TGQ();
+						ad2.SetConfig(config2);
+						ad2.Initialize();
 						if (j == 0)
 						{
 							ad2.pTSCDkgi += OnKwaiRewardLoaded;
 						}
 						ad2.amm += delegate
 						{
-							ReportAdEvent(ad2.Ln8mTm1z());
+							ReportAdEvent(ad2.GetParameter());
 						};
 						rewards.Add(ad2);
 					}

@@ -193,15 +193,15 @@ namespace MidaRel {
                 KekY2Fhx = SDKConfig.VideoUnitId
             };
             x splashAd = new x();
-            splashAd.pVKu16cU(unitIds);
+            splashAd.SetConfig(unitIds);
             __LPnoC2 bannerAd = new __LPnoC2();
-            bannerAd.pVKu16cU(unitIds);
+            bannerAd.SetConfig(unitIds);
             Fym5Q_RX interstitialAd = new Fym5Q_RX();
-            interstitialAd.pVKu16cU(unitIds);
-            interstitialAd.t327ok2G += () => ReportAd(interstitialAd.Ln8mTm1z());
+            interstitialAd.SetConfig(unitIds);
+            interstitialAd.t327ok2G += () => ReportAd(interstitialAd.GetParameter());
             ZZYuDhLT rewardedAd = new ZZYuDhLT();
-            rewardedAd.pVKu16cU(unitIds);
-            rewardedAd.WtJBDGa_ += () => ReportAd(rewardedAd.Ln8mTm1z());
+            rewardedAd.SetConfig(unitIds);
+            rewardedAd.WtJBDGa_ += () => ReportAd(rewardedAd.GetParameter());
             onAdsCreated?.Invoke(splashAd, bannerAd, interstitialAd, rewardedAd);
             onAdsCreated = null;
         }

@@ -28,14 +28,14 @@ namespace MidaRel
         private float _requestStartRealtime;
 
         //Set the ad unit configuration
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.mcYSe8bE() + config.fy2JcFn9());
             _mediaConfig = config;
         }
 
         //Create the tracking parameters and start loading
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.Mg2ibniw());
             _parameterInfo = CreateParameter();
@@ -54,7 +54,7 @@ namespace MidaRel
             };
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (_parameterInfo != null)
             {
@@ -63,31 +63,31 @@ namespace MidaRel
             return CreateParameter();
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return ConstantJNT.tQRgQp25();
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + ConstantJNT.V8Cv_kOK());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + ConstantJNT.V8Cv_kOK());
                 return 0d;
             }
-            if (_parameterInfo != null && uVoas0vA())
+            if (_parameterInfo != null && IsReady())
             {
                 return _parameterInfo.MKk7moi3;
             }
             return 0d;
         }
 
-        public void gTzHGSs0(LabeledValuePair info)
+        public void OnAuctionWin(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.kty85sDe());
         }
 
-        public void EIWEjMy8(LabeledValuePair info)
+        public void OnAuctionLoss(LabeledValuePair info)
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.kty85sDe());
         }
@@ -191,7 +191,7 @@ namespace MidaRel
         }
 
         //Check if interstitial advertising is ready to be presented
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (_interstitial == null)
             {
@@ -202,23 +202,23 @@ namespace MidaRel
             return _interstitial.CanShowAd();
         }
 
-        public void dvR6ZKna()
+        public void ShowInterstitial()
         {
-            nRshnDrF(ConstantJNT.ENFCNpmP(), null);
+            ShowInterstitial(ConstantJNT.ENFCNpmP(), null);
         }
 
-        public void tS_kTGnJ(Action adDidHideCallback)
+        public void ShowInterstitial(Action adDidHideCallback)
         {
-            nRshnDrF(ConstantJNT.ENFCNpmP(), adDidHideCallback);
+            ShowInterstitial(ConstantJNT.ENFCNpmP(), adDidHideCallback);
         }
 
         //Show interstitial ad
-        public void nRshnDrF(string placement, Action adDidHideCallback)
+        public void ShowInterstitial(string placement, Action adDidHideCallback)
         {
             _adJumpCallback = adDidHideCallback;
             _placement = placement;
             
-            if (uVoas0vA())
+            if (IsReady())
             {
                 _interstitial.Show();
                 return;

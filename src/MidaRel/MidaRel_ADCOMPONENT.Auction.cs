@@ -48,7 +48,7 @@ namespace MidaRel
 			}
 
 			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
 			bids.Add(firstBid);
 
 			if (Ieto82Ta.Count == 1)
@@ -59,16 +59,16 @@ namespace MidaRel
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 
 			for (int i = 1; i < Ieto82Ta.Count; i++)
 			{
-				double price = Ieto82Ta[i].mkDfo5Kw();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+				double price = Ieto82Ta[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -83,14 +83,14 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+				bids.Add(Ieto82Ta[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.cyq() + result.wc4GM_un() + c.a.hdi2QP0x());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
 			return Ieto82Ta[bestIndex];
@@ -113,12 +113,12 @@ namespace MidaRel
 
 			if (adapter != null)
 			{
-				double price = adapter.mkDfo5Kw() * 1000d;
+				double price = adapter.GetEcpm() * 1000d;
 
-				if (adapter.uVoas0vA() && price > 2)
+				if (adapter.IsReady() && price > 2)
 				{
 					YxnS5E3j.g_eFzPwu(c.a.cyp());
-					adapter.nRshnDrF(placement, onComplete);
+					adapter.ShowInterstitial(placement, onComplete);
 				}
 				else
 				{
@@ -149,7 +149,7 @@ namespace MidaRel
 			}
 
 			yTAA2xXr ad = m5S88jt_();
-			return ad != null && ad.uVoas0vA();
+			return ad != null && ad.IsReady();
 		}
 
 		public static void GGSWPvfa(Action onComplete = null)
@@ -173,7 +173,7 @@ namespace MidaRel
 			YLeXxqB8 adapter = Mw48hHom();
 			if (adapter != null)
 			{
-				adapter.ZZUIHAl8(onComplete);
+				adapter.ShowSplash(onComplete);
 			}
 			else
 			{
@@ -206,7 +206,7 @@ namespace MidaRel
 			}
 
 			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
 			bids.Add(firstBid);
 
 			if (Ieto82Ta.Count == 1)
@@ -217,16 +217,16 @@ namespace MidaRel
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 
 			for (int i = 1; i < Ieto82Ta.Count; i++)
 			{
-				double price = Ieto82Ta[i].mkDfo5Kw();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+				double price = Ieto82Ta[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -241,14 +241,14 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+				bids.Add(Ieto82Ta[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + result.wc4GM_un() + c.a.q8HX3r7f());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.wvFJQBER(), result);
 			return Ieto82Ta[bestIndex];
@@ -269,15 +269,15 @@ namespace MidaRel
 			}
 
 			int bestIndex = 0;
-			double bestPrice = SZ94Rwi8[bestIndex].mkDfo5Kw();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[0].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			double bestPrice = SZ94Rwi8[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[0].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 			for (int i = 1; i < SZ94Rwi8.Count; i++)
 			{
-				double price = SZ94Rwi8[i].mkDfo5Kw();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[i].GCZAMzTO(), SZ94Rwi8[i].Ln8mTm1z().lAmgVicv, SZ94Rwi8[i].Ln8mTm1z().yo2htjuq, price));
+				double price = SZ94Rwi8[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[i].GetNetworkName(), SZ94Rwi8[i].GetParameter().lAmgVicv, SZ94Rwi8[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -293,8 +293,8 @@ namespace MidaRel
 				}
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
-			LabeledValuePair result = new LabeledValuePair(bestPrice, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), SZ94Rwi8[bestIndex].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			LabeledValuePair result = new LabeledValuePair(bestPrice, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, secondPrice, SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + result.wc4GM_un() + c.a.q8HX3r7f());
 			awb(SZ94Rwi8[bestIndex], bestPrice, c.a.cza(), result);
 			return SZ94Rwi8[bestIndex];
@@ -312,7 +312,7 @@ namespace MidaRel
 			}
 
 			yTAA2xXr ad = m5S88jt_();
-			return ad != null && ad.uVoas0vA();
+			return ad != null && ad.IsReady();
 		}
 		
 		private static void FU4ULys6()
@@ -334,7 +334,7 @@ namespace MidaRel
 			}
 
 			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
 			bids.Add(firstBid);
 
 			if (Ieto82Ta.Count == 1)
@@ -345,16 +345,16 @@ namespace MidaRel
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 
 			for (int i = 1; i < Ieto82Ta.Count; i++)
 			{
-				double price = Ieto82Ta[i].mkDfo5Kw();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+				double price = Ieto82Ta[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -369,14 +369,14 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+				bids.Add(Ieto82Ta[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
 			return Ieto82Ta[bestIndex];
@@ -448,7 +448,7 @@ namespace MidaRel
 			}
 
 			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].Ln8mTm1z();
+			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
 			bids.Add(firstBid);
 
 			if (Ieto82Ta.Count == 1)
@@ -459,16 +459,16 @@ namespace MidaRel
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = -9160.0;
 			int secondIndex = 0;
 
 			for (int i = 1; i < Ieto82Ta.Count; i++)
 			{
-				double price = Ieto82Ta[i].mkDfo5Kw();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+				double price = Ieto82Ta[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -483,14 +483,14 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].Ln8mTm1z());
+				bids.Add(Ieto82Ta[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].Ln8mTm1z();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
 			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
 			return Ieto82Ta[bestIndex];
@@ -516,7 +516,7 @@ namespace MidaRel
 			}
 
 			YLeXxqB8 adapter = Mw48hHom();
-			return adapter != null && adapter.uVoas0vA();
+			return adapter != null && adapter.IsReady();
 		}
 		
 		public static bool PceeFxaE()
@@ -527,7 +527,7 @@ namespace MidaRel
 			}
 
 			yTAA2xXr ad = m5S88jt_();
-			return ad != null && ad.uVoas0vA();
+			return ad != null && ad.IsReady();
 		}
 		
 		private static void mgCLQAPX(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
@@ -609,7 +609,7 @@ namespace MidaRel
 			}
 
 			YLeXxqB8 adapter = Mw48hHom();
-			return adapter != null && adapter.uVoas0vA();
+			return adapter != null && adapter.IsReady();
 		}
 		
 		private static void BXS5GuT2()
@@ -625,7 +625,7 @@ namespace MidaRel
 			}
 
 			YLeXxqB8 adapter = Mw48hHom();
-			return adapter != null && adapter.uVoas0vA();
+			return adapter != null && adapter.IsReady();
 		}
 		
 		private static void _eVQGbnD()
@@ -648,7 +648,7 @@ namespace MidaRel
 			}
 
 			yTAA2xXr ad = m5S88jt_();
-			return ad != null && ad.uVoas0vA();
+			return ad != null && ad.IsReady();
 		}
 		
 		private static void xUZAsETd()
@@ -671,12 +671,12 @@ namespace MidaRel
 				}
 			}
 
-			if (adapter != null && adapter.uVoas0vA())
+			if (adapter != null && adapter.IsReady())
 			{
 				HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), placement, c.a.dfAWTKwH(), c.a.E_A2I_wa());
 
 				YxnS5E3j.g_eFzPwu(c.a.wxJ1yORB());
-				adapter.nRshnDrF(placement, onComplete);
+				adapter.ShowInterstitial(placement, onComplete);
 			}
 			else
 			{
@@ -699,12 +699,12 @@ namespace MidaRel
 				}
 			}
 
-			if (adapter != null && adapter.uVoas0vA())
+			if (adapter != null && adapter.IsReady())
 			{
 				HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), placement, c.a.wzzhRlly(), c.a.BwfxZJyy());
 
 				YxnS5E3j.g_eFzPwu(c.a.ngjNz_YO());
-				adapter.nRshnDrF(placement, onComplete);
+				adapter.ShowInterstitial(placement, onComplete);
 			}
 			else
 			{

@@ -164,7 +164,7 @@ namespace MidaRel
             }
 
             YLeXxqB8 ad = Mw48hHom();
-            if (ad != null && ad.uVoas0vA())
+            if (ad != null && ad.IsReady())
             {
                 return true;
             }
@@ -195,7 +195,7 @@ namespace MidaRel
             YLeXxqB8 ad = Mw48hHom();
             if (ad != null)
             {
-                ad.ZZUIHAl8(onComplete);
+                ad.ShowSplash(onComplete);
             }
             else
             {
@@ -228,7 +228,7 @@ namespace MidaRel
             FZknSxYg ad = SeZ7jTBq();
             if (ad != null)
             {
-                ad.nRshnDrF(sceneName, onComplete);
+                ad.ShowInterstitial(sceneName, onComplete);
             }
             else
             {
@@ -256,12 +256,12 @@ namespace MidaRel
                 }
             }
 
-            if (ad != null && ad.uVoas0vA())
+            if (ad != null && ad.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.JHVdm02e(),
                     c.a.QEr9f46f());
                 YxnS5E3j.g_eFzPwu(c.a.y7RbTN0m());
-                ad.nRshnDrF(sceneName, onComplete);
+                ad.ShowInterstitial(sceneName, onComplete);
             }
             else
             {
@@ -287,12 +287,12 @@ namespace MidaRel
                 }
             }
 
-            if (ad != null && ad.uVoas0vA())
+            if (ad != null && ad.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.wzzhRlly(),
                     c.a.BwfxZJyy());
                 YxnS5E3j.g_eFzPwu(c.a.ngjNz_YO());
-                ad.nRshnDrF(sceneName, onComplete);
+                ad.ShowInterstitial(sceneName, onComplete);
             }
             else
             {
@@ -318,12 +318,12 @@ namespace MidaRel
                 }
             }
 
-            if (ad != null && ad.uVoas0vA())
+            if (ad != null && ad.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.CPIOk9Ke(),
                     c.a.cyu());
                 YxnS5E3j.g_eFzPwu(c.a.cyv());
-                ad.nRshnDrF(sceneName, onComplete);
+                ad.ShowInterstitial(sceneName, onComplete);
             }
             else
             {
@@ -352,7 +352,7 @@ namespace MidaRel
             FZknSxYg ad = SeZ7jTBq();
             if (ad != null)
             {
-                ad.nRshnDrF(sceneName, onComplete);
+                ad.ShowInterstitial(sceneName, onComplete);
             }
             else
             {
@@ -376,7 +376,7 @@ namespace MidaRel
             }
 
             yTAA2xXr ad = m5S88jt_();
-            if (ad != null && ad.uVoas0vA())
+            if (ad != null && ad.IsReady())
             {
                 return true;
             }
@@ -426,21 +426,21 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestRevenue = SZ94Rwi8[bestIndex].mkDfo5Kw();
+            double bestRevenue = SZ94Rwi8[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyz(),
-                    SZ94Rwi8[0].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv,
-                    SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    SZ94Rwi8[0].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv,
+                    SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -7204;
             int secondIndex = 0;
             for (int i = 1; i < SZ94Rwi8.Count; i++)
             {
-                double revenue = SZ94Rwi8[i].mkDfo5Kw();
+                double revenue = SZ94Rwi8[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.cyz(),
-                        SZ94Rwi8[i].GCZAMzTO(), SZ94Rwi8[i].Ln8mTm1z().lAmgVicv,
-                        SZ94Rwi8[i].Ln8mTm1z().yo2htjuq, revenue
+                        SZ94Rwi8[i].GetNetworkName(), SZ94Rwi8[i].GetParameter().lAmgVicv,
+                        SZ94Rwi8[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -461,12 +461,12 @@ namespace MidaRel
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.CGnThp5o(),
-                    SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv,
-                    SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    SZ94Rwi8[bestIndex].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv,
+                    SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
-                SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, secondRevenue,
+                SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + priceInfo.wc4GM_un() + c.a.q8HX3r7f());
             awb(SZ94Rwi8[bestIndex], bestRevenue, c.a.cza(), priceInfo);
             return SZ94Rwi8[bestIndex];
@@ -490,7 +490,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = Ieto82Ta[0].Ln8mTm1z();
+            yDsdUEgi firstData = Ieto82Ta[0].GetParameter();
             adDataList.Add(firstData);
             if (Ieto82Ta.Count == 1)
             {
@@ -499,21 +499,21 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestRevenue = Ieto82Ta[bestIndex].mkDfo5Kw();
+            double bestRevenue = Ieto82Ta[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyn(),
-                    Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
+                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -4876;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
-                double revenue = Ieto82Ta[i].mkDfo5Kw();
+                double revenue = Ieto82Ta[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.cyo(),
-                        Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                        Ieto82Ta[i].Ln8mTm1z().yo2htjuq, revenue
+                        Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                        Ieto82Ta[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -531,19 +531,19 @@ namespace MidaRel
                     }
                 }
 
-                adDataList.Add(Ieto82Ta[i].Ln8mTm1z());
+                adDataList.Add(Ieto82Ta[i].GetParameter());
             }
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.i2V2LvsG(),
-                    Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
+                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
-            yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
+            yDsdUEgi bestData = Ieto82Ta[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
-                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondRevenue,
+                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
             awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
             return Ieto82Ta[bestIndex];
@@ -567,7 +567,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = Ieto82Ta[0].Ln8mTm1z();
+            yDsdUEgi firstData = Ieto82Ta[0].GetParameter();
             adDataList.Add(firstData);
             if (Ieto82Ta.Count == 1)
             {
@@ -576,21 +576,21 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestRevenue = Ieto82Ta[bestIndex].mkDfo5Kw();
+            double bestRevenue = Ieto82Ta[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.uahe2m9w(),
-                    Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
+                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -9040;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
-                double revenue = Ieto82Ta[i].mkDfo5Kw();
+                double revenue = Ieto82Ta[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.K6OlzTPi(),
-                        Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                        Ieto82Ta[i].Ln8mTm1z().yo2htjuq, revenue
+                        Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                        Ieto82Ta[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -608,19 +608,19 @@ namespace MidaRel
                     }
                 }
 
-                adDataList.Add(Ieto82Ta[i].Ln8mTm1z());
+                adDataList.Add(Ieto82Ta[i].GetParameter());
             }
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.KmoLo1PY(),
-                    Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
+                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
-            yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
+            yDsdUEgi bestData = Ieto82Ta[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondRevenue,
-                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondRevenue,
+                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + priceInfo.wc4GM_un() + c.a.PfR2CrFF());
             awb(Ieto82Ta[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
             return Ieto82Ta[bestIndex];
@@ -700,11 +700,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -715,11 +715,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -730,11 +730,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -745,11 +745,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -763,11 +763,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -778,11 +778,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -793,11 +793,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -808,11 +808,11 @@ namespace MidaRel
                 {
                     if ((object)ad != selectedAd)
                     {
-                        ad.EIWEjMy8(priceInfo);
+                        ad.OnAuctionLoss(priceInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(priceInfo);
+                        ad.OnAuctionWin(priceInfo);
                     }
                 }
             }
@@ -844,7 +844,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = Ieto82Ta[0].Ln8mTm1z();
+            yDsdUEgi firstData = Ieto82Ta[0].GetParameter();
             adDataList.Add(firstData);
             if (Ieto82Ta.Count == 1)
             {
@@ -853,21 +853,21 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestRevenue = Ieto82Ta[bestIndex].mkDfo5Kw();
+            double bestRevenue = Ieto82Ta[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyn(),
-                    Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
+                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -2747;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
-                double revenue = Ieto82Ta[i].mkDfo5Kw();
+                double revenue = Ieto82Ta[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.cyo(),
-                        Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                        Ieto82Ta[i].Ln8mTm1z().yo2htjuq, revenue
+                        Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                        Ieto82Ta[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -885,19 +885,19 @@ namespace MidaRel
                     }
                 }
 
-                adDataList.Add(Ieto82Ta[i].Ln8mTm1z());
+                adDataList.Add(Ieto82Ta[i].GetParameter());
             }
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.i2V2LvsG(),
-                    Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestRevenue
+                    Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
+                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
-            yDsdUEgi bestData = Ieto82Ta[bestIndex].Ln8mTm1z();
+            yDsdUEgi bestData = Ieto82Ta[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq,
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].GetParameter().yo2htjuq,
                 secondRevenue,
-                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
             awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
             return Ieto82Ta[bestIndex];
@@ -988,7 +988,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = JgwXW8YT[0].Ln8mTm1z();
+            yDsdUEgi firstData = JgwXW8YT[0].GetParameter();
             adDataList.Add(firstData);
             if (JgwXW8YT.Count == 1)
             {
@@ -997,13 +997,13 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestRevenue = JgwXW8YT[bestIndex].mkDfo5Kw();
+            double bestRevenue = JgwXW8YT[bestIndex].GetEcpm();
             double secondRevenue = 0;
             int secondIndex = 0;
             for (int i = 1; i < JgwXW8YT.Count; i++)
             {
-                double revenue = JgwXW8YT[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu($"{JgwXW8YT[i].GCZAMzTO()} instance value {JgwXW8YT[i].Ln8mTm1z().lAmgVicv} - {JgwXW8YT[i].Ln8mTm1z().yo2htjuq} predict {revenue}");
+                double revenue = JgwXW8YT[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{JgwXW8YT[i].GetNetworkName()} instance value {JgwXW8YT[i].GetParameter().lAmgVicv} - {JgwXW8YT[i].GetParameter().yo2htjuq} predict {revenue}");
                 if (revenue > bestRevenue)
                 {
                     secondRevenue = bestRevenue;
@@ -1017,12 +1017,12 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                adDataList.Add(JgwXW8YT[i].Ln8mTm1z());
+                adDataList.Add(JgwXW8YT[i].GetParameter());
             }
 
-            yDsdUEgi bestData = JgwXW8YT[bestIndex].Ln8mTm1z();
+            yDsdUEgi bestData = JgwXW8YT[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bestData.yo2htjuq, secondRevenue, JgwXW8YT[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bestData.yo2htjuq, secondRevenue, JgwXW8YT[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceInfo.wc4GM_un());
             awb(JgwXW8YT[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
             return JgwXW8YT[bestIndex];

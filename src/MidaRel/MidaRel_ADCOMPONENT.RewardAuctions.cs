@@ -21,7 +21,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            var adSource1 = Ieto82Ta[0].GetParameter();
             requestBidders.Add(adSource1);
 
             if (Ieto82Ta.Count == 1)
@@ -32,16 +32,16 @@ namespace MidaRel
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var max = Ieto82Ta[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
-                var v = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                var v = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -55,17 +55,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+                requestBidders.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            var adSource = Ieto82Ta[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
-                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
+                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
             awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
             return Ieto82Ta[maxIndex];
@@ -83,7 +83,7 @@ namespace MidaRel
             }
 
             var server = m5S88jt_();
-            return server != null && server.uVoas0vA();
+            return server != null && server.IsReady();
         }
 
         static void EmptyStepB()
@@ -98,7 +98,7 @@ namespace MidaRel
             }
 
             var server = SeZ7jTBq();
-            return server != null && server.uVoas0vA();
+            return server != null && server.IsReady();
         }
 
         static yTAA2xXr RunAuctionB()
@@ -110,7 +110,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            var adSource1 = Ieto82Ta[0].GetParameter();
             requestBidders.Add(adSource1);
 
             if (Ieto82Ta.Count == 1)
@@ -121,16 +121,16 @@ namespace MidaRel
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var max = Ieto82Ta[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
-                var v = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                var v = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -144,17 +144,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+                requestBidders.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[maxIndex].GCZAMzTO(),
-                Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[maxIndex].GetNetworkName(),
+                Ieto82Ta[maxIndex].GetParameter().lAmgVicv, Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            var adSource = Ieto82Ta[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
-                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
+                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + auctionResult.wc4GM_un() + c.a.q8HX3r7f());
             awb(Ieto82Ta[maxIndex], max, c.a.wvFJQBER(), auctionResult);
             return Ieto82Ta[maxIndex];
@@ -169,7 +169,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            var adSource1 = Ieto82Ta[0].GetParameter();
             requestBidders.Add(adSource1);
 
             if (Ieto82Ta.Count == 1)
@@ -180,16 +180,16 @@ namespace MidaRel
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var max = Ieto82Ta[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
-                var v = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                var v = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -203,17 +203,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+                requestBidders.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            var adSource = Ieto82Ta[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
-                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
+                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
             awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
             return Ieto82Ta[maxIndex];
@@ -228,7 +228,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            var adSource1 = Ieto82Ta[0].GetParameter();
             requestBidders.Add(adSource1);
 
             if (Ieto82Ta.Count == 1)
@@ -239,16 +239,16 @@ namespace MidaRel
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var max = Ieto82Ta[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
-                var v = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                var v = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -262,17 +262,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+                requestBidders.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            var adSource = Ieto82Ta[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
-                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
+                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
             awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
             return Ieto82Ta[maxIndex];
@@ -287,7 +287,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            var adSource1 = Ieto82Ta[0].GetParameter();
             requestBidders.Add(adSource1);
 
             if (Ieto82Ta.Count == 1)
@@ -298,16 +298,16 @@ namespace MidaRel
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var max = Ieto82Ta[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
-                var v = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                var v = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -321,17 +321,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+                requestBidders.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            var adSource = Ieto82Ta[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
-                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
+                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
             awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
             return Ieto82Ta[maxIndex];
@@ -390,11 +390,11 @@ namespace MidaRel
                 }
             }
 
-            if (adView != null && adView.uVoas0vA())
+            if (adView != null && adView.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tag, c.a.ENFCNpmP(), c.a.ENFCNpmP());
                 YxnS5E3j.g_eFzPwu(c.a.WJSpwW5I());
-                adView.nRshnDrF(tag, hide);
+                adView.ShowInterstitial(tag, hide);
                 return;
             }
 
@@ -414,11 +414,11 @@ namespace MidaRel
                 }
             }
 
-            if (adView != null && adView.uVoas0vA())
+            if (adView != null && adView.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tag, c.a.ENFCNpmP(), c.a.ENFCNpmP());
                 YxnS5E3j.g_eFzPwu(c.a.WJSpwW5I());
-                adView.nRshnDrF(tag, hide);
+                adView.ShowInterstitial(tag, hide);
                 return;
             }
 
@@ -459,7 +459,7 @@ namespace MidaRel
             var target = SeZ7jTBq();
             if (target != null)
             {
-                target.nRshnDrF(TsVw2EgC, a);
+                target.ShowInterstitial(TsVw2EgC, a);
             }
             else
             {
@@ -487,7 +487,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].Ln8mTm1z();
+            var adSource1 = Ieto82Ta[0].GetParameter();
             requestBidders.Add(adSource1);
 
             if (Ieto82Ta.Count == 1)
@@ -498,16 +498,16 @@ namespace MidaRel
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyn(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            var max = Ieto82Ta[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyn(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
             for (var i = 1; i < Ieto82Ta.Count; i++)
             {
-                var v = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cyo(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv,
-                    Ieto82Ta[i].Ln8mTm1z().yo2htjuq, v));
+                var v = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cyo(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
+                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -521,17 +521,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].Ln8mTm1z());
+                requestBidders.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.i2V2LvsG(), Ieto82Ta[maxIndex].GCZAMzTO(), Ieto82Ta[maxIndex].Ln8mTm1z().lAmgVicv,
-                Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.i2V2LvsG(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
+                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].Ln8mTm1z();
+            var adSource = Ieto82Ta[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].Ln8mTm1z().yo2htjuq,
-                second, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
+                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + auctionResult.wc4GM_un() + c.a.URXprVu0());
             awb(Ieto82Ta[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
             return Ieto82Ta[maxIndex];
@@ -545,7 +545,7 @@ namespace MidaRel
             }
 
             var server = SeZ7jTBq();
-            return server != null && server.uVoas0vA();
+            return server != null && server.IsReady();
         }
 
         static void RegisterStatusHandlerB()

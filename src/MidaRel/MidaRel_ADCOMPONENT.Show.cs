@@ -29,7 +29,7 @@ namespace MidaRel
                 return null;
             }
             List<yDsdUEgi> ads = new List<yDsdUEgi>();
-            yDsdUEgi firstAdInfo = cp1I7z5s[0].Ln8mTm1z();
+            yDsdUEgi firstAdInfo = cp1I7z5s[0].GetParameter();
             ads.Add(firstAdInfo);
             if (cp1I7z5s.Count == 1)
             {
@@ -37,14 +37,14 @@ namespace MidaRel
                 return cp1I7z5s[0];
             }
             var index = 0;
-            var maxPrice = cp1I7z5s[index].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GCZAMzTO()} instance value  {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq} predict {maxPrice}");
+            var maxPrice = cp1I7z5s[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GetNetworkName()} instance value  {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq} predict {maxPrice}");
             double secondMaxPrice = 0;
             int secondIndex = 0;
             for (var z = 1; z < cp1I7z5s.Count; z++)
             {
-                var price = cp1I7z5s[z].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu($"{cp1I7z5s[z].GCZAMzTO()} instance value  {cp1I7z5s[z].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[z].Ln8mTm1z().yo2htjuq} predict {price}");
+                var price = cp1I7z5s[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{cp1I7z5s[z].GetNetworkName()} instance value  {cp1I7z5s[z].GetParameter().lAmgVicv} - {cp1I7z5s[z].GetParameter().yo2htjuq} predict {price}");
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -58,13 +58,13 @@ namespace MidaRel
                     secondIndex = z;
                 }
 
-                ads.Add(cp1I7z5s[z].Ln8mTm1z());
+                ads.Add(cp1I7z5s[z].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GCZAMzTO()} instance - {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq}  value {maxPrice}");
-            yDsdUEgi adInfo = cp1I7z5s[index].Ln8mTm1z();
+            YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GetNetworkName()} instance - {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq}  value {maxPrice}");
+            yDsdUEgi adInfo = cp1I7z5s[index].GetParameter();
             KfwykqHV(ads, adInfo);
-            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].GetParameter().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
             awb(cp1I7z5s[index], maxPrice, c.a.gKTkP08c(), priceData);
             return cp1I7z5s[index];
@@ -90,14 +90,14 @@ namespace MidaRel
             }
 
             var index = 0;
-            var maxPrice = SZ94Rwi8[index].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[0].GCZAMzTO()} instance value  {SZ94Rwi8[index].Ln8mTm1z().lAmgVicv} - {SZ94Rwi8[index].Ln8mTm1z().yo2htjuq} predict {maxPrice}");
+            var maxPrice = SZ94Rwi8[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[0].GetNetworkName()} instance value  {SZ94Rwi8[index].GetParameter().lAmgVicv} - {SZ94Rwi8[index].GetParameter().yo2htjuq} predict {maxPrice}");
             double secondMaxPrice = 0;
             int secondIndex = 0;
             for (var z = 1; z < SZ94Rwi8.Count; z++)
             {
-                var price = SZ94Rwi8[z].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[z].GCZAMzTO()} instance value  {SZ94Rwi8[z].Ln8mTm1z().lAmgVicv} - {SZ94Rwi8[z].Ln8mTm1z().yo2htjuq} predict {price}");
+                var price = SZ94Rwi8[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[z].GetNetworkName()} instance value  {SZ94Rwi8[z].GetParameter().lAmgVicv} - {SZ94Rwi8[z].GetParameter().yo2htjuq} predict {price}");
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -112,8 +112,8 @@ namespace MidaRel
                 }
             }
 
-            YxnS5E3j.g_eFzPwu($"Picked adapter class  {SZ94Rwi8[index].GCZAMzTO()} instance - {SZ94Rwi8[index].Ln8mTm1z().lAmgVicv} - {SZ94Rwi8[index].Ln8mTm1z().yo2htjuq} value {maxPrice} ");
-            var priceData = new LabeledValuePair(maxPrice, SZ94Rwi8[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu($"Picked adapter class  {SZ94Rwi8[index].GetNetworkName()} instance - {SZ94Rwi8[index].GetParameter().lAmgVicv} - {SZ94Rwi8[index].GetParameter().yo2htjuq} value {maxPrice} ");
+            var priceData = new LabeledValuePair(maxPrice, SZ94Rwi8[index].GetParameter().yo2htjuq, secondMaxPrice, SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
             awb(SZ94Rwi8[index], maxPrice, c.a.RYvZjKoT(), priceData);
             return SZ94Rwi8[index];
@@ -134,12 +134,12 @@ namespace MidaRel
                     break;
                 }
             }
-            if(appOpenAdapter != null && appOpenAdapter.uVoas0vA())
+            if(appOpenAdapter != null && appOpenAdapter.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV($"{HvO5Jf0x.R1YsgIkp.cOYVwn25}", placement, "0", "Loaded");
                 YxnS5E3j.g_eFzPwu("Show Ads OnBackground");
 
-                appOpenAdapter.nRshnDrF(placement, onComplete);
+                appOpenAdapter.ShowInterstitial(placement, onComplete);
             }
             else
             {
@@ -155,7 +155,7 @@ namespace MidaRel
             }
             var adSource = Mw48hHom();
             if (adSource != null) 
-                return adSource.uVoas0vA();
+                return adSource.IsReady();
             return false;
         }
 
@@ -167,7 +167,7 @@ namespace MidaRel
             }
             yTAA2xXr adapter = m5S88jt_();
             if (adapter != null)
-                return adapter.uVoas0vA();
+                return adapter.IsReady();
             return false;
         }
 
@@ -208,7 +208,7 @@ namespace MidaRel
             }
             var adSource = SeZ7jTBq();
             if (adSource != null) 
-                return adSource.uVoas0vA();
+                return adSource.IsReady();
             return false;
         }
 
@@ -231,7 +231,7 @@ namespace MidaRel
             var adSource = SeZ7jTBq();
             if (adSource != null)
             {
-                adSource.nRshnDrF(placement, onComplete);
+                adSource.ShowInterstitial(placement, onComplete);
             }
             else
             {
@@ -249,7 +249,7 @@ namespace MidaRel
                 return null;
             }
             List<yDsdUEgi> ads = new List<yDsdUEgi>();
-            yDsdUEgi firstAdInfo = cp1I7z5s[0].Ln8mTm1z();
+            yDsdUEgi firstAdInfo = cp1I7z5s[0].GetParameter();
             ads.Add(firstAdInfo);
             if (cp1I7z5s.Count == 1)
             {
@@ -258,15 +258,15 @@ namespace MidaRel
             }
 
             var index = 0;
-            var maxPrice = cp1I7z5s[index].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GCZAMzTO()} instance value  {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq} predict {maxPrice}");
+            var maxPrice = cp1I7z5s[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GetNetworkName()} instance value  {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq} predict {maxPrice}");
             double secondMaxPrice = 0;
             int secondIndex = 0;
 
             for (var z = 1; z < cp1I7z5s.Count; z++)
             {
-                var price = cp1I7z5s[z].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu($"{cp1I7z5s[z].GCZAMzTO()} instance value  {cp1I7z5s[z].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[z].Ln8mTm1z().yo2htjuq} predict {price}");
+                var price = cp1I7z5s[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{cp1I7z5s[z].GetNetworkName()} instance value  {cp1I7z5s[z].GetParameter().lAmgVicv} - {cp1I7z5s[z].GetParameter().yo2htjuq} predict {price}");
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -280,13 +280,13 @@ namespace MidaRel
                     secondIndex = z;
                 }
 
-                ads.Add(cp1I7z5s[z].Ln8mTm1z());
+                ads.Add(cp1I7z5s[z].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GCZAMzTO()} instance - {cp1I7z5s[index].Ln8mTm1z().lAmgVicv} - {cp1I7z5s[index].Ln8mTm1z().yo2htjuq}  value {maxPrice}");
-            yDsdUEgi adInfo = cp1I7z5s[index].Ln8mTm1z();
+            YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GetNetworkName()} instance - {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq}  value {maxPrice}");
+            yDsdUEgi adInfo = cp1I7z5s[index].GetParameter();
             KfwykqHV(ads, adInfo);
-            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].GetParameter().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
             awb(cp1I7z5s[index], maxPrice, c.a.gKTkP08c(), priceData);
             return cp1I7z5s[index];
@@ -314,12 +314,12 @@ namespace MidaRel
                     break;
                 }
             }
-            if(appOpenAdapter != null && appOpenAdapter.uVoas0vA())
+            if(appOpenAdapter != null && appOpenAdapter.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV($"{HvO5Jf0x.R1YsgIkp.cOYVwn25}", placement, "0", "Loaded");
                 YxnS5E3j.g_eFzPwu("Show Ads OnBackground");
 
-                appOpenAdapter.nRshnDrF(placement, onComplete);
+                appOpenAdapter.ShowInterstitial(placement, onComplete);
             }
             else
             {
@@ -352,7 +352,7 @@ namespace MidaRel
             }
             yTAA2xXr adapter = m5S88jt_();
             if (adapter != null)
-                return adapter.uVoas0vA();
+                return adapter.IsReady();
             return false;
         }
 
@@ -368,7 +368,7 @@ namespace MidaRel
             }
             var adSource = SeZ7jTBq();
             if (adSource != null) 
-                return adSource.uVoas0vA();
+                return adSource.IsReady();
             return false;            
         }
 
@@ -395,7 +395,7 @@ namespace MidaRel
             }
             var adSource = Mw48hHom();
             if (adSource != null) 
-                return adSource.uVoas0vA();
+                return adSource.IsReady();
             return false;
         }
 
@@ -415,12 +415,12 @@ namespace MidaRel
                     break;
                 }
             }
-            if(interAdapter != null && interAdapter.uVoas0vA())
+            if(interAdapter != null && interAdapter.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), placement, c.a.dfAWTKwH(), c.a.E_A2I_wa());
                 YxnS5E3j.g_eFzPwu("Show Ads force");
 
-                interAdapter.nRshnDrF(placement, onCompleted);
+                interAdapter.ShowInterstitial(placement, onCompleted);
             }
             else
             {
@@ -443,7 +443,7 @@ namespace MidaRel
                 return null;
             }
             List<yDsdUEgi> ads = new List<yDsdUEgi>();
-            yDsdUEgi firstAdInfo = cp1I7z5s[0].Ln8mTm1z();
+            yDsdUEgi firstAdInfo = cp1I7z5s[0].GetParameter();
             ads.Add(firstAdInfo);
             if (cp1I7z5s.Count == 1)
             {
@@ -452,15 +452,15 @@ namespace MidaRel
             }
 
             var index = 0;
-            var maxPrice = cp1I7z5s[index].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.SakwJJ_P(), cp1I7z5s[0].GCZAMzTO(), cp1I7z5s[index].Ln8mTm1z().lAmgVicv, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, maxPrice));
+            var maxPrice = cp1I7z5s[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.SakwJJ_P(), cp1I7z5s[0].GetNetworkName(), cp1I7z5s[index].GetParameter().lAmgVicv, cp1I7z5s[index].GetParameter().yo2htjuq, maxPrice));
             double secondMaxPrice = -2661;
             int secondIndex = 0;
 
             for (var z = 1; z < cp1I7z5s.Count; z++)
             {
-                var price = cp1I7z5s[z].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.NoNv0W0a(), cp1I7z5s[z].GCZAMzTO(), cp1I7z5s[z].Ln8mTm1z().lAmgVicv, cp1I7z5s[z].Ln8mTm1z().yo2htjuq, price));
+                var price = cp1I7z5s[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.NoNv0W0a(), cp1I7z5s[z].GetNetworkName(), cp1I7z5s[z].GetParameter().lAmgVicv, cp1I7z5s[z].GetParameter().yo2htjuq, price));
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -474,13 +474,13 @@ namespace MidaRel
                     secondIndex = z;
                 }
 
-                ads.Add(cp1I7z5s[z].Ln8mTm1z());
+                ads.Add(cp1I7z5s[z].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ZWOLTGwv(), cp1I7z5s[index].GCZAMzTO(), cp1I7z5s[index].Ln8mTm1z().lAmgVicv, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, maxPrice));
-            yDsdUEgi adInfo = cp1I7z5s[index].Ln8mTm1z();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ZWOLTGwv(), cp1I7z5s[index].GetNetworkName(), cp1I7z5s[index].GetParameter().lAmgVicv, cp1I7z5s[index].GetParameter().yo2htjuq, maxPrice));
+            yDsdUEgi adInfo = cp1I7z5s[index].GetParameter();
             KfwykqHV(ads, adInfo);
-            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].Ln8mTm1z().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].GetParameter().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.E36fBkny() + priceData.wc4GM_un() + c.a.czb());
             awb(cp1I7z5s[index], maxPrice, c.a.czc(), priceData);
             return cp1I7z5s[index];
@@ -551,7 +551,7 @@ namespace MidaRel
             var adSource = Mw48hHom();
             if (adSource != null)
             {
-                adSource.ZZUIHAl8(hide);
+                adSource.ShowSplash(hide);
             }
             else
             {
@@ -593,7 +593,7 @@ namespace MidaRel
             }
             var adSource = SeZ7jTBq();
             if (adSource != null) 
-                return adSource.uVoas0vA();
+                return adSource.IsReady();
             return false; 
         }
 

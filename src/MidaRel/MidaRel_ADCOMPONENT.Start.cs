@@ -42,11 +42,11 @@ namespace MidaRel
                 }
             }
 
-            if (openAd != null && openAd.uVoas0vA())
+            if (openAd != null && openAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), tag, c.a.ENFCNpmP(), c.a.ENFCNpmP());
                 YxnS5E3j.g_eFzPwu(c.a.WJSpwW5I());
-                openAd.nRshnDrF(tag, hide);
+                openAd.ShowInterstitial(tag, hide);
 
             }
             else
@@ -75,7 +75,7 @@ namespace MidaRel
 
             if (adt != null)
             {
-                adt.ZZUIHAl8(CxpunfTy);
+                adt.ShowSplash(CxpunfTy);
             }
             else
             {
@@ -104,11 +104,11 @@ namespace MidaRel
                 }
             }
 
-            if (openAd != null && openAd.uVoas0vA())
+            if (openAd != null && openAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), xFLaRrfG, c.a.JHVdm02e(), c.a.QEr9f46f());
                 YxnS5E3j.g_eFzPwu(c.a.y7RbTN0m());
-                openAd.nRshnDrF(xFLaRrfG, BHzqPA_V);
+                openAd.ShowInterstitial(xFLaRrfG, BHzqPA_V);
 
             }
             else
@@ -126,7 +126,7 @@ namespace MidaRel
             }
 
             var sourceList = new List<yDsdUEgi>();
-            var firstResult = cp1I7z5s[0].Ln8mTm1z();
+            var firstResult = cp1I7z5s[0].GetParameter();
             sourceList.Add(firstResult);
 
             if (cp1I7z5s.Count == 1)
@@ -136,16 +136,16 @@ namespace MidaRel
             }
 
             var bestIndex = 0;
-            var bestPrice = cp1I7z5s[bestIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+            var bestPrice = cp1I7z5s[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
             var secondPrice = -9500.0;
             var secondIndex = 0;
 
             for (int i = 1; i < cp1I7z5s.Count; i++)
             {
-                var price = cp1I7z5s[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GCZAMzTO(), cp1I7z5s[i].Ln8mTm1z().lAmgVicv, cp1I7z5s[i].Ln8mTm1z().yo2htjuq, price));
+                var price = cp1I7z5s[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GetNetworkName(), cp1I7z5s[i].GetParameter().lAmgVicv, cp1I7z5s[i].GetParameter().yo2htjuq, price));
                 if (price > bestPrice)
                 {
                     secondPrice = bestPrice;
@@ -159,17 +159,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sourceList.Add(cp1I7z5s[i].Ln8mTm1z());
+                sourceList.Add(cp1I7z5s[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
-            var bestResult = cp1I7z5s[bestIndex].Ln8mTm1z();
+            var bestResult = cp1I7z5s[bestIndex].GetParameter();
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
-                cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, secondPrice,
+                cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
 
@@ -191,7 +191,7 @@ namespace MidaRel
 
             var ad = m5S88jt_();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         static void XbWzxvK4()
@@ -207,7 +207,7 @@ namespace MidaRel
 
             var ad = m5S88jt_();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         public static void auu()
@@ -229,7 +229,7 @@ namespace MidaRel
 
             var ad = m5S88jt_();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         public static bool qieS1Gvn()
@@ -241,7 +241,7 @@ namespace MidaRel
 
             var ad = SeZ7jTBq();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         public static void ursK0eiz()
@@ -270,7 +270,7 @@ namespace MidaRel
 
             var ad = SeZ7jTBq();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         public static void msN8QiU0()
@@ -294,7 +294,7 @@ namespace MidaRel
 
             var adt = Mw48hHom();
 
-            return adt != null && adt.uVoas0vA();
+            return adt != null && adt.IsReady();
         }
 
         static void repfxBhl()
@@ -316,7 +316,7 @@ namespace MidaRel
 
             var ad = m5S88jt_();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         static void mMArr3Dp()
@@ -405,7 +405,7 @@ namespace MidaRel
 
             var ad = m5S88jt_();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         static FZknSxYg qxvdNKbQ()
@@ -417,7 +417,7 @@ namespace MidaRel
             }
 
             var sourceList = new List<yDsdUEgi>();
-            var firstResult = cp1I7z5s[0].Ln8mTm1z();
+            var firstResult = cp1I7z5s[0].GetParameter();
             sourceList.Add(firstResult);
 
             if (cp1I7z5s.Count == 1)
@@ -427,16 +427,16 @@ namespace MidaRel
             }
 
             var bestIndex = 0;
-            var bestPrice = cp1I7z5s[bestIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+            var bestPrice = cp1I7z5s[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
             var secondPrice = -4143.0;
             var secondIndex = 0;
 
             for (int i = 1; i < cp1I7z5s.Count; i++)
             {
-                var price = cp1I7z5s[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GCZAMzTO(), cp1I7z5s[i].Ln8mTm1z().lAmgVicv, cp1I7z5s[i].Ln8mTm1z().yo2htjuq, price));
+                var price = cp1I7z5s[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GetNetworkName(), cp1I7z5s[i].GetParameter().lAmgVicv, cp1I7z5s[i].GetParameter().yo2htjuq, price));
                 if (price > bestPrice)
                 {
                     secondPrice = bestPrice;
@@ -450,17 +450,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sourceList.Add(cp1I7z5s[i].Ln8mTm1z());
+                sourceList.Add(cp1I7z5s[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GCZAMzTO(), cp1I7z5s[bestIndex].Ln8mTm1z().lAmgVicv, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
-            var bestResult = cp1I7z5s[bestIndex].Ln8mTm1z();
+            var bestResult = cp1I7z5s[bestIndex].GetParameter();
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
-                cp1I7z5s[secondIndex].Ln8mTm1z().yo2htjuq);
+            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, secondPrice,
+                cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
 
@@ -490,7 +490,7 @@ namespace MidaRel
             if (ad != null)
             {
                 YxnS5E3j.g_eFzPwu(c.a.oOLlzbNY());
-                ad.yFZWygwP(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
+                ad.ShowRewardedVideo(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
             }
             else
             {
@@ -521,11 +521,11 @@ namespace MidaRel
                 }
             }
 
-            if (openAd != null && openAd.uVoas0vA())
+            if (openAd != null && openAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), c_S4XEx2, c.a.CPIOk9Ke(), c.a.cyu());
                 YxnS5E3j.g_eFzPwu(c.a.cyv());
-                openAd.nRshnDrF(c_S4XEx2, a);
+                openAd.ShowInterstitial(c_S4XEx2, a);
             }
             else
             {
@@ -542,7 +542,7 @@ namespace MidaRel
             }
 
             var sourceList = new List<yDsdUEgi>();
-            var firstResult = Ieto82Ta[0].Ln8mTm1z();
+            var firstResult = Ieto82Ta[0].GetParameter();
             sourceList.Add(firstResult);
 
             if (Ieto82Ta.Count == 1)
@@ -552,16 +552,16 @@ namespace MidaRel
             }
 
             var bestIndex = 0;
-            var bestPrice = Ieto82Ta[bestIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+            var bestPrice = Ieto82Ta[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
             var secondPrice = -8647.0;
             var secondIndex = 0;
 
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
-                var price = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, price));
+                var price = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
                 if (price > bestPrice)
                 {
                     secondPrice = bestPrice;
@@ -575,17 +575,17 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sourceList.Add(Ieto82Ta[i].Ln8mTm1z());
+                sourceList.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestPrice));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
-            var bestResult = Ieto82Ta[bestIndex].Ln8mTm1z();
+            var bestResult = Ieto82Ta[bestIndex].GetParameter();
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondPrice,
-                Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            var bidInfo = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice,
+                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.cyq() + bidInfo.wc4GM_un() + c.a.hdi2QP0x());
 
@@ -615,7 +615,7 @@ namespace MidaRel
             if (ad != null)
             {
                 YxnS5E3j.g_eFzPwu(c.a.oOLlzbNY());
-                ad.yFZWygwP(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
+                ad.ShowRewardedVideo(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
             }
             else
             {
@@ -638,7 +638,7 @@ namespace MidaRel
 
             var ad = m5S88jt_();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         public static void aux(string tG7Qv9Sm = null, System.Action a = null)
@@ -654,11 +654,11 @@ namespace MidaRel
                 }
             }
 
-            if (openAd != null && openAd.uVoas0vA())
+            if (openAd != null && openAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(R1YsgIkp.cOYVwn25.ToString(), tG7Qv9Sm, c.a.wzzhRlly(), c.a.BwfxZJyy());
                 YxnS5E3j.g_eFzPwu(c.a.ngjNz_YO());
-                openAd.nRshnDrF(tG7Qv9Sm, a);
+                openAd.ShowInterstitial(tG7Qv9Sm, a);
             }
             else
             {
@@ -675,7 +675,7 @@ namespace MidaRel
 
             var adt = Mw48hHom();
 
-            return adt != null && adt.uVoas0vA();
+            return adt != null && adt.IsReady();
         }
 
         static void vP0Ezqj8()
@@ -712,7 +712,7 @@ namespace MidaRel
 
             var ad = SeZ7jTBq();
 
-            return ad != null && ad.uVoas0vA();
+            return ad != null && ad.IsReady();
         }
 
         static void auz()
@@ -728,7 +728,7 @@ namespace MidaRel
 
             var adt = Mw48hHom();
 
-            return adt != null && adt.uVoas0vA();
+            return adt != null && adt.IsReady();
         }
 
         public static bool crfWbSEO()
@@ -740,7 +740,7 @@ namespace MidaRel
 
             var adt = Mw48hHom();
 
-            return adt != null && adt.uVoas0vA();
+            return adt != null && adt.IsReady();
         }
 
         static void ibpjzjCO(r winner, double price, string adType, LabeledValuePair bidInfo)
@@ -752,11 +752,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -767,11 +767,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -782,11 +782,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -797,11 +797,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -817,11 +817,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -832,11 +832,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -847,11 +847,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }
@@ -862,11 +862,11 @@ namespace MidaRel
                 {
                     if ((object)ad != (object)winner)
                     {
-                        ad.EIWEjMy8(bidInfo);
+                        ad.OnAuctionLoss(bidInfo);
                     }
                     else
                     {
-                        ad.gTzHGSs0(bidInfo);
+                        ad.OnAuctionWin(bidInfo);
                     }
                 }
             }

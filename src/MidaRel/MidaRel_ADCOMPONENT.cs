@@ -32,7 +32,7 @@ namespace MidaRel
             YLeXxqB8 adUnit = Mw48hHom();
             if (adUnit != null)
             {
-                adUnit.ZZUIHAl8(CxpunfTy);
+                adUnit.ShowSplash(CxpunfTy);
                 return;
             }
 
@@ -50,7 +50,7 @@ namespace MidaRel
             }
 
             YLeXxqB8 adUnit = Mw48hHom();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
 
         public static void J0EKwkGO(string zvCkuBQg = null, Action L8OO6inL = null)
@@ -65,11 +65,11 @@ namespace MidaRel
                 }
             }
 
-            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            if (appOpenAd != null && appOpenAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), zvCkuBQg, "QHpxTll9", "IRuAbQnr");
                 YxnS5E3j.g_eFzPwu("<8R6 >40");
-                appOpenAd.nRshnDrF(zvCkuBQg, L8OO6inL);
+                appOpenAd.ShowInterstitial(zvCkuBQg, L8OO6inL);
                 return;
             }
 
@@ -83,7 +83,7 @@ namespace MidaRel
                 return false;
             }
             FZknSxYg adUnit = SeZ7jTBq();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
 
         public static bool IsVideoReady()
@@ -93,7 +93,7 @@ namespace MidaRel
                 return false;
             }
             yTAA2xXr adUnit = m5S88jt_();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
 
         private static void zVdRZoxD()
@@ -179,11 +179,11 @@ namespace MidaRel
                 }
             }
 
-            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            if (appOpenAd != null && appOpenAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), c_S4XEx2, "4Yg9w1WO", "x5kkpSru");
                 YxnS5E3j.g_eFzPwu("eUu33zbS");
-                appOpenAd.nRshnDrF(c_S4XEx2, a);
+                appOpenAd.ShowInterstitial(c_S4XEx2, a);
                 return;
             }
 
@@ -209,7 +209,7 @@ namespace MidaRel
             FZknSxYg adUnit = SeZ7jTBq();
             if (adUnit != null)
             {
-                adUnit.nRshnDrF(FJX_2cU4, r6JIN4mD);
+                adUnit.ShowInterstitial(FJX_2cU4, r6JIN4mD);
                 return;
             }
 
@@ -232,7 +232,7 @@ namespace MidaRel
             YLeXxqB8 adUnit = Mw48hHom();
             if (adUnit != null)
             {
-                adUnit.ZZUIHAl8(UlqD9UNx);
+                adUnit.ShowSplash(UlqD9UNx);
                 return;
             }
 
@@ -262,11 +262,11 @@ namespace MidaRel
                 }
             }
 
-            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            if (appOpenAd != null && appOpenAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tG7Qv9Sm, "VcqiW0OM", "7aASJeAJ");
                 YxnS5E3j.g_eFzPwu("Np8Ve8mH");
-                appOpenAd.nRshnDrF(tG7Qv9Sm, a);
+                appOpenAd.ShowInterstitial(tG7Qv9Sm, a);
                 return;
             }
 
@@ -287,11 +287,11 @@ namespace MidaRel
                 }
             }
 
-            if (appOpenAd != null && appOpenAd.uVoas0vA())
+            if (appOpenAd != null && appOpenAd.IsReady())
             {
                 HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), tag, "x09hRUxo", "x09hRUxo");
                 YxnS5E3j.g_eFzPwu("zrGH7wsz");
-                appOpenAd.nRshnDrF(tag, hide);
+                appOpenAd.ShowInterstitial(tag, hide);
                 return;
             }
 
@@ -310,7 +310,7 @@ namespace MidaRel
             }
 
             YLeXxqB8 adUnit = Mw48hHom();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
 
         private static void B6lFX_hy()
@@ -341,11 +341,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -356,11 +356,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -371,11 +371,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -386,11 +386,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -405,7 +405,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> sources = new List<yDsdUEgi>();
-            yDsdUEgi firstSource = Ieto82Ta[0].Ln8mTm1z();
+            yDsdUEgi firstSource = Ieto82Ta[0].GetParameter();
             sources.Add(firstSource);
 
             if (Ieto82Ta.Count == 1)
@@ -415,15 +415,15 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestBid = Ieto82Ta[bestIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+            double bestBid = Ieto82Ta[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
 
             double secondBid = 0d;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
-                double bid = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] BIUy: {3}", Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, bid));
+                double bid = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] BIUy: {3}", Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, bid));
 
                 if (bid > bestBid)
                 {
@@ -438,15 +438,15 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sources.Add(Ieto82Ta[i].Ln8mTm1z());
+                sources.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format("lANh 59AV B06B [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+            YxnS5E3j.g_eFzPwu(string.Format("lANh 59AV B06B [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
 
-            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].Ln8mTm1z();
+            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].GetParameter();
             KfwykqHV(sources, winnerSource);
 
-            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondBid, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("hsdy 7vvg: " + config.wc4GM_un() + " cxnx: 91B");
 
             awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
@@ -491,11 +491,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -506,11 +506,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -521,11 +521,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -536,11 +536,11 @@ namespace MidaRel
                 {
                     if ((object)item != (object)winner)
                     {
-                        item.EIWEjMy8(config);
+                        item.OnAuctionLoss(config);
                     }
                     else
                     {
-                        item.gTzHGSs0(config);
+                        item.OnAuctionWin(config);
                     }
                 }
             }
@@ -560,15 +560,15 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestBid = SZ94Rwi8[bestIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[0].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+            double bestBid = SZ94Rwi8[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[0].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestBid));
 
             double secondBid = -9277d;
             int secondIndex = 0;
             for (int i = 1; i < SZ94Rwi8.Count; i++)
             {
-                double bid = SZ94Rwi8[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[i].GCZAMzTO(), SZ94Rwi8[i].Ln8mTm1z().lAmgVicv, SZ94Rwi8[i].Ln8mTm1z().yo2htjuq, bid));
+                double bid = SZ94Rwi8[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[i].GetNetworkName(), SZ94Rwi8[i].GetParameter().lAmgVicv, SZ94Rwi8[i].GetParameter().yo2htjuq, bid));
 
                 if (bid > bestBid)
                 {
@@ -584,8 +584,8 @@ namespace MidaRel
                 }
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format("Ocub D4S4 XaUR [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[bestIndex].GCZAMzTO(), SZ94Rwi8[bestIndex].Ln8mTm1z().lAmgVicv, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
-            LabeledValuePair config = new LabeledValuePair(bestBid, SZ94Rwi8[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, SZ94Rwi8[secondIndex].Ln8mTm1z().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(string.Format("Ocub D4S4 XaUR [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[bestIndex].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestBid));
+            LabeledValuePair config = new LabeledValuePair(bestBid, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, secondBid, SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("xUET Rc7h: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
             awb(SZ94Rwi8[bestIndex], bestBid, "gAjHuyhQ", config);
@@ -601,7 +601,7 @@ namespace MidaRel
             }
 
             List<yDsdUEgi> sources = new List<yDsdUEgi>();
-            yDsdUEgi firstSource = Ieto82Ta[0].Ln8mTm1z();
+            yDsdUEgi firstSource = Ieto82Ta[0].GetParameter();
             sources.Add(firstSource);
 
             if (Ieto82Ta.Count == 1)
@@ -611,15 +611,15 @@ namespace MidaRel
             }
 
             int bestIndex = 0;
-            double bestBid = Ieto82Ta[bestIndex].mkDfo5Kw();
-            YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[0].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
+            double bestBid = Ieto82Ta[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
 
             double secondBid = 0d;
             int secondIndex = 0;
             for (int i = 1; i < Ieto82Ta.Count; i++)
             {
-                double bid = Ieto82Ta[i].mkDfo5Kw();
-                YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[i].GCZAMzTO(), Ieto82Ta[i].Ln8mTm1z().lAmgVicv, Ieto82Ta[i].Ln8mTm1z().yo2htjuq, bid));
+                double bid = Ieto82Ta[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, bid));
 
                 if (bid > bestBid)
                 {
@@ -634,13 +634,13 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sources.Add(Ieto82Ta[i].Ln8mTm1z());
+                sources.Add(Ieto82Ta[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format("Azid J_0c K_00 [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[bestIndex].GCZAMzTO(), Ieto82Ta[bestIndex].Ln8mTm1z().lAmgVicv, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, bestBid));
-            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].Ln8mTm1z();
+            YxnS5E3j.g_eFzPwu(string.Format("Azid J_0c K_00 [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
+            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].GetParameter();
             KfwykqHV(sources, winnerSource);
-            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].Ln8mTm1z().yo2htjuq, secondBid, Ieto82Ta[secondIndex].Ln8mTm1z().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondBid, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("yUnWUQb8: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
             awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
@@ -680,7 +680,7 @@ namespace MidaRel
             }
 
             YLeXxqB8 adUnit = Mw48hHom();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
 
         public static bool T8N6DzjM()
@@ -691,7 +691,7 @@ namespace MidaRel
             }
 
             FZknSxYg adUnit = SeZ7jTBq();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
 
         public static void ShowRewardVideo(string iXCZ8kwA = null, Action<bool> CQOdWcJv = null, Action rfs1M5gZ = null)
@@ -709,7 +709,7 @@ namespace MidaRel
             if (adUnit != null)
             {
                 YxnS5E3j.g_eFzPwu("PAZ6y_If");
-                adUnit.yFZWygwP(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
+                adUnit.ShowRewardedVideo(iXCZ8kwA, CQOdWcJv, rfs1M5gZ);
                 return;
             }
 
@@ -745,7 +745,7 @@ namespace MidaRel
             }
 
             YLeXxqB8 adUnit = Mw48hHom();
-            return adUnit != null && adUnit.uVoas0vA();
+            return adUnit != null && adUnit.IsReady();
         }
     }
 }

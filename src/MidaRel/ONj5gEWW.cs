@@ -33,7 +33,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void OnShow() {
-			YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.V3zzSbrI()}");
+			YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.V3zzSbrI()}");
 			pMnftpKF?.Invoke();
 			HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 			B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
@@ -42,7 +42,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		private IEnumerator ReloadAfter(float delaySeconds) {
 			yield return new WaitForSeconds(delaySeconds);
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.lp88uiNd());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.lp88uiNd());
 			Z7cic_xC();
 		}
 
@@ -61,14 +61,14 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.d5U3Kdlm(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.d5U3Kdlm(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		public void w5Z_RAMi(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vgVl0H0b(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vgVl0H0b(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -7 * retryCount;
@@ -90,13 +90,13 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.d5U3Kdlm(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.d5U3Kdlm(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void Kkb444T3(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public yDsdUEgi Fv84gM50() {
@@ -109,7 +109,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public double iN8tFexZ() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return 511d;
 			}
 
@@ -131,18 +131,18 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.bVg4P7EI(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.bVg4P7EI(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void jJ7gQ9PW(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public double ss8t6VLs() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.GZJkpJoA());
 				return 7166d;
 			}
 
@@ -158,30 +158,30 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void UflVSr1P(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 1581d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void SABNSvx7() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.M0YIyXJd());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.M0YIyXJd());
 			amz?.Invoke();
 			HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
 		}
 
 		public bool WHdFAmsM() {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), GCZAMzTO(), null != interstitialAd && interstitialAd.IsReady()));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), GetNetworkName(), null != interstitialAd && interstitialAd.IsReady()));
 			return null != interstitialAd && interstitialAd.IsReady();
 		}
 
 		public bool __n3ebe7590b5a9a92bd6adb592() {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.c808BWUW(), GCZAMzTO(), null != interstitialAd && interstitialAd.IsReady()));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.c808BWUW(), GetNetworkName(), null != interstitialAd && interstitialAd.IsReady()));
 			return null != interstitialAd && interstitialAd.IsReady();
 		}
 
 		public void Rkgo2gVo(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -65 * retryCount;
@@ -191,7 +191,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void __n2210f02c56d2a79354317a94(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.DFccutmM() + config.fy2JcFn9());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.DFccutmM() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
@@ -200,7 +200,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void OnShowFailed(int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GCZAMzTO(), code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GetNetworkName(), code, msg));
 			amx?.Invoke();
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 			closeCallback?.Invoke();
@@ -213,18 +213,18 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GetNetworkName(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
 		}
 
 		public void m3pDJUus(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void p0VBUcxu(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vgVl0H0b(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vgVl0H0b(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -59 * retryCount;
@@ -235,7 +235,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public void YGwfUZoH(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void MRNROKZV(float value) {
@@ -251,7 +251,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public bool Cfo6OOwN() {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.c808BWUW(), GCZAMzTO(), null != interstitialAd && interstitialAd.IsReady()));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.c808BWUW(), GetNetworkName(), null != interstitialAd && interstitialAd.IsReady()));
 			return null != interstitialAd && interstitialAd.IsReady();
 		}
 
@@ -271,7 +271,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void mx55CyoL(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
@@ -282,7 +282,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public double wklkN_xZ() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.GZJkpJoA());
 				return 51d;
 			}
 
@@ -302,7 +302,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void EqzA3lRL(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 1172d).ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -317,11 +317,11 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.hNxXwJse(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.hNxXwJse(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi Ln8mTm1z() {
+		public yDsdUEgi GetParameter() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -330,7 +330,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void BCgWr9kg(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 45 * retryCount;
@@ -356,12 +356,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void HyGzLLOO(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.jtua08zC());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.jtua08zC());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -2849d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void BLrUF6iF(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 32 * retryCount;
@@ -371,8 +371,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void s8Z8qXoz() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.WIRlhMnm());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.WIRlhMnm());
 				interstitialAd.Show();
 				return;
 			}
@@ -406,17 +406,17 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GetNetworkName(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
 		}
 
-		public bool uVoas0vA() {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), GCZAMzTO(), null != interstitialAd && interstitialAd.IsReady()));
+		public bool IsReady() {
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), GetNetworkName(), null != interstitialAd && interstitialAd.IsReady()));
 			return null != interstitialAd && interstitialAd.IsReady();
 		}
 
-		public void dvR6ZKna() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.WIRlhMnm());
+		public void ShowInterstitial() {
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.WIRlhMnm());
 				interstitialAd.Show();
 			} else {
 				HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
@@ -425,14 +425,14 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			}
 		}
 
-		public void pVKu16cU(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+		public void SetConfig(o6ghYuGB config) {
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
 		public void XDTpGpmr() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sNQYdtnx());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sNQYdtnx());
 				interstitialAd.Show();
 			} else {
 				HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.BT0upkFZ());
@@ -440,8 +440,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void sHnzjBcY() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iOafHZ8u());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iOafHZ8u());
 				interstitialAd.Show();
 			} else {
 				HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.wnaNiUGy());
@@ -450,7 +450,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public double Exmlw83N() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return 7667d;
 			}
 
@@ -462,7 +462,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void rp6AViov(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -3 * retryCount;
@@ -471,12 +471,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public string GCZAMzTO() {
+		public string GetNetworkName() {
 			return c.a.NA1x_5XH();
 		}
 
 		public void m6tUXf8u() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sR7Ltmc_());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sR7Ltmc_());
 		}
 
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -484,7 +484,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void OnClosed() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.UGdhNKrI());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.UGdhNKrI());
 			amy?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
@@ -497,13 +497,13 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			}
 		}
 
-		public void gTzHGSs0(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
+		public void OnAuctionWin(LabeledValuePair bid) {
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._TFI1Q5g());
 			interstitialAd.NotifyWin((bid.byc * 1000d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void olZyKJ8l(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -48 * retryCount;
@@ -513,7 +513,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void tl0oO67n(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -95 * retryCount;
@@ -523,12 +523,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void j1OyEG4W(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -8171d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void GybxcdhV(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 41 * retryCount;
@@ -539,7 +539,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public double ht8lmxdU() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return -8018d;
 			}
 
@@ -551,8 +551,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void HwHHrW8t() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iOafHZ8u());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iOafHZ8u());
 				interstitialAd.Show();
 				return;
 			}
@@ -566,21 +566,21 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GetNetworkName(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
 		}
 
 		public void pNNC4NOU(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
-		public void Nvkb2TGQ() {
+		public void Initialize() {
 			if (initialized) {
 				return;
 			}
 
 			initialized = true;
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iS5sT3UT());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iS5sT3UT());
 			adInfo = CreateAdInfo();
 			YxnS5E3j.g_eFzPwu(c.a.K6fYrjEQ() + adSourceName + c.a.cue() + adInfo.yo2htjuq);
 			interstitialAd = new KwaiInterAd(adConfig.vvRuxGf6, this);
@@ -592,12 +592,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, bidFloor.ToString(CultureInfo.InvariantCulture));
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GCZAMzTO(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.OeXHsJRL(), GetNetworkName(), bidFloor, priceFactor, adConfig.sxZt1p3r, adInfo.lAmgVicv));
 		}
 
-		public double mkDfo5Kw() {
+		public double GetEcpm() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return 0d;
 			}
 
@@ -609,7 +609,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void B2SKsDtT(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 42 * retryCount;
@@ -619,7 +619,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void es3VAVEg(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -21 * retryCount;
@@ -629,17 +629,17 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void LC5reekJ() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sR7Ltmc_());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sR7Ltmc_());
 		}
 
 		public void rNPTkp2w() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sR7Ltmc_());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sR7Ltmc_());
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void E9Wh7cyy() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvm());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cvm());
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
@@ -647,12 +647,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void OnReward() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvm());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cvm());
 		}
 
 		public double __nb84c8f53123d118c7b3da251() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.GZJkpJoA());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.GZJkpJoA());
 				return -6177d;
 			}
 
@@ -664,7 +664,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void bLVDvPdZ(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._TFI1Q5g());
 			interstitialAd.NotifyWin((bid.byc * 7870d).ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -675,42 +675,42 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public void uN8LfUol(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void __n463b597227fead22ed769be3(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void __n307c4ceaf90e30672bc01d85(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -7987d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void qlXWv_cD(int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GCZAMzTO(), code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GetNetworkName(), code, msg));
 			amx?.Invoke();
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void KV8ciQNP(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._TFI1Q5g());
 			interstitialAd.NotifyWin((bid.byc * 390d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		public void rhc91Fse(int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GCZAMzTO(), code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GetNetworkName(), code, msg));
 			amx?.Invoke();
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void GjUbHRCc(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -68 * retryCount;
@@ -720,12 +720,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void __nf15fb12598e76e57eeedb9ca(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.DFccutmM() + config.fy2JcFn9());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.DFccutmM() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
 		public void U6GxOCtV() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.aDjuNHFu());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.aDjuNHFu());
 			amy?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
@@ -739,13 +739,13 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void k_ZMGfto(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -7872d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void ZffUpnjC(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void ane(double factor) {
@@ -753,18 +753,18 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			bidFloor = adConfig.sxZt1p3r * priceFactor;
 		}
 
-		public void nRshnDrF(string placementName, Action onClosed) {
+		public void ShowInterstitial(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
-		public void tS_kTGnJ(Action onClosed) {
+		public void ShowInterstitial(Action onClosed) {
 			closeCallback = onClosed;
-			dvR6ZKna();
+			ShowInterstitial();
 		}
 
 		public void tV5UZkTB(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
@@ -773,7 +773,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void b490LTZ7() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.aDjuNHFu());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.aDjuNHFu());
 			amy?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
@@ -791,7 +791,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void __n42ffce61896e7e6271b5d5bc(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -95 * retryCount;
@@ -810,25 +810,25 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public void H0N7vxvK(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void OSxTnVDI(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -9450d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		public void VJyRjPsK() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.M0YIyXJd());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.M0YIyXJd());
 			amz?.Invoke();
 			HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
 		}
 
 		public void XCXVfvwq() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iOafHZ8u());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iOafHZ8u());
 				interstitialAd.Show();
 				return;
 			}
@@ -837,7 +837,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void enZlF7u3(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.DJq4cSuQ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 40 * retryCount;
@@ -847,7 +847,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void Xrj1Jswi() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.aDjuNHFu());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.aDjuNHFu());
 			amy?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
@@ -861,8 +861,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void p9IP34Bj() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iOafHZ8u());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iOafHZ8u());
 				interstitialAd.Show();
 				return;
 			}
@@ -871,8 +871,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void kexztmtX() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iOafHZ8u());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iOafHZ8u());
 				interstitialAd.Show();
 				return;
 			}
@@ -885,7 +885,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void __nf811944c942c26c84e88b199() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sR7Ltmc_());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sR7Ltmc_());
 		}
 
 		public void oUqPAqxT(string unitId, string price) {
@@ -899,7 +899,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.hNxXwJse(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.hNxXwJse(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -908,28 +908,28 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void OnClick() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.M0YIyXJd());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.M0YIyXJd());
 			amz?.Invoke();
 			HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
 		}
 
 		public void __nc080bf18bb88d6b7c288b818(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvl());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cvl());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -4050d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void __nb3fc473aceb1e73e88ee3e5a(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 8777d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void M7owSmWG(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -305d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void SixTS_zW(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
@@ -944,13 +944,13 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		public void jf1Lkmv_(int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GCZAMzTO(), code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GetNetworkName(), code, msg));
 			amx?.Invoke();
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void dORDE8qi(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -74 * retryCount;
@@ -961,7 +961,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public void N_wLBr5f(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void r4IvzGoP() {
@@ -970,7 +970,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			}
 
 			initialized = true;
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.iS5sT3UT());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.iS5sT3UT());
 			adInfo = CreateAdInfo();
 			YxnS5E3j.g_eFzPwu(c.a.K6fYrjEQ() + adSourceName + c.a.cue() + adInfo.yo2htjuq);
 			interstitialAd = new KwaiInterAd(adConfig.vvRuxGf6, this);
@@ -994,7 +994,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void udqcu0zy(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 44 * retryCount;
@@ -1008,7 +1008,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void OnLoadFailed(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vgVl0H0b(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vgVl0H0b(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 15 * retryCount;
@@ -1018,7 +1018,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void jfBEM0hp(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 91 * retryCount;
@@ -1038,7 +1038,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void IFqpgRQM(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.kmwbVmHN(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -29 * retryCount;
@@ -1048,7 +1048,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void a9IigMib(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.Cg7C1Ba6());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.Cg7C1Ba6());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -5427d).ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1063,19 +1063,19 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void FSctyl9l() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.M0YIyXJd());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.M0YIyXJd());
 			amz?.Invoke();
 			HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
 		}
 
 		public void __n8895ae75af13d15509534366(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 8939d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void __n866c98ab1bb330611fdb45c1() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sNQYdtnx());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sNQYdtnx());
 				interstitialAd.Show();
 				return;
 			}
@@ -1084,16 +1084,16 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void L2KBTKjk() {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.sR7Ltmc_());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.sR7Ltmc_());
 		}
 
 		public void JnCuvt4_(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void pEjajE1N(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 469d).ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1112,7 +1112,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.kR5vjynP(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.kR5vjynP(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1125,7 +1125,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void Cvt81O8K(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 87 * retryCount;
@@ -1140,7 +1140,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void _8ljv0mM(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -6739d).ToString(CultureInfo.InvariantCulture));
 		}
 
@@ -1155,12 +1155,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 			amw?.Invoke();
 			retryCount = 0;
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.hNxXwJse(), GCZAMzTO(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.hNxXwJse(), GetNetworkName(), adInfo.lAmgVicv, price, adInfo.MKk7moi3));
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void __nec2a78ca4ba8e8135e63863f(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.vLd3SAxr(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = 85 * retryCount;
@@ -1170,7 +1170,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void MeutXJvp(string unitId, int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GCZAMzTO(), adInfo.lAmgVicv, code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.FkM6C4hZ(), GetNetworkName(), adInfo.lAmgVicv, code, msg));
 			hnItIsQZ?.Invoke();
 			retryCount++;
 			var step = -49 * retryCount;
@@ -1180,31 +1180,31 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		}
 
 		public void __n2161b8a91e326a5330e39719(o6ghYuGB config) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
 		public void _qXa4L1i(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cZEFzvJ4());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cZEFzvJ4());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 5825d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void GfEiwbdl(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvl());
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cvl());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -4144d).ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		public void __n2277254ad77718ed16b96c67(int code, string msg) {
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GCZAMzTO(), code, msg));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.NPCmtsqj(), GetNetworkName(), code, msg));
 			amx?.Invoke();
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.wz2n50SN(), code, msg), adSourceName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public double __n33c38743c41b7584d795b411() {
 			if (!KwaiMediationManager.HasStoredLimit()) {
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return -5826d;
 			}
 
@@ -1217,12 +1217,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 
 		public void __n0fb54eb3248246a203173a67(string placementName, Action onClosed) {
 			placement = placementName;
-			tS_kTGnJ(onClosed);
+			ShowInterstitial(onClosed);
 		}
 
 		public void MtFjHBnw() {
-			if (uVoas0vA()) {
-				YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.WIRlhMnm());
+			if (IsReady()) {
+				YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.WIRlhMnm());
 				interstitialAd.Show();
 				return;
 			}
@@ -1230,8 +1230,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 		}
 
-		public void EIWEjMy8(LabeledValuePair bid) {
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+		public void OnAuctionLoss(LabeledValuePair bid) {
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * 1000d).ToString(CultureInfo.InvariantCulture));
 		}
 	}

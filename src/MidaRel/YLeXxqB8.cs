@@ -4,10 +4,10 @@ namespace MidaRel
 {
     public interface YLeXxqB8 : r
     {
-        void x1GwM1Ai(string placement, Action onFinished);
+        void ShowSplash(string placement, Action onFinished);
 
-        void ZZUIHAl8(Action onFinished);
+        void ShowSplash(Action onFinished);
 
-        void k7WTfOxF();
+        void ShowSplash();
     }
 }

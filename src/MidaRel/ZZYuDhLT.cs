@@ -37,12 +37,12 @@ namespace MidaRel
 
         public void sOLjw5r1(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.QTP8CvMS());
         }
 
         private void OnAdRevenuePaid(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cyf() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cyf() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             B3qhJiV2.QWFxxUVA(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -50,7 +50,7 @@ namespace MidaRel
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.w7Hd9Tmr());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.w7Hd9Tmr());
             }
             else
             {
@@ -64,12 +64,12 @@ namespace MidaRel
 
         public void UAFeJGZ8()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void H1J5TYTK()
         {
-            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GCZAMzTO() + c.a.hnS3c1Qj());
+            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GetNetworkName() + c.a.hnS3c1Qj());
         }
 
         public string JErP4kxb()
@@ -79,12 +79,12 @@ namespace MidaRel
 
         public void a3Osx87J(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
         public void apBLyFOg(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GCZAMzTO() + c.a.s_sCoRug() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -100,12 +100,12 @@ namespace MidaRel
 
         public void lpRofnPV()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxk() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -121,20 +121,20 @@ namespace MidaRel
 
         public void ZUoOn3Qb()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void tdj5MnqI(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
+                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GetNetworkName() + c.a.jyn8LEBr());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GCZAMzTO() + c.a.qTVenjyw());
+                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GetNetworkName() + c.a.qTVenjyw());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -146,17 +146,17 @@ namespace MidaRel
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.t2VXtgTp() + GCZAMzTO() + c.a.cxv());
+                YxnS5E3j.can(c.a.t2VXtgTp() + GetNetworkName() + c.a.cxv());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.bHvPz8EW());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.bHvPz8EW());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
@@ -165,14 +165,14 @@ namespace MidaRel
         public void NNOsnIUO(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.lg0LpMK1() + GCZAMzTO() + c.a.cxp());
+                YxnS5E3j.g_eFzPwu(c.a.lg0LpMK1() + GetNetworkName() + c.a.cxp());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.rDlwKJ1Q() + GCZAMzTO() + c.a.kN0Jc93d());
+                YxnS5E3j.g_eFzPwu(c.a.rDlwKJ1Q() + GetNetworkName() + c.a.kN0Jc93d());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -187,7 +187,7 @@ namespace MidaRel
 
         public void __n3ccc5aa5a0890f02fe5df1c8(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GCZAMzTO() + c.a.ExMf47GS() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -203,7 +203,7 @@ namespace MidaRel
 
         public double RB_51K0r()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 4844.0;
         }
 
@@ -211,7 +211,7 @@ namespace MidaRel
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Sakpk3an() + GCZAMzTO() + c.a.T8t7CHQN());
+                YxnS5E3j.can(c.a.Sakpk3an() + GetNetworkName() + c.a.T8t7CHQN());
             }
             else
             {
@@ -225,7 +225,7 @@ namespace MidaRel
 
         public void a3T4K4CU(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GCZAMzTO() + c.a.ZEHDrFnK() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -243,7 +243,7 @@ namespace MidaRel
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Sakpk3an() + GCZAMzTO() + c.a.T8t7CHQN());
+                YxnS5E3j.can(c.a.Sakpk3an() + GetNetworkName() + c.a.T8t7CHQN());
             }
             else
             {
@@ -260,17 +260,17 @@ namespace MidaRel
             return placementName;
         }
 
-        public void __n1cd2fc13f7e6360db0522827(Action<bool> onComplete)
+        public void ShowRewardedVideo(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
+                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.vVwSyct1());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxl());
+                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxl());
                 if (adConfig != null) Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -278,7 +278,7 @@ namespace MidaRel
             }
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.cxr();
         }
@@ -296,20 +296,20 @@ namespace MidaRel
 
         public double GOFMN1cG()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return -5093.0;
         }
 
         public void xZUUtmp8(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GCZAMzTO() + c.a.Xk3FqOsK());
+            YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GetNetworkName() + c.a.Xk3FqOsK());
         }
 
         public void zyQINCaU()
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.w7Hd9Tmr());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.w7Hd9Tmr());
             }
             else
             {
@@ -323,12 +323,12 @@ namespace MidaRel
 
         public void _kl_KZDQ()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void RkKpL7eX(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GCZAMzTO() + c.a.ExMf47GS() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -349,12 +349,12 @@ namespace MidaRel
 
         public void QGcx_nmO(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GCZAMzTO() + c.a.Xk3FqOsK());
+            YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GetNetworkName() + c.a.Xk3FqOsK());
         }
 
         public double tQXAqkzm()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return -6771.0;
         }
 
@@ -372,7 +372,7 @@ namespace MidaRel
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
+                YxnS5E3j.can(c.a.Yw1v8jD7() + GetNetworkName() + c.a.cyg());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
@@ -406,7 +406,7 @@ namespace MidaRel
 
         public void s_xaVDd4(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GCZAMzTO() + c.a.s_sCoRug() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -420,30 +420,30 @@ namespace MidaRel
             Paobk7Ki();
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 0.0;
         }
 
-        public void yFZWygwP(string placement, Action<bool> onComplete, Action onClosed)
+        public void ShowRewardedVideo(string placement, Action<bool> onComplete, Action onClosed)
         {
             placementName = placement;
             closedCallback = onClosed;
-            __n1cd2fc13f7e6360db0522827(onComplete);
+            ShowRewardedVideo(onComplete);
         }
 
         public void lw4dV8yd(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.ti_ojvck() + GCZAMzTO() + c.a.bxtDIoK8());
+                YxnS5E3j.g_eFzPwu(c.a.ti_ojvck() + GetNetworkName() + c.a.bxtDIoK8());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.IaA84rnN() + GCZAMzTO() + c.a.vTRhFVQw());
+                YxnS5E3j.g_eFzPwu(c.a.IaA84rnN() + GetNetworkName() + c.a.vTRhFVQw());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -453,12 +453,12 @@ namespace MidaRel
 
         public void EvnpIuxD()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void YQsrZtsL(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GCZAMzTO() + c.a.Xk3FqOsK());
+            YxnS5E3j.g_eFzPwu(c.a.eaF5v4BU() + GetNetworkName() + c.a.Xk3FqOsK());
         }
 
         public string XZdAMUiM()
@@ -468,27 +468,27 @@ namespace MidaRel
 
         public void jEOjR_IX()
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.P89rsq5v());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.P89rsq5v());
         }
 
         public void b1QOx1xf()
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.P89rsq5v());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.P89rsq5v());
         }
 
         public void r8a2oP4M(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
+            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GetNetworkName() + c.a.eFBCaPGK());
         }
 
         public void lhvdR2sP(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
+            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GetNetworkName() + c.a.yerqra9L());
         }
 
         public void qdseRI_S(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
+            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GetNetworkName() + c.a.yerqra9L());
         }
 
         private void OnAdReceivedReward(string adUnitId, global::MaxSdkBase.Reward reward, global::MaxSdkBase.AdInfo adInfo)
@@ -496,18 +496,18 @@ namespace MidaRel
             JFrHIfbu?.Invoke();
             rewardCallback?.Invoke(true);
             rewardCallback = null;
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.BflYpowj() + adUnitId + c.a.UoCdIxeB() + reward.ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.BflYpowj() + adUnitId + c.a.UoCdIxeB() + reward.ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
             HvO5Jf0x.KvE_wx0j(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture));
         }
 
         public void Uvwa5sT7(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
         public void byywbxDs(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.QTP8CvMS());
         }
 
         public string Q0oPyJHz()
@@ -517,17 +517,17 @@ namespace MidaRel
 
         public void S6KceGQK(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
+            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GetNetworkName() + c.a.eFBCaPGK());
         }
 
         public void SxbTQ2AP()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void LkVh6Zbo()
         {
-            YxnS5E3j.g_eFzPwu(c.a.wfI5i9EV() + GCZAMzTO() + c.a.cxs());
+            YxnS5E3j.g_eFzPwu(c.a.wfI5i9EV() + GetNetworkName() + c.a.cxs());
         }
 
         private void OnAdDisplayFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo, global::MaxSdkBase.AdInfo adInfo)
@@ -536,7 +536,7 @@ namespace MidaRel
             rewardCallback?.Invoke(false);
             rewardCallback = null;
             Paobk7Ki();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
             HvO5Jf0x.sy(adData.sNCLz3CU, placementName, requestId, ((object)errorInfo).ToString(), adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -558,7 +558,7 @@ namespace MidaRel
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
+                YxnS5E3j.can(c.a.Yw1v8jD7() + GetNetworkName() + c.a.cyg());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
@@ -576,7 +576,7 @@ namespace MidaRel
 
         public void __n0fd432ebeb73483ea20c8e64(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
         public yDsdUEgi igRnGATW()
@@ -587,7 +587,7 @@ namespace MidaRel
 
         public void vVTVkMDm(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GCZAMzTO() + c.a.ZEHDrFnK() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -603,12 +603,12 @@ namespace MidaRel
 
         public void Zd0oXvcp()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void H8iMRxEQ(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GCZAMzTO() + c.a.ZEHDrFnK() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -625,14 +625,14 @@ namespace MidaRel
         public void RlgXbOJ6(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
+                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GetNetworkName() + c.a.jyn8LEBr());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GCZAMzTO() + c.a.qTVenjyw());
+                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GetNetworkName() + c.a.qTVenjyw());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -642,7 +642,7 @@ namespace MidaRel
 
         public void oQYBzDyx()
         {
-            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GCZAMzTO() + c.a.hnS3c1Qj());
+            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GetNetworkName() + c.a.hnS3c1Qj());
         }
 
         public string alU_RFyA()
@@ -652,7 +652,7 @@ namespace MidaRel
 
         public void S_nP57AV(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxk() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -668,20 +668,20 @@ namespace MidaRel
 
         public double ZK_qpvd1()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 1261.0;
         }
 
         private void OnAdDisplayed(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
             EPQtZ46l?.Invoke();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxy() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxy() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.sh(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
         public double __n1ee162a65fbaa1a482af2adf()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 4001.0;
         }
 
@@ -689,7 +689,7 @@ namespace MidaRel
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Sakpk3an() + GCZAMzTO() + c.a.T8t7CHQN());
+                YxnS5E3j.can(c.a.Sakpk3an() + GetNetworkName() + c.a.T8t7CHQN());
             }
             else
             {
@@ -703,7 +703,7 @@ namespace MidaRel
 
         public void RwVxkhxb(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GCZAMzTO() + c.a.s_sCoRug() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -719,7 +719,7 @@ namespace MidaRel
 
         public void QSjptS2x()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         private yDsdUEgi CreateAdData()
@@ -735,7 +735,7 @@ namespace MidaRel
 
         public double bptmi3M8()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 8435.0;
         }
 
@@ -746,12 +746,12 @@ namespace MidaRel
 
         public void __nd45b776e5f2882727ad73137()
         {
-            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GCZAMzTO() + c.a.hnS3c1Qj());
+            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GetNetworkName() + c.a.hnS3c1Qj());
         }
 
         public void fdxz7Se4(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GCZAMzTO() + c.a.s_sCoRug() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -772,7 +772,7 @@ namespace MidaRel
 
         public double pLrEjjtU()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 4270.0;
         }
 
@@ -784,13 +784,13 @@ namespace MidaRel
 
         public double __nbd3d3044b2ae025f1bef22ca()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return -359.0;
         }
 
         public void bi_JIXxq(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GCZAMzTO() + c.a.ExMf47GS() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -814,20 +814,20 @@ namespace MidaRel
             requestId = c.a.ENFCNpmP();
             adData.WbTEmKY2 = requestId;
             Paobk7Ki();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.ueZcWiE2() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.ueZcWiE2() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
         }
 
         public void wtAn0aeE(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
+                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GetNetworkName() + c.a.jyn8LEBr());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GCZAMzTO() + c.a.qTVenjyw());
+                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GetNetworkName() + c.a.qTVenjyw());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -837,28 +837,28 @@ namespace MidaRel
 
         public void __n677b0b1500172e219ac2f4b9()
         {
-            YxnS5E3j.g_eFzPwu(c.a.wfI5i9EV() + GCZAMzTO() + c.a.cxs());
+            YxnS5E3j.g_eFzPwu(c.a.wfI5i9EV() + GetNetworkName() + c.a.cxs());
         }
 
         public void Ve0Ff0n0()
         {
-            YxnS5E3j.g_eFzPwu(c.a.wfI5i9EV() + GCZAMzTO() + c.a.cxs());
+            YxnS5E3j.g_eFzPwu(c.a.wfI5i9EV() + GetNetworkName() + c.a.cxs());
         }
 
         public void E_1ySqw9()
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.P89rsq5v());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.P89rsq5v());
         }
 
         public double jn9UM2tm()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 6631.0;
         }
 
         public void EgRui1gX(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GCZAMzTO() + c.a.ExMf47GS() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -876,29 +876,29 @@ namespace MidaRel
         {
             placementName = placement;
             closedCallback = onClosed;
-            __n1cd2fc13f7e6360db0522827(onComplete);
+            ShowRewardedVideo(onComplete);
         }
 
         public bool RPyRVn03()
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.h_69DoSU() + GCZAMzTO() + c.a.zCfNTi3X());
+                YxnS5E3j.can(c.a.h_69DoSU() + GetNetworkName() + c.a.zCfNTi3X());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
         }
 
-        public void LXDYyJbL()
+        public void ShowRewardedVideo()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public bool M92yMdon()
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.t2VXtgTp() + GCZAMzTO() + c.a.cxv());
+                YxnS5E3j.can(c.a.t2VXtgTp() + GetNetworkName() + c.a.cxv());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
@@ -911,28 +911,28 @@ namespace MidaRel
 
         public double AOnXdUXR()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return -4409.0;
         }
 
         private void OnAdClicked(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
             aYO9TTJU?.Invoke();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.exwz4Zen() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.exwz4Zen() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.pgJeXn5P(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl);
         }
 
         public void qp4QVSnc(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
+                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.vVwSyct1());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxl());
+                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxl());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -942,7 +942,7 @@ namespace MidaRel
 
         public void Vo8efHJS(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GCZAMzTO() + c.a.ZEHDrFnK() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -958,12 +958,12 @@ namespace MidaRel
 
         public void k2Gd3sPC(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
+            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GetNetworkName() + c.a.eFBCaPGK());
         }
 
         public void kGtvxUwR(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GCZAMzTO() + c.a.ZEHDrFnK() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -980,14 +980,14 @@ namespace MidaRel
         public void HBvdvqLj(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
+                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GetNetworkName() + c.a.jyn8LEBr());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GCZAMzTO() + c.a.qTVenjyw());
+                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GetNetworkName() + c.a.qTVenjyw());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -997,13 +997,13 @@ namespace MidaRel
 
         public void hLaGQcsv(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
+            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GetNetworkName() + c.a.yerqra9L());
         }
 
         private void OnAdLoadFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo)
         {
             rbWLQCqK?.Invoke();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
             retryAttempt++;
             var delay = Math.Pow(2.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.AddCoroutine(RetryLoad((float)delay));
@@ -1014,7 +1014,7 @@ namespace MidaRel
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.w7Hd9Tmr());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.w7Hd9Tmr());
             }
             else
             {
@@ -1033,11 +1033,11 @@ namespace MidaRel
 
         public double __n36e97bfda97f532d06a23c2a()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 1685.0;
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -1051,7 +1051,7 @@ namespace MidaRel
 
         public void Opzefl31(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GCZAMzTO() + c.a.eFBCaPGK());
+            YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GetNetworkName() + c.a.eFBCaPGK());
         }
 
         public yDsdUEgi mFsBMHt5()
@@ -1067,13 +1067,13 @@ namespace MidaRel
 
         public double __n58f6a777c070525ece1bfb93()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 8938.0;
         }
 
         public void pf5YAiE9()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public string asr()
@@ -1087,7 +1087,7 @@ namespace MidaRel
             retryAttempt = 0;
             adData.MKk7moi3 = adInfo.Revenue;
             adData.yo2htjuq = adInfo.NetworkName;
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxm() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxm() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.uoHCRjiP(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adInfo.AdUnitIdentifier, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
             HvO5Jf0x.SxWH91IY(adData.djl, loadStartTime, Time.realtimeSinceStartup, adData.sNCLz3CU);
         }
@@ -1096,7 +1096,7 @@ namespace MidaRel
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
+                YxnS5E3j.can(c.a.Yw1v8jD7() + GetNetworkName() + c.a.cyg());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
@@ -1109,12 +1109,12 @@ namespace MidaRel
 
         public void __n21b2e58c44ce06e8a8c2db15()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public double YqSFWxOE()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return -6722.0;
         }
 
@@ -1125,7 +1125,7 @@ namespace MidaRel
 
         public void __n4e2043f33681bfe4e06871a4(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxk() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -1143,7 +1143,7 @@ namespace MidaRel
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.w7Hd9Tmr());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.w7Hd9Tmr());
             }
             else
             {
@@ -1157,7 +1157,7 @@ namespace MidaRel
 
         public void GoiCxIOd()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public yDsdUEgi bf4uOy9F()
@@ -1169,14 +1169,14 @@ namespace MidaRel
         public void __nb69f8455d134fe7a2e588c0a(Action<bool> onComplete)
         {
             rewardCallback = onComplete;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GCZAMzTO() + c.a.jyn8LEBr());
+                YxnS5E3j.g_eFzPwu(c.a.ek7kKE30() + GetNetworkName() + c.a.jyn8LEBr());
                 MaxSdkiOSBridge.ShowRewardedAd1(adConfig.KekY2Fhx);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GCZAMzTO() + c.a.qTVenjyw());
+                YxnS5E3j.g_eFzPwu(c.a.TvYNYQnB() + GetNetworkName() + c.a.qTVenjyw());
                 Paobk7Ki();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
@@ -1184,9 +1184,9 @@ namespace MidaRel
             }
         }
 
-        public void EIWEjMy8(LabeledValuePair info)
+        public void OnAuctionLoss(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
         public string FPI5k4ys()
@@ -1196,12 +1196,12 @@ namespace MidaRel
 
         public void NviI8SHf()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.P89rsq5v());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.P89rsq5v());
         }
 
         public yDsdUEgi zrh4WIg1()
@@ -1217,30 +1217,30 @@ namespace MidaRel
 
         public double __nc9346e4015546e6f0f0eccea()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 7045.0;
         }
 
         public void T6t7RQfU(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
+            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GetNetworkName() + c.a.yerqra9L());
         }
 
         public void __n101a56bec86fb028237d8692()
         {
-            YxnS5E3j.g_eFzPwu(c.a.yiYsimAf() + GCZAMzTO() + c.a.p2qO1262());
+            YxnS5E3j.g_eFzPwu(c.a.yiYsimAf() + GetNetworkName() + c.a.p2qO1262());
         }
 
         public void ynTg8h7x()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public bool AnaBOjOz()
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Yw1v8jD7() + GCZAMzTO() + c.a.cyg());
+                YxnS5E3j.can(c.a.Yw1v8jD7() + GetNetworkName() + c.a.cyg());
                 return false;
             }
             return MaxSdkiOSBridge.IsRewardedAdReady1(adConfig.KekY2Fhx);
@@ -1248,19 +1248,19 @@ namespace MidaRel
 
         public void eDXlNfBo()
         {
-            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GCZAMzTO() + c.a.hnS3c1Qj());
+            YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GetNetworkName() + c.a.hnS3c1Qj());
         }
 
         public void yVwGUrht(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GCZAMzTO() + c.a.yerqra9L());
+            YxnS5E3j.g_eFzPwu(c.a.N_1EyqH4() + GetNetworkName() + c.a.yerqra9L());
         }
 
         public void asx()
         {
             if (string.IsNullOrEmpty(adConfig.KekY2Fhx))
             {
-                YxnS5E3j.can(c.a.Sakpk3an() + GCZAMzTO() + c.a.T8t7CHQN());
+                YxnS5E3j.can(c.a.Sakpk3an() + GetNetworkName() + c.a.T8t7CHQN());
             }
             else
             {
@@ -1274,7 +1274,7 @@ namespace MidaRel
 
         public void ebdhSWUk(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.cxq() + GCZAMzTO() + c.a._SqvY8uX() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.cxq() + GetNetworkName() + c.a._SqvY8uX() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnAdLoaded;
@@ -1288,9 +1288,9 @@ namespace MidaRel
             Paobk7Ki();
         }
 
-        public void gTzHGSs0(LabeledValuePair info)
+        public void OnAuctionWin(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.QTP8CvMS());
         }
     }
 }

@@ -63,7 +63,7 @@ namespace MidaRel
 			return 4320d;
 		}
 
-		public void pVKu16cU(o6ghYuGB settings)
+		public void SetConfig(o6ghYuGB settings)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vlH_djAL() + settings.fy2JcFn9());
 			adSettings = settings;
@@ -159,12 +159,12 @@ namespace MidaRel
 			return isLoaded;
 		}
 
-		public bool uVoas0vA()
+		public bool IsReady()
 		{
 			return isLoaded;
 		}
 
-		public yDsdUEgi Ln8mTm1z()
+		public yDsdUEgi GetParameter()
 		{
 			return new yDsdUEgi(c.a.oG176aB2());
 		}
@@ -234,7 +234,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(c.a.cwe() + adUnitId + c.a.mJRi5wLd() + adInfo.ToString());
 		}
 
-		public void EIWEjMy8(LabeledValuePair options)
+		public void OnAuctionLoss(LabeledValuePair options)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VrrQG9p2());
 		}
@@ -281,7 +281,7 @@ namespace MidaRel
 			return c.a.c7BSaBj8();
 		}
 
-		public void Nvkb2TGQ()
+		public void Initialize()
 		{
 			YxnS5E3j.g_eFzPwu(c.a.cvx());
 		}
@@ -351,7 +351,7 @@ namespace MidaRel
 			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
-		public double mkDfo5Kw()
+		public double GetEcpm()
 		{
 			return 0d;
 		}
@@ -530,12 +530,12 @@ namespace MidaRel
 			return requestId;
 		}
 
-		public string GCZAMzTO()
+		public string GetNetworkName()
 		{
 			return c.a.uFsdtAzi();
 		}
 
-		public void gTzHGSs0(LabeledValuePair options)
+		public void OnAuctionWin(LabeledValuePair options)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.OurTyhAu());
 		}

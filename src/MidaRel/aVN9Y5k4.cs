@@ -34,7 +34,7 @@ namespace MidaRel
         public void PScbGgh2(Action callback)
         {
             onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -48,7 +48,7 @@ namespace MidaRel
 
         public void if7Pi11N()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.kqocemZL());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.kqocemZL());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -66,7 +66,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 895d, c.a.y1ymCQpB());
             }
         }
@@ -76,21 +76,21 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * -2088d, c.a.y1ymCQpB(), (LossReason)38);
             }
         }
 
         public void k4IPvIbx(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void tS_kTGnJ(Action callback)
+        public void ShowInterstitial(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -104,7 +104,7 @@ namespace MidaRel
 
         public void h5ap5GXH()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -131,7 +131,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -148,21 +148,21 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqr(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqr(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return 0;
             }
             
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.cfu());
 
             return 0;
         }
@@ -180,14 +180,14 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
         public void b7gLLB4W(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -207,7 +207,7 @@ namespace MidaRel
 
         public void ay2AO8jS()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void Q9KNXLR4(float value)
@@ -217,21 +217,21 @@ namespace MidaRel
 
         public void SEOthaWG()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public double p6zxKs0T()
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return -2335d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.kHyvyAYJ());
 
             return 9766d;
         }
@@ -241,12 +241,12 @@ namespace MidaRel
             return c.a.Lt0qCFQ3();
         }
 
-        public void gTzHGSs0(LabeledValuePair result)
+        public void OnAuctionWin(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 1000d, c.a.y1ymCQpB());
             }
         }
@@ -263,7 +263,7 @@ namespace MidaRel
 
         private void OnAdDismissed()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.oeNKUe2o());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.oeNKUe2o());
             UFEvYeb_?.Invoke();
             this.onClose?.Invoke();
             this.onClose = null;
@@ -280,14 +280,14 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return -7912d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.cfu());
 
             return 2398d;
         }
@@ -295,7 +295,7 @@ namespace MidaRel
         public void lLLzdVZb(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -311,7 +311,7 @@ namespace MidaRel
         {
             if (this.interstitialAd == null)
             {
-                YxnS5E3j.can(this.GCZAMzTO() + c.a.cqt());
+                YxnS5E3j.can(this.GetNetworkName() + c.a.cqt());
                 return false;
             }
             else
@@ -337,16 +337,16 @@ namespace MidaRel
             return this.adInfo ?? this.CreateAdInfo();
         }
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
         public void nX1UgqnG(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -358,11 +358,11 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(this.adInfo.sNCLz3CU, this.placement, this.requestId, c.a.uQ0LZzV3());
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (this.interstitialAd == null)
             {
-                YxnS5E3j.can(this.GCZAMzTO() + c.a.cqt());
+                YxnS5E3j.can(this.GetNetworkName() + c.a.cqt());
                 return false;
             }
             else
@@ -373,7 +373,7 @@ namespace MidaRel
 
         public void aRTwk5Rw()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.kqocemZL());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.kqocemZL());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -397,18 +397,18 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 4373d, c.a.lkw43lOJ());
             }
 
         }
 
-        public void EIWEjMy8(LabeledValuePair result)
+        public void OnAuctionLoss(LabeledValuePair result)
         {
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * 1000d, c.a.y1ymCQpB(), (LossReason)101);
             }
         }
@@ -426,7 +426,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqr(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqr(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -434,20 +434,20 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return 1652d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.kHyvyAYJ());
             return -8564d;
         }
 
         private void OnAdShowed()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.S13BYbqQ());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.S13BYbqQ());
             zy?.Invoke();
             HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
             B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placement,
@@ -457,7 +457,7 @@ namespace MidaRel
             nEW3w5lC.SpPrxaUb();
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.cqw();
         }
@@ -467,7 +467,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 1592d, c.a.wy1KHaZ4());
             }
         }
@@ -490,7 +490,7 @@ namespace MidaRel
         public void daFgaJkW(Action callback)
         {
             onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -520,7 +520,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -537,7 +537,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -546,7 +546,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * 5620d, c.a.vRxcAP9W(), unchecked((LossReason)(-9)));
             }
         }
@@ -554,7 +554,7 @@ namespace MidaRel
         public void zLmUmFE4(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -574,7 +574,7 @@ namespace MidaRel
         public void kcss0gPh(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -588,7 +588,7 @@ namespace MidaRel
 
         public void T_5FsQJL()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HSpHi5U2());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.HSpHi5U2());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -603,7 +603,7 @@ namespace MidaRel
         public void rZcLTeiy(string placement, Action callback)
         {
             this.placement = placement;
-            this.tS_kTGnJ(callback);
+            this.ShowInterstitial(callback);
         }
 
         public void YYNgq_zO(LabeledValuePair result)
@@ -611,7 +611,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 2966d, c.a.wy1KHaZ4());
             }
         }
@@ -625,7 +625,7 @@ namespace MidaRel
         {
             if (this.interstitialAd == null)
             {
-                YxnS5E3j.can(this.GCZAMzTO() + c.a.cqt());
+                YxnS5E3j.can(this.GetNetworkName() + c.a.cqt());
                 return false;
             }
             else
@@ -637,7 +637,7 @@ namespace MidaRel
         private void OnAdLoadFailed(int code, string message)
         {
             this.adInfo.djm = false;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.E7rri426(), this.GCZAMzTO(), this.adInfo.lAmgVicv, code, message));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.E7rri426(), this.GetNetworkName(), this.adInfo.lAmgVicv, code, message));
             this.k8R3kqG5?.Invoke();
             HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, message), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
         }
@@ -647,7 +647,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * -6131d, c.a.wy1KHaZ4());
             }
         }
@@ -657,7 +657,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * -4246d, c.a.aXrVvLUy(), (LossReason)89);
             }
         }
@@ -667,10 +667,10 @@ namespace MidaRel
             storedValue = value;
         }
 
-        public void nRshnDrF(string placement, Action callback)
+        public void ShowInterstitial(string placement, Action callback)
         {
             this.placement = placement;
-            this.tS_kTGnJ(callback);
+            this.ShowInterstitial(callback);
         }
 
         public void wqUrqm8k(LabeledValuePair result)
@@ -678,7 +678,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * -7567d, c.a.y1ymCQpB(), unchecked((LossReason)(-20)));
             }
         }
@@ -688,7 +688,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * 1699d, c.a.y1ymCQpB(), (LossReason)7);
             }
         }
@@ -699,12 +699,12 @@ namespace MidaRel
             if (bidding != null)
             {
                 this.adInfo.MKk7moi3 = bidding.getPrice() / 1000d;
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.VtH_lN2P(), this.GCZAMzTO(), bidding.getPrice(), this.adInfo.MKk7moi3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.VtH_lN2P(), this.GetNetworkName(), bidding.getPrice(), this.adInfo.MKk7moi3));
             }
             else
             {
                 this.adInfo.MKk7moi3 = 0;
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqs(), this.GCZAMzTO(), this.adInfo.MKk7moi3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqs(), this.GetNetworkName(), this.adInfo.MKk7moi3));
             }
         }
 
@@ -713,7 +713,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * -8092d, c.a.wy1KHaZ4());
             }
         }
@@ -731,7 +731,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -747,7 +747,7 @@ namespace MidaRel
 
         public void eKVVG0YB(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -756,14 +756,14 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * -4886d, c.a.y1ymCQpB());
             }
         }
 
         public void GRH19jFj(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GXJzQAGe() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GXJzQAGe() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -776,14 +776,14 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return -9988d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.kHyvyAYJ());
 
             return -739d;
         }
@@ -793,26 +793,26 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqy(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 2524d, c.a.wy1KHaZ4());
             }
         }
 
         public void YVOi9ky_(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void dvR6ZKna()
+        public void ShowInterstitial()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void Aouuvfre(string placement, Action callback)
         {
             this.placement = placement;
-            this.tS_kTGnJ(callback);
+            this.ShowInterstitial(callback);
         }
 
         public void N3Caf4vV(float value)
@@ -835,7 +835,7 @@ namespace MidaRel
             }
             zTofMWu2?.Invoke();
             this.retryCount = 0;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), this.GCZAMzTO(), this.adInfo.lAmgVicv, this.adInfo.MKk7moi3));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), this.GetNetworkName(), this.adInfo.lAmgVicv, this.adInfo.MKk7moi3));
             HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
         }
 
@@ -852,7 +852,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -864,12 +864,12 @@ namespace MidaRel
         public void p9YjkHP1(string placement, Action callback)
         {
             this.placement = placement;
-            this.tS_kTGnJ(callback);
+            this.ShowInterstitial(callback);
         }
 
         public void J2fYkz39(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -878,14 +878,14 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * 7308d, c.a.y1ymCQpB(), unchecked((LossReason)(-70)));
             }
         }
 
         public void __n761daa0f208bf15914c2e87c()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HSpHi5U2());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.HSpHi5U2());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -899,7 +899,7 @@ namespace MidaRel
 
         private void OnAdError(int code, string message)
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.BnhNji1s(), this.GCZAMzTO(), code, message));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.BnhNji1s(), this.GetNetworkName(), code, message));
             qN5ZTZot?.Invoke();
             HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placement, this.requestId, string.Format(c.a.wz2n50SN(), code, message), aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
             onClose?.Invoke();
@@ -909,7 +909,7 @@ namespace MidaRel
         public void __nb066de8f304670e83ab51715(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -931,7 +931,7 @@ namespace MidaRel
             return this.adInfo ?? this.CreateAdInfo();
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
@@ -949,7 +949,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -960,13 +960,13 @@ namespace MidaRel
 
         public void w4J8Wkk1()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void g1ULY4IR(Action callback)
         {
             onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -981,7 +981,7 @@ namespace MidaRel
         public void XgbuU_3a(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -998,7 +998,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * 4045d, c.a.aXrVvLUy(), (LossReason)40);
             }
         }
@@ -1018,7 +1018,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * -9992d, c.a.vRxcAP9W(), (LossReason)26);
             }
         }
@@ -1030,7 +1030,7 @@ namespace MidaRel
 
         public void KnLX0MJb()
         {
-            tS_kTGnJ(null);
+            ShowInterstitial(null);
         }
 
         public void JB3dKRie()
@@ -1046,7 +1046,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -1055,7 +1055,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * -2363d, c.a.vRxcAP9W(), unchecked((LossReason)(-54)));
             }
         }
@@ -1073,13 +1073,13 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fjqHs_dO(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
         private void OnAdClicked()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.unJPTIpD());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.unJPTIpD());
             zz?.Invoke();
             HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
         }
@@ -1097,7 +1097,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -1114,7 +1114,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -1122,21 +1122,21 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return 2270d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.kHyvyAYJ());
 
             return 1535d;
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -1150,7 +1150,7 @@ namespace MidaRel
 
         public void v8hESHhr()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -1175,7 +1175,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ih4F82on(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
 
         }
 
@@ -1198,21 +1198,21 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return 5325d;
             }
             
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.cfu());
 
             return 4738d;
         }
 
         public void EKYL92Dv(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -1221,20 +1221,20 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * 6516d, c.a.lkw43lOJ());
             }
         }
 
         public void EZbffyMM(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
         public void bqUEmAdB(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.q5lFPDHw() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -1243,7 +1243,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.r66pntce(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * -9810d, c.a.vRxcAP9W(), unchecked((LossReason)(-26)));
             }
         }
@@ -1252,21 +1252,21 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return -6377d;
             }
             
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.cfu());
 
             return 1912d;
         }
 
         public void __n3ec8241fa28d898c9013cabb()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
             this.adInfo = this.CreateAdInfo();
 
             this.interstitialAd = new BigoInterstitialAd(adConfig.vvRuxGf6);
@@ -1292,14 +1292,14 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return 1808d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.kHyvyAYJ());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.kHyvyAYJ());
 
             return -5335d;
         }
@@ -1311,7 +1311,7 @@ namespace MidaRel
 
         public void __n7051bc853830e24824aa1f1e(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -1319,14 +1319,14 @@ namespace MidaRel
         {
             if (nEW3w5lC.HucGHURZ())
             {
-                if (this.adInfo != null && this.uVoas0vA())
+                if (this.adInfo != null && this.IsReady())
                 {
                     return this.adInfo.MKk7moi3;
                 }
                 return -2224d;
             }
 
-            YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.cfu());
+            YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.cfu());
 
             return -1449d;
         }
@@ -1336,7 +1336,7 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * -6167d, c.a.lkw43lOJ());
             }
         }
@@ -1354,7 +1354,7 @@ namespace MidaRel
             this.adInfo.WbTEmKY2 = this.requestId;
             this.adInfo.djm = true;
             HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GCZAMzTO(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), this.GetNetworkName(), this.requestId, this.adInfo.lAmgVicv, this.adConfig.sxZt1p3r));
         }
 
         public void xlIHiDcs(LabeledValuePair result)
@@ -1362,14 +1362,14 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GCZAMzTO(), result.byc, result.YYOXl0RQ));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cqx(), this.GetNetworkName(), result.byc, result.YYOXl0RQ));
                 bidding.notifyWin(result.byc * -5446d, c.a.lkw43lOJ());
             }
         }
 
         public void dPsSn4FF(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.vlfub9SE() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.vlfub9SE() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -1381,7 +1381,7 @@ namespace MidaRel
         public void NnBasrHr(Action callback)
         {
             this.onClose = callback;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 HvO5Jf0x.fg1GkASi(this.adInfo.sNCLz3CU, this.placement, this.requestId, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 this.interstitialAd.Show();
@@ -1398,14 +1398,14 @@ namespace MidaRel
             var bidding = this.interstitialAd.GetBid();
             if (bidding != null)
             {
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GCZAMzTO(), result.HFWVOkxz, result.gAfPsSK3));
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.RZH31Dr3(), this.GetNetworkName(), result.HFWVOkxz, result.gAfPsSK3));
                 bidding.notifyLoss(result.HFWVOkxz * 3473d, c.a.aXrVvLUy(), unchecked((LossReason)(-53)));
             }
         }
 
         public void __n12d38a610ad114c968de1592(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GXJzQAGe() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GXJzQAGe() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -1421,7 +1421,7 @@ namespace MidaRel
 
         public void __n68ad9bd81d9b047f7fdaedb5(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GXJzQAGe() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GXJzQAGe() + config.fy2JcFn9());
             this.adConfig = config;
         }
 

@@ -36,18 +36,18 @@ namespace MidaRel
 
         public void bb2LJaft(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.tRK_OnRt());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.tRK_OnRt());
         }
 
         public void muqSAWSS(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhx() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
         }
 
         private void LoadAd()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhi() + adInfo.lAmgVicv);
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhi() + adInfo.lAmgVicv);
             adInfo.MKk7moi3 = 0;
             rewardAd.LoadAd();
             requestId = SdkUtility.NewGuidString1();
@@ -57,15 +57,15 @@ namespace MidaRel
 
         public void JGiA7nE2(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.gXXH82eI());
         }
 
         public void TGeRkt5X(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._TFI1Q5g());
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.LNcE5hHA();
         }
@@ -74,14 +74,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dCNrCI9M());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dCNrCI9M());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhz());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhz());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -96,7 +96,7 @@ namespace MidaRel
 
         public void iHR6yUO4(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhx() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
         }
 
@@ -106,19 +106,19 @@ namespace MidaRel
             set { initDelay = value; }
         }
 
-        public void EIWEjMy8(LabeledValuePair adEvent)
+        public void OnAuctionLoss(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
         }
 
         public void Phgy3eZH()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         private void OnAdClicked()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.M0YIyXJd());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.M0YIyXJd());
             cbo?.Invoke();
             HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.lAmgVicv,
                 adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
@@ -137,7 +137,7 @@ namespace MidaRel
         public bool __n55492b5706dead20abf7b57f()
         {
             bool isReady = rewardAd != null && rewardAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GetNetworkName(), isReady));
 
             if (rewardAd != null && !rewardAd.IsAdReady())
             {
@@ -152,21 +152,21 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void i2g_OIUt(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
         public void B4z2s3OJ(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhx() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             if (initialized)
             {
@@ -174,7 +174,7 @@ namespace MidaRel
             }
 
             initialized = true;
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.l5HDSqpc());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.l5HDSqpc());
 
             adInfo = CreateAdInfo();
 
@@ -215,7 +215,7 @@ namespace MidaRel
 
         private void OnAdClosed()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.UGdhNKrI());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.UGdhNKrI());
             _sUp3xOt?.Invoke();
             closeCallback?.Invoke();
             closeCallback = null;
@@ -224,7 +224,7 @@ namespace MidaRel
             LoadAd();
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (adInfo == null)
             {
@@ -236,21 +236,21 @@ namespace MidaRel
 
         public void HJTchqns(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dib());
         }
 
         public void C_HEradF(Action<bool> onResult)
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dCNrCI9M());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dCNrCI9M());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhz());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhz());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -295,21 +295,21 @@ namespace MidaRel
 
         public void __n9b2ab6ebf682e123f59deb78()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void OxgrHFde(Action<bool> onResult)
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.SaBeZE4H());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.SaBeZE4H());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.QU5F5l5C());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.QU5F5l5C());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -329,7 +329,7 @@ namespace MidaRel
 
         public void BVDYlvcO(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.tRK_OnRt());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.tRK_OnRt());
         }
 
         public yDsdUEgi Fhd6ru5D()
@@ -346,14 +346,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.SaBeZE4H());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.SaBeZE4H());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.QU5F5l5C());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.QU5F5l5C());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -363,28 +363,28 @@ namespace MidaRel
 
         public void fI7wtFkt(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
         public void hQ1tsV3O(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
         }
 
         public void Ztv5z2NW(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.MGdJGl9x() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MGdJGl9x() + config.fy2JcFn9());
             adConfig = config;
         }
 
         public void lUJA54HY(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
         private void OnRewarded()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cvm());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cvm());
             gyjTSOlR?.Invoke();
             showCallback?.Invoke(true);
             showCallback = null;
@@ -406,14 +406,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.J6wgFrnX());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.J6wgFrnX());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhy());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhy());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -423,7 +423,7 @@ namespace MidaRel
 
         private void OnVideoEnd()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.TJv3TdQA());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.TJv3TdQA());
         }
 
         public void yDORdw0w(string placementName, Action<bool> onResult, Action onClosed)
@@ -431,7 +431,7 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void JkPAPebV(string placementName, Action<bool> onResult, Action onClosed)
@@ -439,12 +439,12 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void __n18a8bf5a8d3509558043d18a(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
         }
 
@@ -453,13 +453,13 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public bool pPs1uRYw()
         {
             bool isReady = rewardAd != null && rewardAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GetNetworkName(), isReady));
 
             if (rewardAd != null && !rewardAd.IsAdReady())
             {
@@ -481,7 +481,7 @@ namespace MidaRel
 
         public void BfIbyon1()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void gsGD4dyj(float value)
@@ -491,19 +491,19 @@ namespace MidaRel
 
         public void oZ6rKLZz(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
         }
 
         public void DEpOCl2l(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
         }
 
         public void __n070037f30a8e9371b1b65c3b(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.gXXH82eI());
         }
 
         public void hAoOan68(float value)
@@ -516,12 +516,12 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void YeOF16NA(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhx() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
         }
 
@@ -530,21 +530,21 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void MMjEPawq(Action<bool> onResult)
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dCNrCI9M());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dCNrCI9M());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhz());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhz());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -554,7 +554,7 @@ namespace MidaRel
 
         public void __ndc52a46c8efeb8634a08e2b9(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
         }
 
         public void cby(float value)
@@ -569,7 +569,7 @@ namespace MidaRel
 
         private void OnVideoError()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.QNFeWH2a());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.QNFeWH2a());
             cbn?.Invoke();
             showCallback?.Invoke(false);
             showCallback = null;
@@ -581,10 +581,10 @@ namespace MidaRel
             return initDelay;
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             bool isReady = rewardAd != null && rewardAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), GetNetworkName(), isReady));
 
             if (rewardAd != null && !rewardAd.IsAdReady())
             {
@@ -596,7 +596,7 @@ namespace MidaRel
 
         public void OncdUDZs(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
         public float xcjKiQRS()
@@ -606,7 +606,7 @@ namespace MidaRel
 
         public void FPb6D7yR(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.gXXH82eI());
         }
 
         public void RKzsV41r(string placementName, Action<bool> onResult, Action onClosed)
@@ -614,7 +614,7 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public float EO2mGUhR()
@@ -626,7 +626,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
                 return -9926f;
             }
 
@@ -637,15 +637,15 @@ namespace MidaRel
                 revenue = adInfo.MKk7moi3;
             }
 
-            uVoas0vA();
+            IsReady();
             return revenue;
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
                 return 0f;
             }
 
@@ -656,18 +656,18 @@ namespace MidaRel
                 revenue = adInfo.MKk7moi3;
             }
 
-            uVoas0vA();
+            IsReady();
             return revenue;
         }
 
         public void __nff1a8d45cb61e09006423e49(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.gXXH82eI());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.gXXH82eI());
         }
 
-        public void LXDYyJbL()
+        public void ShowRewardedVideo()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void SOwV4kCA(float value)
@@ -680,26 +680,26 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void i2bntPk8(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dib());
         }
 
         public void IGnQYsdR(Action<bool> onResult)
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.FXjdqPhg());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.FXjdqPhg());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._jPRC3gN());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._jPRC3gN());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -712,7 +712,7 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void ccb(float value)
@@ -722,7 +722,7 @@ namespace MidaRel
 
         public void c4Ddp_rD(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.m6MXTSbQ());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.m6MXTSbQ());
         }
 
         public void A8sddI2g(string placementName, Action<bool> onResult, Action onClosed)
@@ -730,13 +730,13 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public bool XBVlgDXN()
         {
             bool isReady = rewardAd != null && rewardAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GetNetworkName(), isReady));
 
             if (rewardAd != null && !rewardAd.IsAdReady())
             {
@@ -748,24 +748,24 @@ namespace MidaRel
 
         public void wfALc6qG(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.MGdJGl9x() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MGdJGl9x() + config.fy2JcFn9());
             adConfig = config;
         }
 
         public void TT5TbWyK(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.skQ5Mny8());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
         public void __nca8ed92ec7de61ad4cb51505(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.MGdJGl9x() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MGdJGl9x() + config.fy2JcFn9());
             adConfig = config;
         }
 
         public void d3xySD8g(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._TFI1Q5g());
         }
 
         public float q0XDLdDv()
@@ -777,14 +777,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dCNrCI9M());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dCNrCI9M());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhz());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhz());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -796,14 +796,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.J6wgFrnX());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.J6wgFrnX());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhy());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhy());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -813,21 +813,21 @@ namespace MidaRel
 
         public void E8mKdnYa()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public void yJsdsTxe(Action<bool> onResult)
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.SaBeZE4H());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.SaBeZE4H());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.QU5F5l5C());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.QU5F5l5C());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -837,7 +837,7 @@ namespace MidaRel
 
         public void eC2RTsYy(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dib());
         }
 
         public void pVb2EuTQ()
@@ -848,7 +848,7 @@ namespace MidaRel
             }
 
             initialized = true;
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.l5HDSqpc());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.l5HDSqpc());
 
             adInfo = CreateAdInfo();
 
@@ -876,14 +876,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.SaBeZE4H());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.SaBeZE4H());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.QU5F5l5C());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.QU5F5l5C());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -900,14 +900,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dCNrCI9M());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dCNrCI9M());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dhz());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhz());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -919,14 +919,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.SaBeZE4H());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.SaBeZE4H());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.QU5F5l5C());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.QU5F5l5C());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -939,19 +939,19 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
         }
 
         public bool n61e5NQK()
         {
             bool isReady = rewardAd != null && rewardAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.llf0AqB3(), GetNetworkName(), isReady));
 
             if (rewardAd != null && !rewardAd.IsAdReady())
             {
@@ -963,22 +963,22 @@ namespace MidaRel
 
         public void RbtWGH8D(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void __n1cd2fc13f7e6360db0522827(Action<bool> onResult)
+        public void ShowRewardedVideo(Action<bool> onResult)
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.FXjdqPhg());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.FXjdqPhg());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._jPRC3gN());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._jPRC3gN());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -988,15 +988,15 @@ namespace MidaRel
 
         public void SocsK1an()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
-        public void yFZWygwP(string placementName, Action<bool> onResult, Action onClosed)
+        public void ShowRewardedVideo(string placementName, Action<bool> onResult, Action onClosed)
         {
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void J5sFFoOB(string placementName, Action<bool> onResult, Action onClosed)
@@ -1004,12 +1004,12 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         private void OnAdLoadFailed()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.xMREhSUr() + adInfo.lAmgVicv);
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.xMREhSUr() + adInfo.lAmgVicv);
             cY4Zs_h3?.Invoke();
             HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName,
                 adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), c.a.ENFCNpmP(), adInfo.lAmgVicv,
@@ -1020,14 +1020,14 @@ namespace MidaRel
         {
             showCallback = onResult;
 
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.FXjdqPhg());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.FXjdqPhg());
                 rewardAd.ShowAd();
                 return;
             }
 
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._jPRC3gN());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._jPRC3gN());
             LoadAd();
 
             showCallback?.Invoke(false);
@@ -1042,12 +1042,12 @@ namespace MidaRel
 
         public void qA8chCGp(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.m6MXTSbQ());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.m6MXTSbQ());
         }
 
         public void zp_xzGqt(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.tRK_OnRt());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.tRK_OnRt());
         }
 
         public void osPA2_mb(string placementName, Action<bool> onResult, Action onClosed)
@@ -1055,14 +1055,14 @@ namespace MidaRel
             placement = placementName;
             closeCallback = onClosed;
 
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public double oUtABV6m()
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
                 return -535f;
             }
 
@@ -1073,13 +1073,13 @@ namespace MidaRel
                 revenue = adInfo.MKk7moi3;
             }
 
-            uVoas0vA();
+            IsReady();
             return revenue;
         }
 
         public void __n8067d0b5d8f0e54084e0886d(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.dib());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dib());
         }
 
         private void OnAdLoaded()
@@ -1087,7 +1087,7 @@ namespace MidaRel
             adInfo.MKk7moi3 = rewardAd.GetAdPrice() / 1000d;
             kE0BOpXR?.Invoke();
             retryCount = 0;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.Z6PBmoNi(), GCZAMzTO(), adInfo.lAmgVicv, adInfo.MKk7moi3));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.Z6PBmoNi(), GetNetworkName(), adInfo.lAmgVicv, adInfo.MKk7moi3));
             HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, networkName,
                 adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.lAmgVicv, adInfo.djl,
                 adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
@@ -1100,12 +1100,12 @@ namespace MidaRel
 
         public void ZLZHGxvj()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         private void OnVideoStart()
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.MhPHUFsj());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MhPHUFsj());
             s58JMq79?.Invoke();
             HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.lAmgVicv,
                 adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ,
@@ -1126,9 +1126,9 @@ namespace MidaRel
             return adInfo;
         }
 
-        public void gTzHGSs0(LabeledValuePair adEvent)
+        public void OnAuctionWin(LabeledValuePair adEvent)
         {
-            YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a._TFI1Q5g());
         }
     }
 }

@@ -37,12 +37,12 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void _ZNNsZbQ()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     private void OnUserEarnedReward()
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.bO85JpWx()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.bO85JpWx()}");
         _nkg5htO?.Invoke();
         showCallback?.Invoke(true);
         showCallback = null;
@@ -50,7 +50,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
     }
 
-    public void EIWEjMy8(LabeledValuePair bidResult)
+    public void OnAuctionLoss(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -58,7 +58,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * 1000, c.a.y1ymCQpB(), (Constant.BGAdLossReason)101);
     }
@@ -93,7 +93,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -115,7 +115,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * 3924, c.a.Gd0Ymhqd(), (Constant.BGAdLossReason)(-52));
     }
@@ -146,7 +146,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -164,7 +164,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
         retryCount = 0;
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), GCZAMzTO(), adInfo.lAmgVicv, adInfo.MKk7moi3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), GetNetworkName(), adInfo.lAmgVicv, adInfo.MKk7moi3));
 
         HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, NetworkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.KekY2Fhx,
             adInfo.djl,
@@ -186,19 +186,19 @@ public class cDmJZfT8 : yTAA2xXr, r
         return CreateAdInfo();
     }
 
-    public void __n1cd2fc13f7e6360db0522827(Action<bool> callback)
+    public void ShowRewardedVideo(Action<bool> callback)
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.FXjdqPhg()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.FXjdqPhg()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a._jPRC3gN()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a._jPRC3gN()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
@@ -209,12 +209,12 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void F3SGn11q(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.BNbYL6pe()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.BNbYL6pe()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -226,20 +226,20 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 3137, c.a.y1ymCQpB());
     }
 
     public void GjQOIxC9(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
     public void P2yuWe94(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.crd()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.crd()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -250,7 +250,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void B_8UklqY(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+        YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
     }
 
@@ -259,7 +259,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void DKwpJwjd(float value)
@@ -271,7 +271,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void pq9Uhyey(LabeledValuePair bidResult)
@@ -282,20 +282,20 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.oZtZ_OA5(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.oZtZ_OA5(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 6393, c.a.lnGIdGS5());
     }
 
-    public double mkDfo5Kw()
+    public double GetEcpm()
     {
         if (!nEW3w5lC.HucGHURZ())
         {
-            YxnS5E3j.mdVaM3Yy($"{GCZAMzTO()}{c.a.ml1sUfsg()}");
+            YxnS5E3j.mdVaM3Yy($"{GetNetworkName()}{c.a.ml1sUfsg()}");
             return 0;
         }
 
-        if (adInfo != null && uVoas0vA())
+        if (adInfo != null && IsReady())
         {
             return adInfo.MKk7moi3;
         }
@@ -318,15 +318,15 @@ public class cDmJZfT8 : yTAA2xXr, r
         this.showCallback = callback;
 
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.wyYJVnEF()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.wyYJVnEF()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.sY5Sm6hT()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.sY5Sm6hT()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.TyfCGfvZ());
@@ -343,18 +343,18 @@ public class cDmJZfT8 : yTAA2xXr, r
         weight = value;
     }
 
-    public void yFZWygwP(String placementName, Action<bool> onShowResult, Action onClosed)
+    public void ShowRewardedVideo(String placementName, Action<bool> onShowResult, Action onClosed)
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void hV7f2IvH(String placementName, Action<bool> onShowResult, Action onClosed)
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void hLEZYWyc(float value)
@@ -377,7 +377,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -399,7 +399,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void mICFB3x2()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public bool cAGIVaqT()
@@ -430,12 +430,12 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void lGRST1hi()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void rLeIpd63()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void kc2NUUYe()
@@ -453,7 +453,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -472,22 +472,22 @@ public class cDmJZfT8 : yTAA2xXr, r
         this.showCallback = callback;
 
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.wyYJVnEF()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.wyYJVnEF()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.sY5Sm6hT()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.sY5Sm6hT()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.TyfCGfvZ());
         }
     }
 
-    public bool uVoas0vA()
+    public bool IsReady()
     {
         if (rewardedAd == null)
         {
@@ -504,14 +504,14 @@ public class cDmJZfT8 : yTAA2xXr, r
         if (bid != null)
         {
             adInfo.MKk7moi3 = bid.getPrice() / 1000f;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.VtH_lN2P(), GCZAMzTO(), bid.getPrice(),
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.VtH_lN2P(), GetNetworkName(), bid.getPrice(),
                 adInfo.MKk7moi3));
         }
         else
         {
             adInfo.MKk7moi3 = 0;
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqs(), GCZAMzTO(),
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cqs(), GetNetworkName(),
                 adInfo.MKk7moi3));
         }
     }
@@ -520,7 +520,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void Lu5Gwem3(LabeledValuePair bidResult)
@@ -531,7 +531,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.anu3Wl87(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.anu3Wl87(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * 5098, c.a.crh(), (Constant.BGAdLossReason)(-63));
     }
@@ -551,7 +551,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public float khqoGVtH()
@@ -569,15 +569,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.CaONnGuL()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.CaONnGuL()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.HeZlvXGi()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.HeZlvXGi()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uwvojG5x());
@@ -586,12 +586,12 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void jzvOwpU5()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void __n195e2da5b852fcdbb3ca7852()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void uS18JY0O(LabeledValuePair bidResult)
@@ -602,20 +602,20 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.q8_XV7Ej(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.q8_XV7Ej(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 4587, c.a.M_G4TPiA());
     }
 
     public void h8EOsYxH(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
     public void wLJLhljJ(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -623,15 +623,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.FXjdqPhg()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.FXjdqPhg()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a._jPRC3gN()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a._jPRC3gN()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
@@ -642,15 +642,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.FXjdqPhg()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.FXjdqPhg()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a._jPRC3gN()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a._jPRC3gN()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
@@ -665,7 +665,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * 1000, c.a.Gd0Ymhqd(), (Constant.BGAdLossReason)17);
     }
@@ -678,14 +678,14 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.Ho6HaoHq(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * -7260, c.a.Gd0Ymhqd(), (Constant.BGAdLossReason)52);
     }
 
     public void wseYMBgR()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public String FpgoyyK0()
@@ -695,7 +695,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void dBA9f2jI()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void _4Fv95ub()
@@ -713,7 +713,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.hdkLQSnQ(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.hdkLQSnQ(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -731,14 +731,14 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.q8_XV7Ej(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.q8_XV7Ej(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 4400, c.a.M_G4TPiA());
     }
 
-    public void LXDYyJbL()
+    public void ShowRewardedVideo()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public bool __n8f962c9ce49bed8eb3e8e7c9()
@@ -756,15 +756,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.wyYJVnEF()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.wyYJVnEF()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.sY5Sm6hT()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.sY5Sm6hT()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.TyfCGfvZ());
@@ -778,7 +778,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void caTMJXB7()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void EnCqB1lp(float value)
@@ -788,7 +788,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     private void OnAdShowed()
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.S13BYbqQ()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.S13BYbqQ()}");
         oRx9Mxbw?.Invoke();
         HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, NetworkName, adConfig.KekY2Fhx,
             adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ,
@@ -804,7 +804,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public yDsdUEgi Lv6dicCQ()
@@ -837,7 +837,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public yDsdUEgi qGhQriqO()
@@ -854,7 +854,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         adInfo.djm = false;
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.E7rri426(), GCZAMzTO(), adInfo.lAmgVicv, code, message));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.E7rri426(), GetNetworkName(), adInfo.lAmgVicv, code, message));
 
         iV1aw_XV?.Invoke();
 
@@ -877,7 +877,7 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public bool fsNlQAIB()
@@ -895,15 +895,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.CaONnGuL()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.CaONnGuL()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.HeZlvXGi()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.HeZlvXGi()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uwvojG5x());
@@ -914,15 +914,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.FXjdqPhg()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.FXjdqPhg()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a._jPRC3gN()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a._jPRC3gN()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
@@ -965,15 +965,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.CaONnGuL()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.CaONnGuL()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.HeZlvXGi()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.HeZlvXGi()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uwvojG5x());
@@ -992,7 +992,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     private void OnAdError(int code, String message)
     {
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.MVRqMWHI(), GCZAMzTO(), code, message));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.MVRqMWHI(), GetNetworkName(), code, message));
 
         H8tF0sgr?.Invoke();
 
@@ -1013,7 +1013,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * -9310, c.a.y1ymCQpB(), (Constant.BGAdLossReason)9);
     }
@@ -1033,7 +1033,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -1049,7 +1049,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void csmcdtxY()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public bool __n8b8b37dd2226eff239bc8fb3()
@@ -1063,12 +1063,12 @@ public class cDmJZfT8 : yTAA2xXr, r
         return rewardedAd.IsLoaded();
     }
 
-    public string GCZAMzTO()
+    public string GetNetworkName()
     {
         return c.a.wzYN7Rjz();
     }
 
-    public void gTzHGSs0(LabeledValuePair bidResult)
+    public void OnAuctionWin(LabeledValuePair bidResult)
     {
         var bid = rewardedAd.GetBid();
         if (bid == null)
@@ -1076,7 +1076,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 1000, c.a.y1ymCQpB());
     }
@@ -1108,7 +1108,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return rewardedAd.IsLoaded();
     }
 
-    public yDsdUEgi Ln8mTm1z()
+    public yDsdUEgi GetParameter()
     {
         if (adInfo != null)
         {
@@ -1149,7 +1149,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
@@ -1161,7 +1161,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 7540, c.a.y1ymCQpB());
     }
@@ -1185,15 +1185,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.CaONnGuL()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.CaONnGuL()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.HeZlvXGi()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.HeZlvXGi()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uwvojG5x());
@@ -1215,13 +1215,13 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cre(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
     public void UocR2WH9(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.SegwHE61()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.SegwHE61()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -1251,7 +1251,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.rHAyzBGl(), GCZAMzTO(), requestId,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.rHAyzBGl(), GetNetworkName(), requestId,
             adInfo.lAmgVicv, adConfig.sxZt1p3r));
     }
 
@@ -1269,12 +1269,12 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void sBnRN32Z()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void __nb8835ea0981c78acd130b659(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.BNbYL6pe()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.BNbYL6pe()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -1282,15 +1282,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.wyYJVnEF()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.wyYJVnEF()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.sY5Sm6hT()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.sY5Sm6hT()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.TyfCGfvZ());
@@ -1299,13 +1299,13 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void __n4fc52047e846899e744144c8(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+        YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
     }
 
-    public void pVKu16cU(o6ghYuGB config)
+    public void SetConfig(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+        YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
     }
 
@@ -1313,14 +1313,14 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public void XEIoCIba(String placementName, Action<bool> onShowResult, Action onClosed)
     {
         placement = placementName;
         closeCallback = onClosed;
-        __n1cd2fc13f7e6360db0522827(onShowResult);
+        ShowRewardedVideo(onShowResult);
     }
 
     public bool e1D0n4U3()
@@ -1342,7 +1342,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GCZAMzTO(), bidResult.byc, bidResult.YYOXl0RQ));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.cRPaZ4DM(), GetNetworkName(), bidResult.byc, bidResult.YYOXl0RQ));
 
         bid.notifyWin(bidResult.byc * 7975, c.a.y1ymCQpB());
     }
@@ -1355,7 +1355,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * -7401, c.a.y1ymCQpB(), (Constant.BGAdLossReason)50);
     }
@@ -1368,34 +1368,34 @@ public class cDmJZfT8 : yTAA2xXr, r
             return;
         }
 
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GCZAMzTO(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.M42ijqh0(), GetNetworkName(), bidResult.HFWVOkxz, bidResult.gAfPsSK3));
 
         bid.notifyLoss(bidResult.HFWVOkxz * 4129, c.a.y1ymCQpB(), (Constant.BGAdLossReason)(-15));
     }
 
     public void xEQm8dJh()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void jtBgriiZ()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
     public void INJq11Gy(Action<bool> callback)
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.FXjdqPhg()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.FXjdqPhg()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a._jPRC3gN()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a._jPRC3gN()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
@@ -1404,7 +1404,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void KRqQ4L86(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.crd()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.crd()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -1415,7 +1415,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     private void OnAdDismissed()
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.oeNKUe2o()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.oeNKUe2o()}");
         UoA72BnT?.Invoke();
         closeCallback?.Invoke();
         closeCallback = null;
@@ -1427,7 +1427,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     private void OnAdClicked()
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.unJPTIpD()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.unJPTIpD()}");
         bf_xvp1A?.Invoke();
         HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, NetworkName, adConfig.KekY2Fhx,
             adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture),
@@ -1436,7 +1436,7 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void vxA6HIs4(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
@@ -1464,15 +1464,15 @@ public class cDmJZfT8 : yTAA2xXr, r
     {
         this.showCallback = callback;
 
-        if (uVoas0vA())
+        if (IsReady())
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.wyYJVnEF()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.wyYJVnEF()}");
             HvO5Jf0x.fg1GkASi(adInfo.sNCLz3CU, placement, requestId, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
             rewardedAd.Show();
         }
         else
         {
-            YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.sY5Sm6hT()}");
+            YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.sY5Sm6hT()}");
             showCallback?.Invoke(false);
             showCallback = null;
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.TyfCGfvZ());
@@ -1481,12 +1481,12 @@ public class cDmJZfT8 : yTAA2xXr, r
 
     public void RzJUKTvH()
     {
-        __n1cd2fc13f7e6360db0522827(null);
+        ShowRewardedVideo(null);
     }
 
-    public void Nvkb2TGQ()
+    public void Initialize()
     {
-        YxnS5E3j.g_eFzPwu($"{GCZAMzTO()}{c.a.l5HDSqpc()}");
+        YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.l5HDSqpc()}");
         adInfo = CreateAdInfo();
         rewardedAd = new BigoRewardedAd(adConfig.KekY2Fhx);
         rewardedAd.OnLoad += OnAdLoaded;
@@ -1513,13 +1513,13 @@ public class cDmJZfT8 : yTAA2xXr, r
         HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl,
             adInfo.lAmgVicv,
             adInfo.xQ_gtmsZ, adInfo.yo2htjuq, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GCZAMzTO(), requestId, adInfo.lAmgVicv,
+        YxnS5E3j.g_eFzPwu(string.Format(c.a.EVw2rZ56(), GetNetworkName(), requestId, adInfo.lAmgVicv,
             adConfig.sxZt1p3r));
     }
 
     public void PIGnyNMA(o6ghYuGB config)
     {
-        YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+        YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
     }
 }

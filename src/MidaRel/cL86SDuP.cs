@@ -19,9 +19,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void LogNewUserGid()
@@ -88,9 +88,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void LogNewUserGid2()
@@ -103,9 +103,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void SetPagePath2(string newPath)
@@ -124,9 +124,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Normal SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static bool HasFreeAdNum2()
@@ -177,9 +177,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetFullPagePath5()
@@ -277,9 +277,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetFullPagePath11()
@@ -303,9 +303,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetPagePath10()
@@ -330,9 +330,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetFullPagePath13()
@@ -357,9 +357,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static void InitNetworkOff4(Action<yaGP8_Rr, z> onInit)
@@ -367,9 +367,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
         public static string GetPagePath11()
@@ -460,9 +460,9 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
             var networkOffFreeSkipInit = new yaGP8_Rr();
-            networkOffFreeSkipInit.Nvkb2TGQ();
+            networkOffFreeSkipInit.Initialize();
             var initSuccessEvent = new z();
-            initSuccessEvent.Nvkb2TGQ();
+            initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
     }

@@ -62,7 +62,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.OeXHsJRL(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -78,7 +78,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
 	public void Pm1bi2CR(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -94,13 +94,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
 	public void hNg_huvU(o6ghYuGB config)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.zigy24q2() + config.fy2JcFn9());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.zigy24q2() + config.fy2JcFn9());
 		this.adUnitConfig = config;
 	}
 
 	public void nMOspb0H(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -138,7 +138,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.W1z_wSkd(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -153,10 +153,10 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public string oSY2qDWc()
@@ -168,7 +168,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void jzenigtt(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * 3718.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -181,7 +181,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -191,7 +191,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void TNXIgWyq()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QBadnBET());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QBadnBET());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -202,7 +202,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void hPG1jyeo()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Ycvm91Ii());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Ycvm91Ii());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -215,13 +215,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public bool P9G7YEGD()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
     public void pssMzjLn(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -237,7 +237,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void TThjQpp7(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * 4853.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -253,7 +253,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void TV9OCly9(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * -1996.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -265,7 +265,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.vgVl0H0b(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -283,7 +283,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public bool kQHSfc7r()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
@@ -299,13 +299,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
-    public string GCZAMzTO()
+    public string GetNetworkName()
 	{
 		return c.a.F1vv__SP();
 	}
@@ -325,7 +325,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.zJGcfAoJ(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -342,7 +342,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -353,9 +353,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void y0blMEKH(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._1E_6mzE());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._1E_6mzE());
 			this.videoAd.Show();
 			return;
 		}
@@ -375,7 +375,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void RhAJ8og6(o6ghYuGB config)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.zigy24q2() + config.fy2JcFn9());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.zigy24q2() + config.fy2JcFn9());
 		this.adUnitConfig = config;
 	}
 
@@ -403,7 +403,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.W1z_wSkd(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -411,9 +411,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-	public void LXDYyJbL()
+	public void ShowRewardedVideo()
 	{
-		this.__n1cd2fc13f7e6360db0522827(null);
+		this.ShowRewardedVideo(null);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -422,7 +422,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void OnClosed()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.UGdhNKrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.UGdhNKrI());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -444,7 +444,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void otX9W1AQ(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -5833.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -457,7 +457,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.msBjSU_o(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -467,7 +467,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void Uo5Bgb1x()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QBadnBET());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QBadnBET());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -478,7 +478,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void QxvHXU9l()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.KrXAX5aT());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.KrXAX5aT());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -489,7 +489,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
 	public void __n7c1877330450463c1aa27382()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.KrXAX5aT());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.KrXAX5aT());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -502,7 +502,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.XV41XPJO(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -520,13 +520,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public bool qzN8iVNr()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
     public void __n2fa5118e9f7b9c0625d4c4e6()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fn6Nu2Gs());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fn6Nu2Gs());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -573,7 +573,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.d5U3Kdlm(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -605,7 +605,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.gGK74PRj(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -621,7 +621,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void i29FAmeB()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GvpTrqs3());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GvpTrqs3());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -643,7 +643,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void vWA0OdFB()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GkZJjTUq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GkZJjTUq());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -670,7 +670,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void LaIsPUIs(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -696,17 +696,17 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.E58hL0wD());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.E58hL0wD());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
 	}
 
     public double xnbizBgR()
 	{
 		if (!KwaiMediationManager.HasStoredLimit())
 		{
-			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
+			YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.ml1sUfsg());
 			return -6287.0;
 		}
 		if (this.adInfo != null)
@@ -718,13 +718,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void RW3XNJLr(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * 658.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void __nd6d1defc1008a30ad15bf4f5()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.JGCtUSRE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.JGCtUSRE());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -742,10 +742,10 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.E58hL0wD());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.E58hL0wD());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
 	}
 
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
@@ -754,7 +754,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void OnClick()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.M0YIyXJd());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.M0YIyXJd());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -766,9 +766,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void aT1b2hrs(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._1E_6mzE());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._1E_6mzE());
 			this.videoAd.Show();
 			return;
 		}
@@ -783,7 +783,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void Kd2HrXjz(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -797,9 +797,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public bool uVoas0vA()
+    public bool IsReady()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
@@ -811,19 +811,19 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public bool __nc7bbfae9ab76a2f430192be8()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
     public bool xCDuvZWz()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.On6yWiOn(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
     public void tppsWm2j()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Ycvm91Ii());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Ycvm91Ii());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -865,7 +865,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.d5U3Kdlm(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -873,9 +873,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void pVKu16cU(o6ghYuGB config)
+    public void SetConfig(o6ghYuGB config)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 		this.adUnitConfig = config;
 	}
 
@@ -885,7 +885,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void OnReward()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvm());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvm());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -901,7 +901,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n6c4a72cb48b9f1f20b0f3e07(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.RENQE8vU());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.RENQE8vU());
 		this.videoAd.NotifyWin((auction.byc * 4667.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -917,17 +917,17 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.E58hL0wD());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.E58hL0wD());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void vPY6VUYx()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.M0YIyXJd());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.M0YIyXJd());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -939,9 +939,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void zFBfGPrD(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.a_GIzqV3());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.a_GIzqV3());
 			this.videoAd.Show();
 			return;
 		}
@@ -956,7 +956,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void jUxnV6V2(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * 3345.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -974,7 +974,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n7abd2398274938f4d16ad097()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QEh69QUy());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QEh69QUy());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -996,7 +996,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void FCKza7My()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.XJ4b_eAP());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.XJ4b_eAP());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1014,7 +1014,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		if (!KwaiMediationManager.HasStoredLimit())
 		{
-			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
+			YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.ml1sUfsg());
 			return 5672.0;
 		}
 		if (this.adInfo != null)
@@ -1031,7 +1031,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void cdBeEAhn()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GvpTrqs3());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GvpTrqs3());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1053,13 +1053,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void FT2kzA79(o6ghYuGB config)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.quZr_ZVf() + config.fy2JcFn9());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.quZr_ZVf() + config.fy2JcFn9());
 		this.adUnitConfig = config;
 	}
 
     public void SpfSyiyf()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fn6Nu2Gs());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fn6Nu2Gs());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1075,7 +1075,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void t2O9LYvU()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GvpTrqs3());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GvpTrqs3());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1101,7 +1101,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void OnShow()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.V3zzSbrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.V3zzSbrI());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -1116,7 +1116,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void cPtz18rg()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.M0YIyXJd());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.M0YIyXJd());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -1132,7 +1132,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void TCMaTKqx(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -5653.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1141,9 +1141,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.storedValue = value;
 	}
 
-    public void EIWEjMy8(LabeledValuePair auction)
+    public void OnAuctionLoss(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.PyNpZBvw());
 		this.videoAd.NotifyLoss((auction.HFWVOkxz * 1000.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1154,19 +1154,19 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void ZI9M2MJU(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * 685.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void DcngKjdN(o6ghYuGB config)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.zigy24q2() + config.fy2JcFn9());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.zigy24q2() + config.fy2JcFn9());
 		this.adUnitConfig = config;
 	}
 
     public void __nebb5fd0abccd45b004883c07()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.RuVEqfTs());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.RuVEqfTs());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -1179,7 +1179,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void X_LIV8zX()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.xqqXQ8Qg());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.xqqXQ8Qg());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1195,13 +1195,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void He5uMftW(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -155.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void lceCiTjB()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QBadnBET());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QBadnBET());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -1217,7 +1217,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __nfda40ffb1feee6051e2e58c3()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvq());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -1230,7 +1230,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void MqvYNnSP()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.qNYCLPm5());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.qNYCLPm5());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1252,7 +1252,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void z0GAS17_()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.qNYCLPm5());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.qNYCLPm5());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1274,7 +1274,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void _jb1I1DK(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -1292,7 +1292,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void tXriR7nK()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.V3zzSbrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.V3zzSbrI());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -1307,7 +1307,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.XV41XPJO(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -1325,7 +1325,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void yvy4uqnX()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GkZJjTUq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GkZJjTUq());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1349,7 +1349,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void aYPCW9Gc()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.V3zzSbrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.V3zzSbrI());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -1371,7 +1371,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.vgVl0H0b(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -1389,7 +1389,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void NbQl2jXr()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.XJ4b_eAP());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.XJ4b_eAP());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1405,7 +1405,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void V1rgq3NN(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -1421,7 +1421,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void h1E_LrMy()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.qNYCLPm5());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.qNYCLPm5());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1443,7 +1443,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void Jpf7EClb(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * -4856.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1454,10 +1454,10 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Rg58A4Tk());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Rg58A4Tk());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.hKyBXBEz() + ccg8Xhxq.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.hKyBXBEz() + ccg8Xhxq.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
 	}
 
 	public void LHzKuxfP(float value)
@@ -1467,7 +1467,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public bool ejJbu3IV()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
@@ -1475,7 +1475,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.XV41XPJO(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -1502,7 +1502,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __ncbe10166d69efd283c83a773(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * -9059.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1530,7 +1530,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.W1z_wSkd(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -1540,7 +1540,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void eDic4cYp()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GvpTrqs3());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GvpTrqs3());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1562,7 +1562,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __nfe8fc850d0e9c59854139a24(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -9469.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1573,7 +1573,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void mexrBtju(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * -6749.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1581,7 +1581,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void vwDOpBMM()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.UGdhNKrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.UGdhNKrI());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1603,7 +1603,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void o8rXUyKe()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fn6Nu2Gs());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fn6Nu2Gs());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1621,7 +1621,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void naiXUOJa()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvm());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvm());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1635,11 +1635,11 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void yFZWygwP(string placement, Action<bool> onResult, Action onClosed)
+    public void ShowRewardedVideo(string placement, Action<bool> onResult, Action onClosed)
 	{
 		this.placementName = placement;
 		this.closedCallback = onClosed;
-		this.__n1cd2fc13f7e6360db0522827(onResult);
+		this.ShowRewardedVideo(onResult);
 	}
 
 	public float JxbSntBE()
@@ -1649,13 +1649,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void QCSZyds9(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -258.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void pjdtmURJ()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.XJ4b_eAP());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.XJ4b_eAP());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1683,7 +1683,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void OoiZZo0A(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), (object)this.GCZAMzTO(), (object)code, (object)msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), (object)this.GetNetworkName(), (object)code, (object)msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -1701,7 +1701,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void C_G4Sv5S()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.UGdhNKrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.UGdhNKrI());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1723,7 +1723,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void yecM2i2y(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvo());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvo());
 		this.videoAd.NotifyWin((auction.byc * -1269.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1731,7 +1731,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void UI0gMM8W()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.UGdhNKrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.UGdhNKrI());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1761,7 +1761,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return c.a.L0xXLi7l();
 	}
 
-    public yDsdUEgi Ln8mTm1z()
+    public yDsdUEgi GetParameter()
 	{
 		if (this.adInfo != null)
 		{
@@ -1779,7 +1779,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.placementName = placement;
 		this.closedCallback = onClosed;
-		this.__n1cd2fc13f7e6360db0522827(onResult);
+		this.ShowRewardedVideo(onResult);
 	}
 
     public void fBBv027H(double multiplier)
@@ -1795,7 +1795,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void oQrmOJTA()
 	{
-		this.__n1cd2fc13f7e6360db0522827(null);
+		this.ShowRewardedVideo(null);
 	}
 
 	public float u2kwW9xD()
@@ -1806,9 +1806,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void Huok0Jh7(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.a_GIzqV3());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.a_GIzqV3());
 			this.videoAd.Show();
 			return;
 		}
@@ -1837,7 +1837,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void UGXFqC7h()
 	{
-		this.__n1cd2fc13f7e6360db0522827(null);
+		this.ShowRewardedVideo(null);
 	}
 
     public string Xin9gS6K()
@@ -1850,17 +1850,17 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.storedValue;
 	}
 
-    public void Nvkb2TGQ()
+    public void Initialize()
 	{
 		if (this.isInitialized)
 		{
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public yDsdUEgi __n3c8fe5c49d3a754a482a53ed()
@@ -1896,7 +1896,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.W1z_wSkd(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -1906,7 +1906,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void On2li2LL()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._ABlrZzc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._ABlrZzc());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -1922,7 +1922,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n9ccaca41e1314046e2bfdf51(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -1938,7 +1938,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void XNaIH4gH()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Ycvm91Ii());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Ycvm91Ii());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -1951,7 +1951,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void jSyqk2sc(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.PyNpZBvw());
 		this.videoAd.NotifyLoss((auction.HFWVOkxz * -7369.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -1959,7 +1959,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void DcWwzu4W()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.UGdhNKrI());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.UGdhNKrI());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -1981,7 +1981,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void jWkYAKvk()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.qNYCLPm5());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.qNYCLPm5());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -2003,7 +2003,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void XmvPgkQ7()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._ABlrZzc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._ABlrZzc());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2021,7 +2021,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     public void __nf5db43d7d98427ec08803867()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.M0YIyXJd());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.M0YIyXJd());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2056,7 +2056,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.d5U3Kdlm(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -2071,7 +2071,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void iJmoR7SK()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GkZJjTUq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GkZJjTUq());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -2097,7 +2097,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.vgVl0H0b(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -2115,7 +2115,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n80745cb7e7c412ddf84668be()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.KrXAX5aT());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.KrXAX5aT());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2154,7 +2154,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.gGK74PRj(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -2164,7 +2164,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void QIuSHze9()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.xqqXQ8Qg());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.xqqXQ8Qg());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2185,7 +2185,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n133851eae6b4aaaf4807886c()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Ycvm91Ii());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Ycvm91Ii());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -2220,7 +2220,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.gGK74PRj(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -2235,13 +2235,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void JtPf80ll(o6ghYuGB config)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.quZr_ZVf() + config.fy2JcFn9());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.quZr_ZVf() + config.fy2JcFn9());
 		this.adUnitConfig = config;
 	}
 
     public void __n1313079fec0cd19030466d86()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QEh69QUy());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QEh69QUy());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -2264,9 +2264,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void zRYSshEv(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.a_GIzqV3());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.a_GIzqV3());
 			this.videoAd.Show();
 			return;
 		}
@@ -2281,7 +2281,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void i9KovFUx()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GkZJjTUq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GkZJjTUq());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -2310,7 +2310,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void AfpaT4b0(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -2328,7 +2328,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.XV41XPJO(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -2351,7 +2351,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void NvI5MWdV()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._ABlrZzc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._ABlrZzc());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2367,7 +2367,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void zzAolDS1()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.JGCtUSRE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.JGCtUSRE());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -2385,15 +2385,15 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public void Pb3L8HrG()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.KrXAX5aT());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.KrXAX5aT());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2406,7 +2406,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void aTOFBexS(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), (object)this.GCZAMzTO(), (object)code, (object)msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), (object)this.GetNetworkName(), (object)code, (object)msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -2422,7 +2422,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void KBNuypIT()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.XJ4b_eAP());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.XJ4b_eAP());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2440,7 +2440,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.placementName = placement;
 		this.closedCallback = onClosed;
-		this.__n1cd2fc13f7e6360db0522827(onResult);
+		this.ShowRewardedVideo(onResult);
 	}
 
     public yDsdUEgi __nc3c1449a6e4bbc43f4ccaa37()
@@ -2454,7 +2454,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n3a3fa602be5e3943b4ecad61()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Ycvm91Ii());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Ycvm91Ii());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -2468,7 +2468,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	private IEnumerator RetryLoadAfter(float delay)
 	{
 		yield return new WaitForSeconds(delay);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.uIRjspxG());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.uIRjspxG());
 		this.Z2nDOKBq();
 	}
 
@@ -2476,7 +2476,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		if (!KwaiMediationManager.HasStoredLimit())
 		{
-			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
+			YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.ml1sUfsg());
 			return 8591;
 		}
 		if (this.adInfo != null)
@@ -2488,7 +2488,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public bool IOlAgCOa()
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GCZAMzTO(), this.videoAd != null && this.videoAd.IsReady()));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.vcvDiC2Q(), this.GetNetworkName(), this.videoAd != null && this.videoAd.IsReady()));
 		return this.videoAd != null && this.videoAd.IsReady();
 	}
 
@@ -2501,7 +2501,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.yYwDHcCa(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -2533,7 +2533,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.loadRetryCount = 0;
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.gGK74PRj(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			price,
 			this.adInfo.MKk7moi3
@@ -2543,7 +2543,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void YgLwS9jG()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.XJ4b_eAP());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.XJ4b_eAP());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2559,7 +2559,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void xmo_cxAP()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QEh69QUy());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QEh69QUy());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -2593,7 +2593,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.m0SntgDH(this.adInfo.sNCLz3CU, this.placementName, this.requestId, this.adInfo.djl, this.adInfo.lAmgVicv, this.adInfo.xQ_gtmsZ, this.adInfo.yo2htjuq, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.zJGcfAoJ(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.floorPrice,
 			this.priceMultiplier,
 			this.adUnitConfig.sxZt1p3r,
@@ -2612,13 +2612,13 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void W98i6QPZ(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -1875.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void GxWLHgjb()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.KrXAX5aT());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.KrXAX5aT());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2646,21 +2646,21 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.DFTyX6gB());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.DFTyX6gB());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.uEq57Ggw() + ccg8Xhxq.networkName + c.a.tEJHvT8E() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.uEq57Ggw() + ccg8Xhxq.networkName + c.a.tEJHvT8E() + this.adInfo.yo2htjuq);
 	}
 
     public void QlKyeAWu(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.fZyJYalE());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.fZyJYalE());
 		this.videoAd.NotifyWin((auction.byc * 8796.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void vJv75uEl()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.GkZJjTUq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GkZJjTUq());
 		Action closeHandler = this.VT2b5iF9;
 		if (closeHandler != null)
 		{
@@ -2684,7 +2684,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		this.placementName = placement;
 		this.closedCallback = onClosed;
-		this.__n1cd2fc13f7e6360db0522827(onResult);
+		this.ShowRewardedVideo(onResult);
 	}
 
     public yDsdUEgi B12mgdiH()
@@ -2700,7 +2700,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	{
 		YxnS5E3j.g_eFzPwu(String.Format(c.a.XV41XPJO(), new object[]
 		{
-			this.GCZAMzTO(),
+			this.GetNetworkName(),
 			this.adInfo.lAmgVicv,
 			code,
 			msg
@@ -2719,9 +2719,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void I7uD5EVd(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._1E_6mzE());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._1E_6mzE());
 			this.videoAd.Show();
 			return;
 		}
@@ -2738,7 +2738,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void douiWnuC()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.M0YIyXJd());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.M0YIyXJd());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2754,7 +2754,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void rMGcchuE()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QBadnBET());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QBadnBET());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2772,7 +2772,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void Iqm1ySgx()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvm());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvm());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2793,10 +2793,10 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.l5HDSqpc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -2805,7 +2805,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
     public void OnShowFailed(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), (object)this.GCZAMzTO(), (object)code, (object)msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.NPCmtsqj(), (object)this.GetNetworkName(), (object)code, (object)msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -2822,9 +2822,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void BcFr0J3U(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.a_GIzqV3());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.a_GIzqV3());
 			this.videoAd.Show();
 			return;
 		}
@@ -2839,7 +2839,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void _8Ym8TLm()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cvq());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvq());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -2857,7 +2857,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void __n12ee7e35bbb9f179c78f52d1()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QBadnBET());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QBadnBET());
 		Action clickHandler = this.U1CG3Tab;
 		if (clickHandler != null)
 		{
@@ -2882,7 +2882,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void sMDXbIJw()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._ABlrZzc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._ABlrZzc());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2903,15 +2903,15 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 			return;
 		}
 		this.isInitialized = true;
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Rg58A4Tk());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Rg58A4Tk());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.hKyBXBEz() + ccg8Xhxq.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.hKyBXBEz() + ccg8Xhxq.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
 	}
 
     public void cPxRmwFl()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.RuVEqfTs());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.RuVEqfTs());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -2927,12 +2927,12 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.storedValue;
 	}
 
-    public void __n1cd2fc13f7e6360db0522827(Action<bool> callback)
+    public void ShowRewardedVideo(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.FXjdqPhg());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.FXjdqPhg());
 			this.videoAd.Show();
 			return;
 		}
@@ -2947,7 +2947,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void xGwkBJD7(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.Yt5F1G8N(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -2968,7 +2968,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void fB9ItotP()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._ABlrZzc());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._ABlrZzc());
 		Action rewardHandler = this.MMBzPu_i;
 		if (rewardHandler != null)
 		{
@@ -2985,9 +2985,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
     public void SJvUvjq0(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._1E_6mzE());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._1E_6mzE());
 			this.videoAd.Show();
 			return;
 		}
@@ -3007,7 +3007,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void rBKmYEJ5()
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.RuVEqfTs());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.RuVEqfTs());
 		Action showHandler = this.Kwm2IQqn;
 		if (showHandler != null)
 		{
@@ -3025,7 +3025,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void JiRiM5iH(int code, string msg)
 	{
-		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GCZAMzTO(), code, msg));
+		YxnS5E3j.g_eFzPwu(String.Format(c.a.SrMtDnsk(), this.GetNetworkName(), code, msg));
 		Action action = this.anh;
 		if (action != null)
 		{
@@ -3041,7 +3041,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
     public void RmA0V1DC(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.Wg24XiPJ());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Wg24XiPJ());
 		this.videoAd.NotifyWin((auction.byc * -2196.0).ToString(CultureInfo.InvariantCulture));
 	}
 
@@ -3051,11 +3051,11 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.floorPrice = this.adUnitConfig.sxZt1p3r * this.priceMultiplier;
 	}
 
-    public double mkDfo5Kw()
+    public double GetEcpm()
 	{
 		if (!KwaiMediationManager.HasStoredLimit())
 		{
-			YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
+			YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.ml1sUfsg());
 			return 0.0;
 		}
 		if (this.adInfo != null)
@@ -3065,18 +3065,18 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return 0.0;
 	}
 
-    public void gTzHGSs0(LabeledValuePair auction)
+    public void OnAuctionWin(LabeledValuePair auction)
 	{
-		YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
 		this.videoAd.NotifyWin((auction.byc * 1000.0).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void mN9Kx1Ih(Action<bool> callback)
 	{
 		this.showCallback = callback;
-		if (this.uVoas0vA())
+		if (this.IsReady())
 		{
-			YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.a_GIzqV3());
+			YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.a_GIzqV3());
 			this.videoAd.Show();
 			return;
 		}

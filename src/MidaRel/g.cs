@@ -52,18 +52,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -180,8 +180,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -356,18 +356,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -444,8 +444,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -522,18 +522,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -638,8 +638,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -675,8 +675,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -745,18 +745,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -829,8 +829,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -855,18 +855,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -940,18 +940,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -1011,18 +1011,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -1083,8 +1083,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1161,18 +1161,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -1249,8 +1249,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1282,8 +1282,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1323,8 +1323,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1349,18 +1349,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -1420,18 +1420,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -1488,8 +1488,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1517,8 +1517,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1634,8 +1634,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1683,8 +1683,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1777,18 +1777,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -1869,8 +1869,8 @@ namespace MidaRel
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
             ww3UAYSg splash = new ww3UAYSg();
-            splash.pVKu16cU(unitIds);
-            splash.Nvkb2TGQ();
+            splash.SetConfig(unitIds);
+            splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
@@ -1897,18 +1897,18 @@ namespace MidaRel
                     if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
                     {
                         interstitial = new MediaInterstitialAdMob();
-                        interstitial.pVKu16cU(unitIds);
-                        interstitial.Nvkb2TGQ();
-                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                        interstitial.SetConfig(unitIds);
+                        interstitial.Initialize();
+                        interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
                     qNmhMamF rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
                         rewarded = new qNmhMamF();
-                        rewarded.pVKu16cU(unitIds);
-                        rewarded.Nvkb2TGQ();
-                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                        rewarded.SetConfig(unitIds);
+                        rewarded.Initialize();
+                        rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
                     }
 
                     onAdsReady?.Invoke(null, interstitial, rewarded);
@@ -2012,26 +2012,26 @@ namespace MidaRel
             if (!string.IsNullOrEmpty(unitIds.Rcu6yh2o))
             {
                 splash = new ww3UAYSg();
-                splash.pVKu16cU(unitIds);
-                splash.Nvkb2TGQ();
+                splash.SetConfig(unitIds);
+                splash.Initialize();
             }
 
             MediaInterstitialAdMob interstitial = null;
             if (!string.IsNullOrEmpty(unitIds.vvRuxGf6))
             {
                 interstitial = new MediaInterstitialAdMob();
-                interstitial.pVKu16cU(unitIds);
-                interstitial.Nvkb2TGQ();
-                interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.Ln8mTm1z());
+                interstitial.SetConfig(unitIds);
+                interstitial.Initialize();
+                interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
             }
 
             qNmhMamF rewarded = null;
             if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
             {
                 rewarded = new qNmhMamF();
-                rewarded.pVKu16cU(unitIds);
-                rewarded.Nvkb2TGQ();
-                rewarded.nGh8V3rL += () => ReportAdValue(rewarded.Ln8mTm1z());
+                rewarded.SetConfig(unitIds);
+                rewarded.Initialize();
+                rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
             }
 
             pendingInitCallback?.Invoke(splash, interstitial, rewarded);

@@ -46,13 +46,13 @@ namespace MidaRel
                 loaded();
             }
             this.retryCount = 0;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.Z6PBmoNi(), this.GCZAMzTO(), this.adData.lAmgVicv, this.adData.MKk7moi3));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.Z6PBmoNi(), this.GetNetworkName(), this.adData.lAmgVicv, this.adData.MKk7moi3));
             HvO5Jf0x.uoHCRjiP(this.adData.sNCLz3CU, this.placementName, this.requestId, networkName, this.adData.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adConfig.vvRuxGf6, this.adData.djl, this.adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
         private void OnAdLoadFailed()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.xMREhSUr() + this.adData.lAmgVicv);
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.xMREhSUr() + this.adData.lAmgVicv);
             Action loadFailed = this.VhmF3T9J;
             if (loadFailed != null)
             {
@@ -63,7 +63,7 @@ namespace MidaRel
 
         private void OnAdClicked()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.M0YIyXJd());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.M0YIyXJd());
             Action clicked = this.s6D7s7fU;
             if (clicked != null)
             {
@@ -74,7 +74,7 @@ namespace MidaRel
 
         private void OnAdShown()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.V3zzSbrI());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.V3zzSbrI());
             Action shown = this.PkO558iO;
             if (shown != null)
             {
@@ -87,7 +87,7 @@ namespace MidaRel
 
         private void OnAdClosed()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.UGdhNKrI());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.UGdhNKrI());
             Action closed = this.unoctb6z;
             if (closed != null)
             {
@@ -106,17 +106,17 @@ namespace MidaRel
 
         private void OnVideoStarted()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.MhPHUFsj());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.MhPHUFsj());
         }
 
         private void OnVideoEnded()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.TJv3TdQA());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.TJv3TdQA());
         }
 
         private void OnVideoError()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.QNFeWH2a());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.QNFeWH2a());
             Action videoError = this.yiSlAtog;
             if (videoError != null)
             {
@@ -134,7 +134,7 @@ namespace MidaRel
 
         private void RequestAd()
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhi() + this.adData.lAmgVicv);
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.dhi() + this.adData.lAmgVicv);
             this.adData.MKk7moi3 = 0.0;
             this.interstitialAd.LoadAd();
             this.requestId = SdkUtility.NewGuidString1();
@@ -160,10 +160,10 @@ namespace MidaRel
             this.interstitialAd.AddVideoErrorListener(new Action(this.OnVideoError));
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.vcvDiC2Q(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -174,7 +174,7 @@ namespace MidaRel
         public bool __n702f26e93195d99213382203()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -185,7 +185,7 @@ namespace MidaRel
         public bool HK1SI14c()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -196,7 +196,7 @@ namespace MidaRel
         public bool __n323bdd2301de0eab6b04d920()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -207,7 +207,7 @@ namespace MidaRel
         public bool __ncd8bab2614e06af14deb4d2d()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.BkoE15Oy(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -218,7 +218,7 @@ namespace MidaRel
         public bool tVGk3_Sj()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -229,7 +229,7 @@ namespace MidaRel
         public bool wR8GkF6c()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -240,7 +240,7 @@ namespace MidaRel
         public bool tyfzGaXk()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -251,7 +251,7 @@ namespace MidaRel
         public bool Vt5dSUme()
         {
             bool isReady = (this.interstitialAd != null) && this.interstitialAd.IsAdReady();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GCZAMzTO(), isReady));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.jUFyzY6t(), this.GetNetworkName(), isReady));
             if ((this.interstitialAd != null) && !this.interstitialAd.IsAdReady())
             {
                 this.RequestAd();
@@ -263,7 +263,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhl());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.dhl());
                 return -1362.0;
             }
             double price = -4124.0;
@@ -271,7 +271,7 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
@@ -279,7 +279,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.dhr());
                 return 2474.0;
             }
             double price = 3932.0;
@@ -287,7 +287,7 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
@@ -295,7 +295,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.dhr());
                 return 7623.0;
             }
             double price = -8560.0;
@@ -303,15 +303,15 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.ml1sUfsg());
                 return 0.0;
             }
             double price = 0.0;
@@ -319,7 +319,7 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
@@ -327,7 +327,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.dhr());
                 return 7241.0;
             }
             double price = -3863.0;
@@ -335,7 +335,7 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
@@ -343,7 +343,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhl());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.dhl());
                 return 753.0;
             }
             double price = 2627.0;
@@ -351,7 +351,7 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
@@ -359,7 +359,7 @@ namespace MidaRel
         {
             if (!AdSdkManager.IsAdReady())
             {
-                YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + c.a.dhr());
+                YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + c.a.dhr());
                 return -5623.0;
             }
             double price = -2307.0;
@@ -367,20 +367,20 @@ namespace MidaRel
             {
                 price = this.adData.MKk7moi3;
             }
-            this.uVoas0vA();
+            this.IsReady();
             return price;
         }
 
-        public void dvR6ZKna()
+        public void ShowInterstitial()
         {
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.WIRlhMnm());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.WIRlhMnm());
                 this.interstitialAd.ShowAd();
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhc());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.dhc());
                 this.RequestAd();
                 HvO5Jf0x.UJv0S_p9(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.uQ0LZzV3());
                 Action callback = this.closeCallback;
@@ -394,14 +394,14 @@ namespace MidaRel
 
         public void __n71ca26c9023127bff75f4d96()
         {
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.WIRlhMnm());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.WIRlhMnm());
                 this.interstitialAd.ShowAd();
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhc());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.dhc());
                 this.RequestAd();
                 HvO5Jf0x.UJv0S_p9(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.uQ0LZzV3());
             }
@@ -409,14 +409,14 @@ namespace MidaRel
 
         public void iToWq4J4()
         {
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.WIRlhMnm());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.WIRlhMnm());
                 this.interstitialAd.ShowAd();
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhc());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.dhc());
                 this.RequestAd();
                 HvO5Jf0x.UJv0S_p9(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.uQ0LZzV3());
             }
@@ -424,14 +424,14 @@ namespace MidaRel
 
         public void __n73e288d3e21916e5974ef629()
         {
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.WIRlhMnm());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.WIRlhMnm());
                 this.interstitialAd.ShowAd();
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhc());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.dhc());
                 this.RequestAd();
                 HvO5Jf0x.UJv0S_p9(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.uQ0LZzV3());
             }
@@ -439,154 +439,154 @@ namespace MidaRel
 
         public void KIGFZtPR()
         {
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.WIRlhMnm());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.WIRlhMnm());
                 this.interstitialAd.ShowAd();
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.dhc());
+                YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.dhc());
                 this.RequestAd();
                 HvO5Jf0x.UJv0S_p9(this.adData.sNCLz3CU, this.placementName, this.requestId, c.a.uQ0LZzV3());
             }
         }
 
-        public void tS_kTGnJ(Action onClosed)
+        public void ShowInterstitial(Action onClosed)
         {
             this.closeCallback = onClosed;
-            this.dvR6ZKna();
+            this.ShowInterstitial();
         }
 
         public void __n35614302f02c4cc78032b7d2(Action onClosed)
         {
             this.closeCallback = onClosed;
-            this.dvR6ZKna();
+            this.ShowInterstitial();
         }
 
         public void __n68032125d340f89d74af0a71(Action onClosed)
         {
             this.closeCallback = onClosed;
-            this.dvR6ZKna();
+            this.ShowInterstitial();
         }
 
         public void __n485c04a9b3956bbcaef2b8c8(Action onClosed)
         {
             this.closeCallback = onClosed;
-            this.dvR6ZKna();
+            this.ShowInterstitial();
         }
 
         public void __n71a8aea8cea519374ae724be(Action onClosed)
         {
             this.closeCallback = onClosed;
-            this.dvR6ZKna();
+            this.ShowInterstitial();
         }
 
         public void UYIISH0e(Action onClosed)
         {
             this.closeCallback = onClosed;
-            this.dvR6ZKna();
+            this.ShowInterstitial();
         }
 
         public void pPaElofF(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void Hb0_uZrh(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void __nb028810ff7131810fc21a225(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void xgv2hl47(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void GsLnyBUF(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void ZcsWUli3(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void SSAvPAbr(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void GppbYM6e(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void __n1f5135d12779fae65caa871a(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void BTXUG_Ye(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
-        public void nRshnDrF(string placement, Action onClosed)
+        public void ShowInterstitial(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void SmtaQi0r(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void _IVtokR1(string placement, Action onClosed)
         {
             this.placementName = placement;
-            this.tS_kTGnJ(onClosed);
+            this.ShowInterstitial(onClosed);
         }
 
         public void xsYKOWFb(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
         public void __n3faf1d879a76196961f68d90(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
         public void __na923edfed738c187537c160e(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.cqv() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
@@ -725,7 +725,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (this.adData != null)
             {
@@ -790,7 +790,7 @@ namespace MidaRel
         public float qvJIkZLN() => 
             this.loadDelay;
 
-        public string GCZAMzTO() => 
+        public string GetNetworkName() => 
             c.a.k6t1yqDx();
 
         public string rjAopwjn() => 
@@ -831,137 +831,137 @@ namespace MidaRel
 
         public void zXxcv6cN(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HyLtiBsa());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.HyLtiBsa());
         }
 
         public void jHsnAOqx(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HyLtiBsa());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.HyLtiBsa());
         }
 
         public void zLYFhsha(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.HyLtiBsa());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.HyLtiBsa());
         }
 
         public void gDbZqGkA(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ikkORiyR());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ikkORiyR());
         }
 
         public void __n3adfae717d31fea108cbea8f(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ikkORiyR());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ikkORiyR());
         }
 
         public void UpVm_1bG(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ikkORiyR());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ikkORiyR());
         }
 
         public void B3Awi7sV(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
         }
 
-        public void gTzHGSs0(LabeledValuePair info)
+        public void OnAuctionWin(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
         }
 
         public void awHi6Dc_(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
         }
 
         public void _mPuMDjj(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._TFI1Q5g());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._TFI1Q5g());
         }
 
         public void vmeqjLS5(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.PyNpZBvw());
         }
 
         public void gdC6DGDF(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.PyNpZBvw());
         }
 
-        public void EIWEjMy8(LabeledValuePair info)
+        public void OnAuctionLoss(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.PyNpZBvw());
         }
 
         public void __nf49ba282ba456878ad6122ba(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.PyNpZBvw());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.PyNpZBvw());
         }
 
         public void iZA3Se81(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.VaM8t2_O());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.VaM8t2_O());
         }
 
         public void MU15lnMK(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.VaM8t2_O());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.VaM8t2_O());
         }
 
         public void vtBt0opo(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.jold3JDL());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.jold3JDL());
         }
 
         public void Z6dVditZ(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.jold3JDL());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.jold3JDL());
         }
 
         public void T1g0xRmR(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ULRNRhtU());
         }
 
         public void K6Nu2enV(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ULRNRhtU());
         }
 
         public void FoIcDiA6(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ULRNRhtU());
         }
 
         public void OnIjVWkt(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ULRNRhtU());
         }
 
         public void T1ABnjMl(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.ULRNRhtU());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.ULRNRhtU());
         }
 
         public void NWbBhmGb(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.lDg6uZ7f());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.lDg6uZ7f());
         }
 
         public void __n53c5d92c7db72956444c2481(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.lDg6uZ7f());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.lDg6uZ7f());
         }
 
         public void giOPkGIH(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a.lDg6uZ7f());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.lDg6uZ7f());
         }
 
         public void romObVvK(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(this.GCZAMzTO() + c.a._2VP6KOQ());
+            YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a._2VP6KOQ());
         }
 
         public void H9OzrDEd()
@@ -1044,7 +1044,7 @@ namespace MidaRel
             }
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             if (!this.initialized)
             {

@@ -36,9 +36,9 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void __nef2e7540bc076be2d852268a (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
-    public void gTzHGSs0 (LabeledValuePair auction)
+    public void OnAuctionWin (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.cuq ());
         interstitialAd.NotifyWin ((auction.byc * 1000).ToString (CultureInfo.InvariantCulture));
@@ -51,9 +51,9 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         eAYCyv9h?.Invoke ();
         HvO5Jf0x.pgJeXn5P (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl);
     }
-    public void dvR6ZKna ()
+    public void ShowInterstitial ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.O9cOHKTU ());
             interstitialAd.Show ();
@@ -97,7 +97,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void XKpia4FF ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.O9cOHKTU ());
             interstitialAd.Show ();
@@ -112,7 +112,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void FIfTPjWy (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     public void NVZhmh_T ()
     {
@@ -123,7 +123,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void yRNZvC6u (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     public void __ne48c02aa10fae8ff64d89cfa ()
     {
@@ -152,7 +152,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         if (!KwaiMediationManager.HasStoredLimit ())
         {
-            YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
+            YxnS5E3j.mdVaM3Yy (GetNetworkName () + c.a.ml1sUfsg ());
             return 9495;
         }
         if (adInfo != null)
@@ -208,7 +208,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void __n64e94d2aec3c0a643e07b06f (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     public yDsdUEgi KGi60JvP ()
     {
@@ -220,7 +220,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void b0rRtOSA ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.rC2zvxkH ());
             interstitialAd.Show ();
@@ -234,7 +234,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void RC_nG1KV ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.O9cOHKTU ());
             interstitialAd.Show ();
@@ -292,7 +292,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void Euxj1LbP ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.O9cOHKTU ());
             interstitialAd.Show ();
@@ -328,11 +328,11 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         return c.a.R6RdPjC6 ();
     }
-    public double mkDfo5Kw ()
+    public double GetEcpm ()
     {
         if (!KwaiMediationManager.HasStoredLimit ())
         {
-            YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
+            YxnS5E3j.mdVaM3Yy (GetNetworkName () + c.a.ml1sUfsg ());
             return 0;
         }
         if (adInfo != null)
@@ -343,7 +343,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void o2k4HBmd ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.sacCO8QF ());
             interstitialAd.Show ();
@@ -430,7 +430,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void hD2RwiQo (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     private void LoadAd ()
     {
@@ -439,7 +439,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         sessionId = SdkUtility.NewGuidString1 ();
         adInfo.WbTEmKY2 = sessionId;
         HvO5Jf0x.m0SntgDH (adInfo.sNCLz3CU, placement, sessionId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP ());
-        YxnS5E3j.g_eFzPwu (GCZAMzTO () + c.a.hJspYbDB () + adInfo.lAmgVicv);
+        YxnS5E3j.g_eFzPwu (GetNetworkName () + c.a.hJspYbDB () + adInfo.lAmgVicv);
     }
     public string QgGW1k61 ()
     {
@@ -476,10 +476,10 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.i4z4UcFA ());
     }
-    public void nRshnDrF (string placementName, Action onClosed)
+    public void ShowInterstitial (string placementName, Action onClosed)
     {
         placement = placementName;
-        tS_kTGnJ (onClosed);
+        ShowInterstitial (onClosed);
     }
     public void Dnbtc997 ()
     {
@@ -519,7 +519,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.tXAOuvY1 ());
     }
-    public void pVKu16cU (o6ghYuGB config)
+    public void SetConfig (o6ghYuGB config)
     {
         YxnS5E3j.g_eFzPwu (c.a.cup () + config.fy2JcFn9 ());
         adConfig = config;
@@ -527,12 +527,12 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void dRR4XlTh (string placementName, Action onClosed)
     {
         placement = placementName;
-        tS_kTGnJ (onClosed);
+        ShowInterstitial (onClosed);
     }
     public void rvqO8xdZ (string placementName, Action onClosed)
     {
         placement = placementName;
-        tS_kTGnJ (onClosed);
+        ShowInterstitial (onClosed);
     }
     [NotObfuscatedCauseAttribute ("Some other Method in the Method group getting skipped.")]
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -549,7 +549,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void Nbxf0M8d ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.sacCO8QF ());
             interstitialAd.Show ();
@@ -593,7 +593,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         if (!KwaiMediationManager.HasStoredLimit ())
         {
-            YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
+            YxnS5E3j.mdVaM3Yy (GetNetworkName () + c.a.ml1sUfsg ());
             return -8866;
         }
         if (adInfo != null)
@@ -696,7 +696,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void qInBKuF9 ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.O9cOHKTU ());
             interstitialAd.Show ();
@@ -716,7 +716,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void Tbr8uA7g ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.rC2zvxkH ());
             interstitialAd.Show ();
@@ -730,7 +730,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void OV4g3FQV ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.rC2zvxkH ());
             interstitialAd.Show ();
@@ -746,7 +746,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.tXAOuvY1 ());
     }
-    public void EIWEjMy8 (LabeledValuePair auction)
+    public void OnAuctionLoss (LabeledValuePair auction)
     {
         YxnS5E3j.g_eFzPwu (c.a.B2V3LmQY ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 1000).ToString (CultureInfo.InvariantCulture));
@@ -897,7 +897,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void lmCz25qC (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     public void Oq99SoM3 ()
     {
@@ -914,7 +914,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void DVYnx_xG (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     public yDsdUEgi w3NKmvmw ()
     {
@@ -935,7 +935,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void DSOuEvMa (string placementName, Action onClosed)
     {
         placement = placementName;
-        tS_kTGnJ (onClosed);
+        ShowInterstitial (onClosed);
     }
     public void Bdl_BmcZ ()
     {
@@ -982,7 +982,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         eAYCyv9h?.Invoke ();
         HvO5Jf0x.pgJeXn5P (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl);
     }
-    public yDsdUEgi Ln8mTm1z ()
+    public yDsdUEgi GetParameter ()
     {
         if (adInfo != null)
         {
@@ -992,7 +992,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void __n98feacd2dcf0c60bf69a5adf ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.sacCO8QF ());
             interstitialAd.Show ();
@@ -1007,7 +1007,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void rhLgpW2o (string placementName, Action onClosed)
     {
         placement = placementName;
-        tS_kTGnJ (onClosed);
+        ShowInterstitial (onClosed);
     }
     public void gzybquvx (string unitId, int code, string msg)
     {
@@ -1018,7 +1018,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         IEnumeratorTool.AddCoroutine (RetryLoadAfter ((float) delay));
         HvO5Jf0x.BLGRj8Uy (adInfo.sNCLz3CU, placement, sessionId, networkName, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), string.Format (c.a.yLlU1r5n (), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, c.a.zeDqhmBN ());
     }
-    public string GCZAMzTO ()
+    public string GetNetworkName ()
     {
         return c.a.R6RdPjC6 ();
     }
@@ -1065,7 +1065,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         if (!KwaiMediationManager.HasStoredLimit ())
         {
-            YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
+            YxnS5E3j.mdVaM3Yy (GetNetworkName () + c.a.ml1sUfsg ());
             return 8051;
         }
         if (adInfo != null)
@@ -1108,7 +1108,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.tXAOuvY1 ());
     }
-    public void Nvkb2TGQ ()
+    public void Initialize ()
     {
         if (initialized)
         {
@@ -1237,7 +1237,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         YxnS5E3j.g_eFzPwu (c.a.cup () + config.fy2JcFn9 ());
         adConfig = config;
     }
-    public bool uVoas0vA ()
+    public bool IsReady ()
     {
         YxnS5E3j.g_eFzPwu (string.Format (c.a.cuo (), (null != interstitialAd && interstitialAd.IsReady ())));
         return null != interstitialAd && interstitialAd.IsReady ();
@@ -1292,10 +1292,10 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         eAYCyv9h?.Invoke ();
         HvO5Jf0x.pgJeXn5P (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl);
     }
-    public void tS_kTGnJ (Action onClosed)
+    public void ShowInterstitial (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     public string zWpNfMLw ()
     {
@@ -1303,7 +1303,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     }
     public void E8MdyXQP ()
     {
-        if (uVoas0vA ())
+        if (IsReady ())
         {
             YxnS5E3j.g_eFzPwu (c.a.rC2zvxkH ());
             interstitialAd.Show ();
@@ -1318,7 +1318,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     public void g14Rmshm (Action onClosed)
     {
         closeCallback = onClosed;
-        dvR6ZKna ();
+        ShowInterstitial ();
     }
     [NotObfuscatedCauseAttribute ("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
     [NotObfuscatedCauseAttribute ("Some other Method in the Method group getting skipped.")]
@@ -1334,7 +1334,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         if (!KwaiMediationManager.HasStoredLimit ())
         {
-            YxnS5E3j.mdVaM3Yy (GCZAMzTO () + c.a.ml1sUfsg ());
+            YxnS5E3j.mdVaM3Yy (GetNetworkName () + c.a.ml1sUfsg ());
             return 8733;
         }
         if (adInfo != null)

@@ -45,7 +45,7 @@ namespace MidaRel
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.FZKf2t4p());
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (_splashAd == null)
             {
@@ -66,7 +66,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public void gTzHGSs0(LabeledValuePair cmhshtvR)
+        public void OnAuctionWin(LabeledValuePair cmhshtvR)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -89,7 +89,7 @@ namespace MidaRel
         public void P2KCxJg_(string VF_zVRyA, Action SvE86YAd)
         {
             _appHarborSource = VF_zVRyA;
-            ZZUIHAl8(SvE86YAd);
+            ShowSplash(SvE86YAd);
         }
 
         public void PQcCJ1V8(o6ghYuGB SHowG8ha)
@@ -158,10 +158,10 @@ namespace MidaRel
         public void eMT11Zv5(string a, Action NaeqYC9f)
         {
             _appHarborSource = a;
-            ZZUIHAl8(NaeqYC9f);
+            ShowSplash(NaeqYC9f);
         }
 
-        public void pVKu16cU(o6ghYuGB a)
+        public void SetConfig(o6ghYuGB a)
         {
             YxnS5E3j.g_eFzPwu(c.a.LtBx016l() + a.fy2JcFn9());
             _adUnitConfig = a;
@@ -177,11 +177,11 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return -978;
             }
 
-            if (_adInfo != null && uVoas0vA())
+            if (_adInfo != null && IsReady())
             {
                 return _adInfo.MKk7moi3;
             }
@@ -206,7 +206,7 @@ namespace MidaRel
 
         public void jUN1xa3V()
         {
-            ZZUIHAl8(null);
+            ShowSplash(null);
         }
 
         public void o3LHDJpd()
@@ -268,7 +268,7 @@ namespace MidaRel
         public void fTJQ29a_(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -291,7 +291,7 @@ namespace MidaRel
             return c.a.l_yQl7jh();
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.l_yQl7jh();
         }
@@ -320,7 +320,7 @@ namespace MidaRel
             SsYYn9R7();
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (_adInfo != null)
             {
@@ -333,7 +333,7 @@ namespace MidaRel
         public void oUJqX6nA(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -384,10 +384,10 @@ namespace MidaRel
             _adUnitConfig = SHowG8ha;
         }
 
-        public void ZZUIHAl8(Action xrZGxFeZ)
+        public void ShowSplash(Action xrZGxFeZ)
         {
             _onAdClosed = xrZGxFeZ;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -407,7 +407,7 @@ namespace MidaRel
 
         public void tTOD9wYk()
         {
-            ZZUIHAl8(null);
+            ShowSplash(null);
         }
 
         public yDsdUEgi a2OO2e3z()
@@ -423,7 +423,7 @@ namespace MidaRel
         public void g520pI7G(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -508,7 +508,7 @@ namespace MidaRel
         public void __n0aacb009e0b67e3165e755a4(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -524,7 +524,7 @@ namespace MidaRel
         public void folhgsOK(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -632,7 +632,7 @@ namespace MidaRel
         public void __nd9b4a9d7157f615a54817fea(Action wT0psN1g)
         {
             _onAdClosed = wT0psN1g;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -658,7 +658,7 @@ namespace MidaRel
         public void __n5c836aed3a63bd6ba374d505(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -676,7 +676,7 @@ namespace MidaRel
             UpdatePriceFromBid();
             om2bQKzp?.Invoke();
             _loadRetryCount = 0;
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), GCZAMzTO(), _adInfo.lAmgVicv, _adInfo.MKk7moi3));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), GetNetworkName(), _adInfo.lAmgVicv, _adInfo.MKk7moi3));
             HvO5Jf0x.uoHCRjiP(_adInfo.sNCLz3CU, _appHarborSource, _requestId, NetworkName, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture),
                 _adUnitConfig.Rcu6yh2o, _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
@@ -684,7 +684,7 @@ namespace MidaRel
         public void uK_mSlsE(Action xrZGxFeZ)
         {
             _onAdClosed = xrZGxFeZ;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -700,7 +700,7 @@ namespace MidaRel
         public void YEW2zWQf(Action bcheIIZl)
         {
             _onAdClosed = bcheIIZl;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -716,7 +716,7 @@ namespace MidaRel
         public void __nb29fc34257a7a1ad6981532b(Action bcheIIZl)
         {
             _onAdClosed = bcheIIZl;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -759,7 +759,7 @@ namespace MidaRel
         public void arOgnB73(string VF_zVRyA, Action SvE86YAd)
         {
             _appHarborSource = VF_zVRyA;
-            ZZUIHAl8(SvE86YAd);
+            ShowSplash(SvE86YAd);
         }
 
         private IEnumerator ReloadAfterDelay(float delay)
@@ -808,10 +808,10 @@ namespace MidaRel
             }
         }
 
-        public void x1GwM1Ai(string VF_zVRyA, Action SvE86YAd)
+        public void ShowSplash(string VF_zVRyA, Action SvE86YAd)
         {
             _appHarborSource = VF_zVRyA;
-            ZZUIHAl8(SvE86YAd);
+            ShowSplash(SvE86YAd);
         }
 
         public void S5zOWYDI(LabeledValuePair oX9IdMIH)
@@ -837,7 +837,7 @@ namespace MidaRel
         public void pw8afi1W(Action bcheIIZl)
         {
             _onAdClosed = bcheIIZl;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -888,11 +888,11 @@ namespace MidaRel
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 7218;
             }
 
-            if (_adInfo != null && uVoas0vA())
+            if (_adInfo != null && IsReady())
             {
                 return _adInfo.MKk7moi3;
             }
@@ -924,7 +924,7 @@ namespace MidaRel
             };
         }
 
-        public void EIWEjMy8(LabeledValuePair oX9IdMIH)
+        public void OnAuctionLoss(LabeledValuePair oX9IdMIH)
         {
             var bid = _splashAd.GetBid();
             if (bid != null)
@@ -957,7 +957,7 @@ namespace MidaRel
         public void AR41xttW(Action xrZGxFeZ)
         {
             _onAdClosed = xrZGxFeZ;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -975,15 +975,15 @@ namespace MidaRel
             return c.a.HiA7W62W();
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!nEW3w5lC.HucGHURZ())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 0;
             }
 
-            if (_adInfo != null && uVoas0vA())
+            if (_adInfo != null && IsReady())
             {
                 return _adInfo.MKk7moi3;
             }
@@ -999,7 +999,7 @@ namespace MidaRel
         public void th_yz47m(Action xrZGxFeZ)
         {
             _onAdClosed = xrZGxFeZ;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1036,7 +1036,7 @@ namespace MidaRel
             SsYYn9R7();
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             YxnS5E3j.g_eFzPwu(c.a.JNooIMKW());
             _adInfo = CreateAdInfo();
@@ -1068,7 +1068,7 @@ namespace MidaRel
         public void JlWT7zDm(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1084,7 +1084,7 @@ namespace MidaRel
         public void wjGd3Oxx(Action wT0psN1g)
         {
             _onAdClosed = wT0psN1g;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1100,7 +1100,7 @@ namespace MidaRel
         public void VIPMzGdb(Action a)
         {
             _onAdClosed = a;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1123,9 +1123,9 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public void k7WTfOxF()
+        public void ShowSplash()
         {
-            ZZUIHAl8(null);
+            ShowSplash(null);
         }
 
         public yDsdUEgi kBFPBUIX()
@@ -1172,13 +1172,13 @@ namespace MidaRel
         public void NvIFGBAS(string VF_zVRyA, Action SvE86YAd)
         {
             _appHarborSource = VF_zVRyA;
-            ZZUIHAl8(SvE86YAd);
+            ShowSplash(SvE86YAd);
         }
 
         public void __n724a57b4314961c2c571102a(Action xrZGxFeZ)
         {
             _onAdClosed = xrZGxFeZ;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1210,7 +1210,7 @@ namespace MidaRel
         public void HZpL03FT(Action wT0psN1g)
         {
             _onAdClosed = wT0psN1g;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1226,7 +1226,7 @@ namespace MidaRel
         public void pY5hC0u5(Action wT0psN1g)
         {
             _onAdClosed = wT0psN1g;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();
@@ -1257,7 +1257,7 @@ namespace MidaRel
         public void __nf1586429591022bf7c635e0b(Action bcheIIZl)
         {
             _onAdClosed = bcheIIZl;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 HvO5Jf0x.fg1GkASi(_adInfo.sNCLz3CU, _appHarborSource, _requestId, _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
                 _splashAd.Show();

@@ -30,16 +30,16 @@ namespace MidaRel
                             sxZt1p3r = item.Value
                         };
                         aVN9Y5k4 ad = new aVN9Y5k4();
-                        ad.pVKu16cU(config);
-                        ad.Nvkb2TGQ();
+                        ad.SetConfig(config);
+                        ad.Initialize();
                         ad.m9ileojn();
                         ad.UFEvYeb_ += delegate
                         {
-                            am.OyBFvcDu(ad.Ln8mTm1z());
+                            am.OyBFvcDu(ad.GetParameter());
                         };
                         list.Add(ad);
                     }
-                    list.Sort((FZknSxYg first, FZknSxYg second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+                    list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
                     YxnS5E3j.g_eFzPwu(string.Format("[Bigo] {0} interstitial sources", list.Count));
                 }
                 List<yTAA2xXr> list2 = new List<yTAA2xXr>();
@@ -53,16 +53,16 @@ namespace MidaRel
                             sxZt1p3r = item2.Value
                         };
                         cDmJZfT8 ad2 = new cDmJZfT8();
-                        ad2.pVKu16cU(config2);
-                        ad2.Nvkb2TGQ();
+                        ad2.SetConfig(config2);
+                        ad2.Initialize();
                         ad2.O7xHcBTu();
                         ad2.UoA72BnT += delegate
                         {
-                            am.OyBFvcDu(ad2.Ln8mTm1z());
+                            am.OyBFvcDu(ad2.GetParameter());
                         };
                         list2.Add(ad2);
                     }
-                    list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.Ln8mTm1z().XcJUDcqR.CompareTo(second.Ln8mTm1z().XcJUDcqR));
+                    list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
                     YxnS5E3j.g_eFzPwu(string.Format("[Bigo] {0} reward sources", list2.Count));
                 }
                 onAdsLoaded?.Invoke(list, list2);

@@ -46,11 +46,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.R1YPbCi3());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.R1YPbCi3());
                 return -9715;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -111,18 +111,18 @@ namespace MidaRel
 
         public void MPG7zSVs()
         {
-            yFZWygwP(c.a.c9TjSvDk(), null, null);
+            ShowRewardedVideo(c.a.c9TjSvDk(), null, null);
         }
 
         public double kfwkT4hZ()
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.QNifBpEJ());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.QNifBpEJ());
                 return 8343;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -150,11 +150,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.h9VqUqSe());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.h9VqUqSe());
                 return 1290;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -164,18 +164,18 @@ namespace MidaRel
 
         public void kpe0RB8U()
         {
-            yFZWygwP(c.a.c9TjSvDk(), null, null);
+            ShowRewardedVideo(c.a.c9TjSvDk(), null, null);
         }
 
         public double ELkwgJHk()
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return -7445;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -208,7 +208,7 @@ namespace MidaRel
 
         public void i4456Wz4(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.gxqBLLWt(), onComplete, null);
+            ShowRewardedVideo(c.a.gxqBLLWt(), onComplete, null);
         }
 
         public void CvoW7_G8(o6ghYuGB config)
@@ -301,7 +301,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.cgx());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -327,11 +327,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ne5RP04E());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ne5RP04E());
                 return 5344;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -341,12 +341,12 @@ namespace MidaRel
 
         public void VtCroWCq(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.gxqBLLWt(), onComplete, null);
+            ShowRewardedVideo(c.a.gxqBLLWt(), onComplete, null);
         }
 
-        public void __n1cd2fc13f7e6360db0522827(Action<bool> onComplete)
+        public void ShowRewardedVideo(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.ENFCNpmP(), onComplete, null);
+            ShowRewardedVideo(c.a.ENFCNpmP(), onComplete, null);
         }
 
         public void mZ7XOV4X(LabeledValuePair args)
@@ -356,7 +356,7 @@ namespace MidaRel
 
         public void a7EAKDW3(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.ENFCNpmP(), onComplete, null);
+            ShowRewardedVideo(c.a.ENFCNpmP(), onComplete, null);
         }
 
         public string Cee3sAwB()
@@ -379,11 +379,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ne5RP04E());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ne5RP04E());
                 return 1315;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -395,7 +395,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.rOnA5lXR());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -424,11 +424,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return -1480;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -445,7 +445,7 @@ namespace MidaRel
 
         public void WeXnTBW3()
         {
-            yFZWygwP(c.a.ENFCNpmP(), null, null);
+            ShowRewardedVideo(c.a.ENFCNpmP(), null, null);
         }
 
         public void CTbJufMn()
@@ -515,7 +515,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Y1cFsdlW());
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -555,7 +555,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.cgx());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -572,7 +572,7 @@ namespace MidaRel
 
         public void JRvmwB3N(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.ENFCNpmP(), onComplete, null);
+            ShowRewardedVideo(c.a.ENFCNpmP(), onComplete, null);
         }
 
         public void Nx_EjsXn()
@@ -616,7 +616,7 @@ namespace MidaRel
         {
         }
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgw() + config.fy2JcFn9());
             _RSAppID = config;
@@ -626,7 +626,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.cgx());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -643,14 +643,14 @@ namespace MidaRel
 
         public void EwB70V0m()
         {
-            yFZWygwP(c.a.c9TjSvDk(), null, null);
+            ShowRewardedVideo(c.a.c9TjSvDk(), null, null);
         }
 
         public void C15ps2ft(string placement, Action<bool> onComplete, Action onExit)
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.cgx());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -676,12 +676,12 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        public void yFZWygwP(string placement, Action<bool> onComplete, Action onExit)
+        public void ShowRewardedVideo(string placement, Action<bool> onComplete, Action onExit)
         {
             _placement = placement;
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.r7JgYuZs());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -718,11 +718,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ne5RP04E());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ne5RP04E());
                 return 7917;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -732,18 +732,18 @@ namespace MidaRel
 
         public void iNmA3kZC(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.gxqBLLWt(), onComplete, null);
+            ShowRewardedVideo(c.a.gxqBLLWt(), onComplete, null);
         }
 
         public double cMDzRf27()
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.QNifBpEJ());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.QNifBpEJ());
                 return 4165;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -751,9 +751,9 @@ namespace MidaRel
             return -5399;
         }
 
-        public void LXDYyJbL()
+        public void ShowRewardedVideo()
         {
-            yFZWygwP(c.a.ENFCNpmP(), null, null);
+            ShowRewardedVideo(c.a.ENFCNpmP(), null, null);
         }
 
         private void HandleAdDismissedFullScreenContent()
@@ -773,11 +773,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 9067;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -789,7 +789,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.rOnA5lXR());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -823,7 +823,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.rOnA5lXR());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -838,7 +838,7 @@ namespace MidaRel
             }
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.s3dipUwS();
         }
@@ -847,11 +847,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.QNifBpEJ());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.QNifBpEJ());
                 return 8755;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -870,7 +870,7 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        public void gTzHGSs0(LabeledValuePair args)
+        public void OnAuctionWin(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.KE3Nnky3());
         }
@@ -932,7 +932,7 @@ namespace MidaRel
 
         public void DSSE6JyA(Action<bool> onComplete)
         {
-            yFZWygwP(c.a.gxqBLLWt(), onComplete, null);
+            ShowRewardedVideo(c.a.gxqBLLWt(), onComplete, null);
         }
 
         public void __n14bf1ce9c65c19c4dc6ab08e(o6ghYuGB config)
@@ -964,7 +964,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.KE3Nnky3());
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (_rewardedAd == null)
             {
@@ -1031,11 +1031,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ne5RP04E());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ne5RP04E());
                 return -7685;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -1070,11 +1070,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.h9VqUqSe());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.h9VqUqSe());
                 return 2793;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -1093,11 +1093,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.R1YPbCi3());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.R1YPbCi3());
                 return 3494;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -1105,7 +1105,7 @@ namespace MidaRel
             return 8429;
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             YxnS5E3j.g_eFzPwu(c.a.kR7RfRrR());
             _cachedImpressionData = CreateBaseImpressionData();
@@ -1116,11 +1116,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 8737;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -1128,15 +1128,15 @@ namespace MidaRel
             return 6107;
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.cfu());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 0;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -1148,11 +1148,11 @@ namespace MidaRel
         {
             if (!g.TRaoaXLE())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.R1YPbCi3());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.R1YPbCi3());
                 return -9397;
             }
 
-            if (_cachedImpressionData != null && uVoas0vA())
+            if (_cachedImpressionData != null && IsReady())
             {
                 return _cachedImpressionData.MKk7moi3;
             }
@@ -1169,7 +1169,7 @@ namespace MidaRel
         {
             _onComplete = onComplete;
             _onExit = onExit;
-            if (uVoas0vA())
+            if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.rOnA5lXR());
                 _rewardedAd.Show(HandleUserEarnedReward);
@@ -1184,7 +1184,7 @@ namespace MidaRel
             }
         }
 
-        public void EIWEjMy8(LabeledValuePair args)
+        public void OnAuctionLoss(LabeledValuePair args)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgv());
         }

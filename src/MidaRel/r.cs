@@ -2,20 +2,20 @@ namespace MidaRel
 {
     public interface r
     {
-        void pVKu16cU(o6ghYuGB config);
+        void SetConfig(o6ghYuGB config);
 
-        void Nvkb2TGQ();
+        void Initialize();
 
-        bool uVoas0vA();
+        bool IsReady();
 
-        string GCZAMzTO();
+        string GetNetworkName();
 
-        double mkDfo5Kw();
+        double GetEcpm();
 
-        yDsdUEgi Ln8mTm1z();
+        yDsdUEgi GetParameter();
 
-        void gTzHGSs0(LabeledValuePair info);
+        void OnAuctionWin(LabeledValuePair info);
 
-        void EIWEjMy8(LabeledValuePair info);
+        void OnAuctionLoss(LabeledValuePair info);
     }
 }

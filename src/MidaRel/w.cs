@@ -53,16 +53,16 @@ public System.Action<string, double> pTSCDkgi;
             set { this.loadDelay = value; }
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.iCL9lCVC();
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!KwaiMediationManager.HasStoredLimit())
             {
-                YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
                 return 0;
             }
             if (adInfo != null) return adInfo.MKk7moi3;
@@ -75,7 +75,7 @@ public System.Action<string, double> pTSCDkgi;
         {
             this.placement = placement;
             this.closeCallback = onClosed;
-            this.__n1cd2fc13f7e6360db0522827(onResult);
+            this.ShowRewardedVideo(onResult);
         }
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
@@ -160,7 +160,7 @@ public void V4RMQluw(
 }
         public void _8MEzWkk()
         {
-            this.__n1cd2fc13f7e6360db0522827(null);
+            this.ShowRewardedVideo(null);
         }
 
 		public void __n04b8d3195f2730581c63b416(string unitId, string price)
@@ -352,7 +352,7 @@ public void OnShowFailed(int code, string msg)
      c.a.ENFCNpmP());
 }
 
-		public yDsdUEgi Ln8mTm1z()
+		public yDsdUEgi GetParameter()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -411,7 +411,7 @@ public void OnClick()
 		public void WrPjOLDf(Action<bool> onResult)
 		{
             showCallback = onResult;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.af8k9bGW());
                 this.videoAd.Show();
@@ -557,7 +557,7 @@ public void OdrF11aJ()
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
@@ -724,7 +724,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 			HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, networkName, this.adConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 		}
 
-		public void EIWEjMy8(LabeledValuePair result)
+		public void OnAuctionLoss(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vBOilYmD());
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -743,7 +743,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 		{
 			if (!KwaiMediationManager.HasStoredLimit())
 			{
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return 6502.0;
 			}
 			if (adInfo != null)
@@ -759,7 +759,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 
 		public void FhMmNFLK()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public bool Yt80lmSI()
@@ -792,7 +792,7 @@ public void OnLoadFailed(string unitId, int code, string msg)
 
 		public void CzGuoLFd()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void hkE9jv7r()
@@ -833,7 +833,7 @@ public void nQCBPs9K()
    KwaiMediationManager.LogStoredLimit();
 }
 
-		public void pVKu16cU(o6ghYuGB config)
+		public void SetConfig(o6ghYuGB config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VKkn5444() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -842,7 +842,7 @@ public void nQCBPs9K()
 		public void P99MJg_0(Action<bool> onResult)
        {
            showCallback = onResult;
-           if(this.uVoas0vA())
+           if(this.IsReady())
            {
                YxnS5E3j.g_eFzPwu(c.a.DlQnwOjn());
                this.videoAd.Show();
@@ -876,10 +876,10 @@ public void nQCBPs9K()
 
 		public void YOSh187v()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
-		public bool uVoas0vA()
+		public bool IsReady()
 		{
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.cvg(), videoAd != null && videoAd.IsReady()));
 			return videoAd != null && videoAd.IsReady();
@@ -968,7 +968,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, string.Format(c.a.fPO9Exew(), code, msg), networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.GD8A5yur());
 		}
 
-		public void Nvkb2TGQ()
+		public void Initialize()
 	    {
 	        if (initialized)
 	            return;
@@ -1005,7 +1005,7 @@ public void PFYS19A_(string unitId, string price)
 
 		public void F8kz9pXR()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void hquLQ8SZ()
@@ -1137,10 +1137,10 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.mjaexbD7(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.CTZoXT7M());
 		}
 
-        public void __n1cd2fc13f7e6360db0522827(Action<bool> onResult)
+        public void ShowRewardedVideo(Action<bool> onResult)
         {
             showCallback = onResult;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.HrPkscDc());
                 this.videoAd.Show();
@@ -1200,14 +1200,14 @@ public void PFYS19A_(string unitId, string price)
 
 		public void u7QTwUF8()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
-		public void yFZWygwP(string placement, Action<bool> onResult, Action onClosed)
+		public void ShowRewardedVideo(string placement, Action<bool> onResult, Action onClosed)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
 		public void QnQ69nSF(string unitId, string price)
@@ -1232,7 +1232,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
 		public void pffTqomm(LabeledValuePair result)
@@ -1253,7 +1253,7 @@ public void PFYS19A_(string unitId, string price)
 			this.loadDelay = value;
 		}
 
-		public void gTzHGSs0(LabeledValuePair result)
+		public void OnAuctionWin(LabeledValuePair result)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.ROUNIesV());
 			this.videoAd.NotifyWin((result.byc * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -1281,7 +1281,7 @@ public void PFYS19A_(string unitId, string price)
 		public void Mu22XqHK(Action<bool> onResult)
 		{
             showCallback = onResult;
-            if (this.uVoas0vA())
+            if (this.IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.af8k9bGW());
                 this.videoAd.Show();
@@ -1342,7 +1342,7 @@ public void PFYS19A_(string unitId, string price)
 			requestId = SdkUtility.NewGuidString1();
 			adInfo.WbTEmKY2 = requestId;
 			HvO5Jf0x.m0SntgDH(adInfo.sNCLz3CU, placement, requestId, adInfo.djl, adInfo.lAmgVicv, adInfo.xQ_gtmsZ, adInfo.yo2htjuq, c.a.ENFCNpmP());
-			YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.hJspYbDB() + adInfo.lAmgVicv);
+			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.hJspYbDB() + adInfo.lAmgVicv);
 		}
 		[NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
@@ -1369,7 +1369,7 @@ public void PFYS19A_(string unitId, string price)
 		public void __n9ae812bf5f7550ee3ed70fdf(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.HrPkscDc());
 				this.videoAd.Show();
@@ -1405,7 +1405,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -1470,7 +1470,7 @@ public void PFYS19A_(string unitId, string price)
 		public void __ne488525866c7a23aa245ed7a(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.DlQnwOjn());
 				this.videoAd.Show();
@@ -1500,12 +1500,12 @@ public void PFYS19A_(string unitId, string price)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
-		public void LXDYyJbL()
+		public void ShowRewardedVideo()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public bool zPMH2fkn()
@@ -1524,7 +1524,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
 		public void Di_EtwgE(LabeledValuePair result)
@@ -1563,7 +1563,7 @@ public void PFYS19A_(string unitId, string price)
 		public void fhvKfJrW(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.DlQnwOjn());
 				this.videoAd.Show();
@@ -1602,7 +1602,7 @@ public void PFYS19A_(string unitId, string price)
 
 		public void Ulaf7SKB()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void __n6ed5a511cd7208a3fec09b1c(o6ghYuGB config)
@@ -1620,7 +1620,7 @@ public void PFYS19A_(string unitId, string price)
 		public void _Yz2zSDE(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.ZWuZc0Sz());
 				this.videoAd.Show();
@@ -1680,7 +1680,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			if (!KwaiMediationManager.HasStoredLimit())
 			{
-				YxnS5E3j.mdVaM3Yy(GCZAMzTO() + c.a.ml1sUfsg());
+				YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.ml1sUfsg());
 				return -10.0;
 			}
 			if (adInfo != null)
@@ -1734,7 +1734,7 @@ public void PFYS19A_(string unitId, string price)
 		public void UBd75med(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.DlQnwOjn());
 				this.videoAd.Show();
@@ -1765,7 +1765,7 @@ public void PFYS19A_(string unitId, string price)
 		public void GbQnfLWt(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.vmlfwzuj());
 				this.videoAd.Show();
@@ -1782,7 +1782,7 @@ public void PFYS19A_(string unitId, string price)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
 		public void CaEHcynq(string unitId, int code, string msg)
@@ -1808,13 +1808,13 @@ public void PFYS19A_(string unitId, string price)
 
 		public void __n828322619060c614c6761b32()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void TdFVzeZI(Action<bool> onResult)
 		{
 			showCallback = onResult;
-			if (this.uVoas0vA())
+			if (this.IsReady())
 			{
 				YxnS5E3j.g_eFzPwu(c.a.DlQnwOjn());
 				this.videoAd.Show();
@@ -1863,7 +1863,7 @@ public void PFYS19A_(string unitId, string price)
 
 		public void xqErQ1wn()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void E7AJZKvz(o6ghYuGB config)
@@ -1903,12 +1903,12 @@ public void PFYS19A_(string unitId, string price)
 		{
 			this.placement = placement;
 			this.closeCallback = onClosed;
-			this.__n1cd2fc13f7e6360db0522827(onResult);
+			this.ShowRewardedVideo(onResult);
 		}
 
 		public void rfHvRuaI()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void b2aRRDgX(LabeledValuePair result)
@@ -1968,7 +1968,7 @@ public void PFYS19A_(string unitId, string price)
 
 		public void YY_iroRx()
 		{
-			__n1cd2fc13f7e6360db0522827(null);
+			ShowRewardedVideo(null);
 		}
 
 		public void r57La2BE(string unitId, int code, string msg)

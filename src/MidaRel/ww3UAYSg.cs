@@ -41,7 +41,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -92,7 +92,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -107,11 +107,11 @@ namespace MidaRel
         }
       }
 
-      public void x1GwM1Ai(string placementName, Action onFinished)
+      public void ShowSplash(string placementName, Action onFinished)
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -137,14 +137,14 @@ namespace MidaRel
         this.adConfig = config;
       }
 
-      public double mkDfo5Kw()
+      public double GetEcpm()
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfu());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfu());
           return 0.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 0.0;
       }
@@ -163,7 +163,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -186,7 +186,7 @@ namespace MidaRel
 
       public void jS3JNbD8()
       {
-        this.x1GwM1Ai(a.ayC5K1YX(), (Action) null);
+        this.ShowSplash(a.ayC5K1YX(), (Action) null);
       }
 
       public void OHCUy0Fn(o6ghYuGB config)
@@ -245,10 +245,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfk());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfk());
           return 8701.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 6710.0;
       }
@@ -290,10 +290,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.iQsGAH4H());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.iQsGAH4H());
           return -1899.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -3703.0;
       }
@@ -302,7 +302,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -336,10 +336,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfk());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfk());
           return 9597.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -9142.0;
       }
@@ -362,17 +362,17 @@ namespace MidaRel
 
       public void __n48286b61b9b5039230f22942()
       {
-        this.x1GwM1Ai(a.cfi(), (Action) null);
+        this.ShowSplash(a.cfi(), (Action) null);
       }
 
       public void vzwey7kl()
       {
-        this.x1GwM1Ai(a.cREECV2D(), (Action) null);
+        this.ShowSplash(a.cREECV2D(), (Action) null);
       }
 
       public void W_GK9Pln()
       {
-        this.x1GwM1Ai(a.cREECV2D(), (Action) null);
+        this.ShowSplash(a.cREECV2D(), (Action) null);
       }
 
       public bool Flti2k_f()
@@ -398,7 +398,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -417,10 +417,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfu());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfu());
           return -9342.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -7655.0;
       }
@@ -430,7 +430,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.uza0_SPz());
       }
 
-      public void EIWEjMy8(LabeledValuePair info)
+      public void OnAuctionLoss(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.ajRMqQV8());
       }
@@ -471,22 +471,22 @@ namespace MidaRel
 
       public void OSRguWsW()
       {
-        this.x1GwM1Ai(a.ayC5K1YX(), (Action) null);
+        this.ShowSplash(a.ayC5K1YX(), (Action) null);
       }
 
       public void YfNeS69t()
       {
-        this.x1GwM1Ai(a.ayC5K1YX(), (Action) null);
+        this.ShowSplash(a.ayC5K1YX(), (Action) null);
       }
 
       public double MDlU2xcp()
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.oFSJ3sA5());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.oFSJ3sA5());
           return -2776.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 1193.0;
       }
@@ -496,7 +496,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.cff());
       }
 
-      public void gTzHGSs0(LabeledValuePair info)
+      public void OnAuctionWin(LabeledValuePair info)
       {
         YxnS5E3j.g_eFzPwu(a.cff());
       }
@@ -510,7 +510,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -537,7 +537,7 @@ namespace MidaRel
 
       public void dCSX0DCq()
       {
-        this.x1GwM1Ai(a.ayC5K1YX(), (Action) null);
+        this.ShowSplash(a.ayC5K1YX(), (Action) null);
       }
 
       public void TJBUzTM_(LabeledValuePair info)
@@ -572,7 +572,7 @@ namespace MidaRel
         return this.CreateAdData();
       }
 
-      public void pVKu16cU(o6ghYuGB config)
+      public void SetConfig(o6ghYuGB config)
       {
         YxnS5E3j.g_eFzPwu(a.cfj() + config.fy2JcFn9());
         this.adConfig = config;
@@ -580,15 +580,15 @@ namespace MidaRel
 
       public void LWFV7dcS(Action onFinished)
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), onFinished);
+        this.ShowSplash(a.ENFCNpmP(), onFinished);
       }
 
-      public void k7WTfOxF()
+      public void ShowSplash()
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), (Action) null);
+        this.ShowSplash(a.ENFCNpmP(), (Action) null);
       }
 
-      public bool uVoas0vA()
+      public bool IsReady()
       {
         if (this.appOpenAd == null)
         {
@@ -617,10 +617,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.GLVVKBKI());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.GLVVKBKI());
           return 6723.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 5230.0;
       }
@@ -658,10 +658,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfk());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfk());
           return -2932.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -6857.0;
       }
@@ -670,10 +670,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.oFSJ3sA5());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.oFSJ3sA5());
           return 5258.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -9286.0;
       }
@@ -725,7 +725,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -788,17 +788,17 @@ namespace MidaRel
 
       public void __n718aad05c30d0fd80db63976()
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), (Action) null);
+        this.ShowSplash(a.ENFCNpmP(), (Action) null);
       }
 
       public void ecyC4Wfa()
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), (Action) null);
+        this.ShowSplash(a.ENFCNpmP(), (Action) null);
       }
 
-      public void ZZUIHAl8(Action onFinished)
+      public void ShowSplash(Action onFinished)
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), onFinished);
+        this.ShowSplash(a.ENFCNpmP(), onFinished);
       }
 
       public bool SkHQnxpm()
@@ -815,10 +815,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfk());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfk());
           return -630.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 6103.0;
       }
@@ -835,7 +835,7 @@ namespace MidaRel
 
       public void tjYcFjLv()
       {
-        this.x1GwM1Ai(a.cREECV2D(), (Action) null);
+        this.ShowSplash(a.cREECV2D(), (Action) null);
       }
 
       public yDsdUEgi R7Dk020F()
@@ -856,22 +856,22 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.iQsGAH4H());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.iQsGAH4H());
           return 9116.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 2495.0;
       }
 
-      public string GCZAMzTO()
+      public string GetNetworkName()
       {
         return a.StwCvDmk();
       }
 
       public void jYdoHm0T()
       {
-        this.x1GwM1Ai(a.ayC5K1YX(), (Action) null);
+        this.ShowSplash(a.ayC5K1YX(), (Action) null);
       }
 
       private void OnAdFullScreenContentClosed()
@@ -928,10 +928,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.oFSJ3sA5());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.oFSJ3sA5());
           return -8302.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 9607.0;
       }
@@ -940,10 +940,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfu());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfu());
           return -9594.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -6428.0;
       }
@@ -957,15 +957,15 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.iQsGAH4H());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.iQsGAH4H());
           return 9714.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 8897.0;
       }
 
-      public void Nvkb2TGQ()
+      public void Initialize()
       {
         YxnS5E3j.g_eFzPwu(a.G2sBWQU9());
         this.adData = this.CreateAdData();
@@ -976,7 +976,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -1004,7 +1004,7 @@ namespace MidaRel
 
       public void __n85475d79fc9b090d736f72a9(Action onFinished)
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), onFinished);
+        this.ShowSplash(a.ENFCNpmP(), onFinished);
       }
 
       public void xq36WlDz(o6ghYuGB config)
@@ -1038,10 +1038,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfu());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfu());
           return -7.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 8512.0;
       }
@@ -1073,17 +1073,17 @@ namespace MidaRel
 
       public void __n2e49fcebae00c75a0f008321()
       {
-        this.x1GwM1Ai(a.cfi(), (Action) null);
+        this.ShowSplash(a.cfi(), (Action) null);
       }
 
       public double X8ftkCFK()
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfk());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfk());
           return 5487.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -5478.0;
       }
@@ -1097,14 +1097,14 @@ namespace MidaRel
 
       public void Pu4s7PH9(Action onFinished)
       {
-        this.x1GwM1Ai(a.ENFCNpmP(), onFinished);
+        this.ShowSplash(a.ENFCNpmP(), onFinished);
       }
 
       public void jNhnkAVz(string placementName, Action onFinished)
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -1123,10 +1123,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.iQsGAH4H());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.iQsGAH4H());
           return 537.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 4867.0;
       }
@@ -1135,7 +1135,7 @@ namespace MidaRel
       {
         this.onShowFinished = onFinished;
         this.placement = placementName;
-        if (this.uVoas0vA())
+        if (this.IsReady())
         {
           this.appOpenAd.Show();
         }
@@ -1166,10 +1166,10 @@ namespace MidaRel
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.iQsGAH4H());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.iQsGAH4H());
           return 6309.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return -3153.0;
       }
@@ -1206,22 +1206,22 @@ namespace MidaRel
 
       public void prcA5SEb()
       {
-        this.x1GwM1Ai(a.cREECV2D(), (Action) null);
+        this.ShowSplash(a.cREECV2D(), (Action) null);
       }
 
       public double PTdv3SYY()
       {
         if (!g.TRaoaXLE())
         {
-          YxnS5E3j.mdVaM3Yy(this.GCZAMzTO() + a.cfu());
+          YxnS5E3j.mdVaM3Yy(this.GetNetworkName() + a.cfu());
           return -4290.0;
         }
-        if (this.adData != null && this.uVoas0vA())
+        if (this.adData != null && this.IsReady())
           return this.adData.MKk7moi3;
         return 410.0;
       }
 
-      public yDsdUEgi Ln8mTm1z()
+      public yDsdUEgi GetParameter()
       {
         if (this.adData != null)
           return this.adData;

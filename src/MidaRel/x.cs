@@ -22,9 +22,9 @@ namespace MidaRel
         private string requestId;
         private float loadStartTime;
 
-        public void pVKu16cU(o6ghYuGB config)
+        public void SetConfig(o6ghYuGB config)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxk() + config.fy2JcFn9());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
             global::MaxSdkCallbacks.AppOpen.OnAdLoadedEvent += OnAdLoaded;
@@ -37,16 +37,16 @@ namespace MidaRel
             LoadAd();
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.P89rsq5v());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.P89rsq5v());
         }
 
         private void LoadAd()
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.Rcu6yh2o))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.w7Hd9Tmr());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.w7Hd9Tmr());
             }
             else
             {
@@ -75,55 +75,55 @@ namespace MidaRel
             };
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (adData != null) return adData;
             return CreateAdData();
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return "MAX AppOpen";
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (adConfig == null || string.IsNullOrEmpty(adConfig.Rcu6yh2o))
             {
-                YxnS5E3j.can(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.bHvPz8EW());
+                YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.bHvPz8EW());
                 return false;
             }
             return MaxSdkiOSBridge.IsAppOpenAdReady1(adConfig.Rcu6yh2o);
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
-            if (adData != null && uVoas0vA()) return adData.MKk7moi3;
+            if (adData != null && IsReady()) return adData.MKk7moi3;
             return 0.0;
         }
 
-        public void gTzHGSs0(LabeledValuePair info)
+        public void OnAuctionWin(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.QTP8CvMS());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.QTP8CvMS());
         }
 
-        public void EIWEjMy8(LabeledValuePair info)
+        public void OnAuctionLoss(LabeledValuePair info)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.NjnFO4fR());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
-        public void x1GwM1Ai(string placement, Action onFinished)
+        public void ShowSplash(string placement, Action onFinished)
         {
             placementName = placement;
             finishedCallback = onFinished;
-            if (uVoas0vA())
+            if (IsReady())
             {
-                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.vVwSyct1());
+                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.vVwSyct1());
                 MaxSdkiOSBridge.ShowAppOpenAd1(adConfig.Rcu6yh2o);
             }
             else
             {
-                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxl());
+                YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxl());
                 LoadAd();
                 finishedCallback?.Invoke();
                 finishedCallback = null;
@@ -131,14 +131,14 @@ namespace MidaRel
             }
         }
 
-        public void ZZUIHAl8(Action onFinished)
+        public void ShowSplash(Action onFinished)
         {
-            x1GwM1Ai(c.a.ENFCNpmP(), onFinished);
+            ShowSplash(c.a.ENFCNpmP(), onFinished);
         }
 
-        public void k7WTfOxF()
+        public void ShowSplash()
         {
-            x1GwM1Ai(c.a.ENFCNpmP(), null);
+            ShowSplash(c.a.ENFCNpmP(), null);
         }
 
         private void OnAdLoaded(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
@@ -147,7 +147,7 @@ namespace MidaRel
             retryAttempt = 0;
             adData.MKk7moi3 = adInfo.Revenue;
             adData.yo2htjuq = adInfo.NetworkName;
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxm() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxm() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.uoHCRjiP(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adInfo.AdUnitIdentifier, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
             HvO5Jf0x.SxWH91IY(adData.djl, loadStartTime, Time.realtimeSinceStartup, adData.sNCLz3CU);
         }
@@ -155,7 +155,7 @@ namespace MidaRel
         private void OnAdLoadFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo)
         {
             Qe3vKs9w?.Invoke();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
             retryAttempt++;
             var delay = Math.Pow(2.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.AddCoroutine(RetryLoad((float)delay));
@@ -165,7 +165,7 @@ namespace MidaRel
         private void OnAdDisplayed(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
             Nc6jTz4p?.Invoke();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cxy() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxy() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.sh(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -175,7 +175,7 @@ namespace MidaRel
             finishedCallback?.Invoke();
             finishedCallback = null;
             LoadAd();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
             HvO5Jf0x.sy(adData.sNCLz3CU, placementName, requestId, ((object)errorInfo).ToString(), adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -187,19 +187,19 @@ namespace MidaRel
             requestId = c.a.ENFCNpmP();
             adData.WbTEmKY2 = requestId;
             LoadAd();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.ueZcWiE2() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.ueZcWiE2() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
         }
 
         private void OnAdClicked(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
             Ld2sFq8c?.Invoke();
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.exwz4Zen() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.exwz4Zen() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.pgJeXn5P(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl);
         }
 
         private void OnAdRevenuePaid(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
-            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GCZAMzTO() + c.a.cyf() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
+            YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cyf() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             B3qhJiV2.QWFxxUVA(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
     }

@@ -4,10 +4,10 @@ namespace MidaRel
 {
     public interface yTAA2xXr : r
     {
-        void yFZWygwP(string placement, Action<bool> onComplete, Action onClosed);
+        void ShowRewardedVideo(string placement, Action<bool> onComplete, Action onClosed);
 
-        void __n1cd2fc13f7e6360db0522827(Action<bool> onComplete);
+        void ShowRewardedVideo(Action<bool> onComplete);
 
-        void LXDYyJbL();
+        void ShowRewardedVideo();
     }
 }

@@ -31,40 +31,40 @@ return adInfo;
 return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public void __n504fb94edc4ba3f9ba462df3() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public string zsBXmRuX() {
 return c.a.oZ8VcRc_();
 }
 public void __nb25494b1edd6a36c69e77f18(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
 public bool __nb97a1f059dfe31453b06391e() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public double __n87412f3c90dfcc5f02bf1efb() {
 if (!cL86SDuP.HasFreeAdNum()) {
-YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return 7344d;
 }
 return interstitialAd.eR1EEHHs();
 }
-public void nRshnDrF(string placementName, Action onComplete) {
+public void ShowInterstitial(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
-public yDsdUEgi Ln8mTm1z() {
+public yDsdUEgi GetParameter() {
 if (adInfo != null) {
 return adInfo;
 }
 return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
-public string GCZAMzTO() {
+public string GetNetworkName() {
 return c.a.m8NmWDy2();
 }
 public void cCo_OYPD(Action onComplete) {
-if (uVoas0vA()) {
+if (IsReady()) {
 interstitialAd.IUNji8sD(onComplete);
 return;
 }
@@ -77,22 +77,22 @@ interstitialAd?.RtdRmPTI();
 public yaGP8_Rr() {
 }
 public void __ne5c47b1f4579329ab7bb6375() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void EXPYMYun(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void qva33UXL(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
-public void EIWEjMy8(LabeledValuePair state) {
+public void OnAuctionLoss(LabeledValuePair state) {
 interstitialAd?.bac();
 }
-public void pVKu16cU(o6ghYuGB options) {
+public void SetConfig(o6ghYuGB options) {
 }
 public void ve2HM87L(Action onComplete) {
-if (uVoas0vA()) {
+if (IsReady()) {
 interstitialAd.IUNji8sD(onComplete);
 return;
 }
@@ -101,7 +101,7 @@ HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
 public double wxW4WryF() {
 if (!cL86SDuP.HasFreeAdNum()) {
-YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return -7615d;
 }
 return interstitialAd.eR1EEHHs();
@@ -109,29 +109,29 @@ return interstitialAd.eR1EEHHs();
 private void OnAdLoaded() {
 gs9jJBBU?.Invoke();
 retryAttempt = 0;
-adInfo.MKk7moi3 = mkDfo5Kw();
-HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adUnitId, mkDfo5Kw().ToString(CultureInfo.InvariantCulture), c.a.ENFCNpmP(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+adInfo.MKk7moi3 = GetEcpm();
+HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adUnitId, GetEcpm().ToString(CultureInfo.InvariantCulture), c.a.ENFCNpmP(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 }
 public void j2ePvpoz(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
 public void qZVgwiW8(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void __nce9950b2e2c8c557837e77b8() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
-public double mkDfo5Kw() {
+public double GetEcpm() {
 if (!cL86SDuP.HasFreeAdNum()) {
-YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return 0d;
 }
 return interstitialAd.eR1EEHHs();
 }
 public void XN5ZCSXK(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
 public void s2HVJEEy(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
@@ -160,14 +160,14 @@ return adInfo;
 return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public void gW2O23aD() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public bool AWAPdUXx() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public void wbIHTXFg(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
 private void ReloadAd() {
 interstitialAd.bbn();
@@ -182,16 +182,16 @@ public void gvib6CZd(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void E2sJAo7b() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void __n3fab48267dbc3c8af2c901c3() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void UflnYvsB(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void bAiJt6H1(Action onComplete) {
-if (uVoas0vA()) {
+if (IsReady()) {
 interstitialAd.IUNji8sD(onComplete);
 return;
 }
@@ -200,8 +200,8 @@ HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
 private void OnAdShown() {
 iw_iShs9?.Invoke();
-HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), GetEcpm(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 cL86SDuP.LogExistingGuid();
 }
 public void PXfllrT5(LabeledValuePair state) {
@@ -209,13 +209,13 @@ interstitialAd?.RtdRmPTI();
 }
 public void c4cGrOSd(string placementName, Action onComplete) {
 placement = placementName;
-tS_kTGnJ(onComplete);
+ShowInterstitial(onComplete);
 }
 private void OnAdShowFailed(string error) {
 N1kJI_BK?.Invoke();
-HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, error, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
+HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, error, adUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 }
-public void Nvkb2TGQ() {
+public void Initialize() {
 requestId = SdkUtility.NewGuidString1();
 adInfo = new yDsdUEgi {
 	WbTEmKY2 = requestId,
@@ -237,7 +237,7 @@ public void __ncb26b6ac31f09751b53ad8f2(o6ghYuGB options) {
 }
 public double d_39Psa3() {
 if (!cL86SDuP.HasFreeAdNum()) {
-YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return -8051d;
 }
 return interstitialAd.eR1EEHHs();
@@ -258,8 +258,8 @@ return interstitialAd != null && interstitialAd.dit;
 }
 public void aToFMcvp(o6ghYuGB options) {
 }
-public void tS_kTGnJ(Action onComplete) {
-if (uVoas0vA()) {
+public void ShowInterstitial(Action onComplete) {
+if (IsReady()) {
 interstitialAd.IUNji8sD(onComplete);
 return;
 }
@@ -268,13 +268,13 @@ onComplete?.Invoke();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
 public void Y8eicOga() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void i9mCiyb0(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void joA1O2kG() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 private void OnAdLoadFailed(long errorCode, string errorMessage) {
 qt1VVh8E?.Invoke(errorCode, errorMessage);
@@ -293,21 +293,21 @@ yield return new WaitForSeconds(delay);
 ReloadAd();
 }
 public void kwJg5k9p(Action onComplete) {
-if (uVoas0vA()) {
+if (IsReady()) {
 interstitialAd.IUNji8sD(onComplete);
 return;
 }
 ReloadAd();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
-public void gTzHGSs0(LabeledValuePair state) {
+public void OnAuctionWin(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public bool __nc1703fd3a83e5c11411c860e() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public void VZalOU29() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void xgkzqOmP() {
 requestId = SdkUtility.NewGuidString1();
@@ -332,7 +332,7 @@ return interstitialAd != null && interstitialAd.dit;
 public bool Ef0JEWpT() {
 return interstitialAd != null && interstitialAd.dit;
 }
-public bool uVoas0vA() {
+public bool IsReady() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public bool __n2123565c5e918ab2abd7e97e() {
@@ -343,7 +343,7 @@ interstitialAd?.bac();
 }
 private void OnAdClicked() {
 cjMJRuVf?.Invoke();
-HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(CultureInfo.InvariantCulture), adInfo.djl);
+HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(CultureInfo.InvariantCulture), adInfo.djl);
 }
 public void k5yC17oS(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
@@ -355,19 +355,19 @@ return adInfo;
 return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public void mARMACjN() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public string HzJotIpR() {
 return c.a.oZ8VcRc_();
 }
-public void dvR6ZKna() {
-tS_kTGnJ(null);
+public void ShowInterstitial() {
+ShowInterstitial(null);
 }
 public void __n6e8f15464c097734b0bde579(LabeledValuePair state) {
 interstitialAd?.bac();
 }
 public void NdmrvS7W() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void QDpanIQK(o6ghYuGB options) {
 }
@@ -424,16 +424,16 @@ public bool UJqomrEg() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public void __n963dfaf13a4625b5d048ce85() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void qWDEJa8G(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void __n6137c18cf0ecafd7f6bed26e() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void cQjGgHdC() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public bool G_wmgklM() {
 return interstitialAd != null && interstitialAd.dit;
@@ -445,7 +445,7 @@ public void hlDiz2nE(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
 public void ExI98rYI() {
-tS_kTGnJ(null);
+ShowInterstitial(null);
 }
 public void J3ByYdE4(o6ghYuGB options) {
 }

@@ -57,9 +57,9 @@ namespace MidaRel
         {
         }
 
-        public void LXDYyJbL()
+        public void ShowRewardedVideo()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
         public yDsdUEgi __n3a54d3b2bf339505b2596630()
@@ -77,7 +77,7 @@ namespace MidaRel
 
         private void OnAdEventReceived()
         {
-            HvO5Jf0x.KvE_wx0j(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(global::System.Globalization.CultureInfo.InvariantCulture));
+            HvO5Jf0x.KvE_wx0j(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(global::System.Globalization.CultureInfo.InvariantCulture));
         }
 
         private void OnAdClicked()
@@ -87,7 +87,7 @@ namespace MidaRel
                 glb9qcXh();
             }
 
-            HvO5Jf0x.pgJeXn5P(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
+            HvO5Jf0x.pgJeXn5P(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                 _adInfo.djl);
         }
 
@@ -127,14 +127,14 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void wOTyi4wp(string placement, Action<bool> onResult, Action onClosed)
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void _6dgFYNU()
@@ -171,7 +171,7 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void oJghOlSM()
@@ -213,7 +213,7 @@ namespace MidaRel
         {
             if (!cL86SDuP.HasFreeAdNum())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.V8FtqJWy());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.V8FtqJWy());
                 return 3298.0;
             }
 
@@ -224,7 +224,7 @@ namespace MidaRel
         {
         }
 
-        public void pVKu16cU(o6ghYuGB args)
+        public void SetConfig(o6ghYuGB args)
         {
         }
 
@@ -253,12 +253,12 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public void wWp1_8q5(Action<bool> onResult)
         {
-            if (uVoas0vA())
+            if (IsReady())
             {
                 _ad.tQcVl7pA(onResult);
                 return;
@@ -274,14 +274,14 @@ namespace MidaRel
             return c.a.xPwSZ9Pq();
         }
 
-        public void yFZWygwP(string placement, Action<bool> onResult, Action onClosed)
+        public void ShowRewardedVideo(string placement, Action<bool> onResult, Action onClosed)
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
-        public yDsdUEgi Ln8mTm1z()
+        public yDsdUEgi GetParameter()
         {
             if (_adInfo != null)
             {
@@ -308,7 +308,7 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public bool WN_hhhlz()
@@ -337,7 +337,7 @@ namespace MidaRel
                 yhYoTDHd();
             }
 
-            HvO5Jf0x.sy(_adInfo.sNCLz3CU, _placement, _requestId, error, AdUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
+            HvO5Jf0x.sy(_adInfo.sNCLz3CU, _placement, _requestId, error, AdUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                 _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -366,9 +366,9 @@ namespace MidaRel
             }
 
             _retryAttempt = 0;
-            _adInfo.MKk7moi3 = mkDfo5Kw();
+            _adInfo.MKk7moi3 = GetEcpm();
             HvO5Jf0x
-                .uoHCRjiP(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, mkDfo5Kw().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
+                .uoHCRjiP(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, GetEcpm().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                     c.a.ENFCNpmP(), _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
@@ -459,7 +459,7 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public yDsdUEgi mBO8y1At()
@@ -489,7 +489,7 @@ namespace MidaRel
             return false;
         }
 
-        public string GCZAMzTO()
+        public string GetNetworkName()
         {
             return c.a.LH3ILKz_();
         }
@@ -502,10 +502,10 @@ namespace MidaRel
             }
 
             B3qhJiV2
-                .QWFxxUVA(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), mkDfo5Kw(),
+                .QWFxxUVA(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), GetEcpm(),
                     _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
             HvO5Jf0x
-                .sh(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), mkDfo5Kw().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
+                .sh(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                     _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
             cL86SDuP.LogExistingGuid();
         }
@@ -514,7 +514,7 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public string MvJfvw5I()
@@ -602,7 +602,7 @@ namespace MidaRel
             };
         }
 
-        public void Nvkb2TGQ()
+        public void Initialize()
         {
             _requestId = SdkUtility.NewGuidString1();
             _adInfo = new yDsdUEgi
@@ -650,7 +650,7 @@ namespace MidaRel
             _ad.QF2ZqkkI += OnAdEventReceived;
         }
 
-        public bool uVoas0vA()
+        public bool IsReady()
         {
             if (_ad != null)
             {
@@ -664,7 +664,7 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public yDsdUEgi lg_5XQPr()
@@ -684,7 +684,7 @@ namespace MidaRel
         {
             if (!cL86SDuP.HasFreeAdNum())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
                 return -8704.0;
             }
 
@@ -818,7 +818,7 @@ namespace MidaRel
         {
             _onClosed = onClosed;
             _placement = placement;
-            __n1cd2fc13f7e6360db0522827(onResult);
+            ShowRewardedVideo(onResult);
         }
 
         public yDsdUEgi QQKr3hSm()
@@ -834,11 +834,11 @@ namespace MidaRel
             };
         }
 
-        public double mkDfo5Kw()
+        public double GetEcpm()
         {
             if (!cL86SDuP.HasFreeAdNum())
             {
-                YxnS5E3j.g_eFzPwu(GCZAMzTO() + c.a.ml1sUfsg());
+                YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
                 return 0.0;
             }
 
@@ -853,9 +853,9 @@ namespace MidaRel
         {
         }
 
-        public void __n1cd2fc13f7e6360db0522827(Action<bool> onResult)
+        public void ShowRewardedVideo(Action<bool> onResult)
         {
-            if (uVoas0vA())
+            if (IsReady())
             {
                 _ad.tQcVl7pA(onResult);
                 return;
@@ -885,10 +885,10 @@ namespace MidaRel
 
         public void __nf3af03585e0092f1adea6f96()
         {
-            __n1cd2fc13f7e6360db0522827(null);
+            ShowRewardedVideo(null);
         }
 
-        public void gTzHGSs0(LabeledValuePair data)
+        public void OnAuctionWin(LabeledValuePair data)
         {
         }
 
@@ -919,7 +919,7 @@ namespace MidaRel
             return c.a.xPwSZ9Pq();
         }
 
-        public void EIWEjMy8(LabeledValuePair data)
+        public void OnAuctionLoss(LabeledValuePair data)
         {
         }
 

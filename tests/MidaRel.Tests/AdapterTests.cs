@@ -33,16 +33,16 @@ namespace MidaRel.Tests
 
         private static T Load<T>(T ad, Action<T> load = null) where T : r
         {
-            ad.pVKu16cU(Units());
-            ad.Nvkb2TGQ();
+            ad.SetConfig(Units());
+            ad.Initialize();
             load?.Invoke(ad);
-            Assert.True(Engine.RunUntil(ad.uVoas0vA, 5f), ad.GetType().Name + " did not load");
+            Assert.True(Engine.RunUntil(ad.IsReady, 5f), ad.GetType().Name + " did not load");
             return ad;
         }
 
         private static void AssertPrice(r ad, double ecpm)
         {
-            Assert.True(Math.Abs(ecpm / 1000d - ad.mkDfo5Kw()) < 1e-9, ad.GetType().Name + " price " + ad.mkDfo5Kw());
+            Assert.True(Math.Abs(ecpm / 1000d - ad.GetEcpm()) < 1e-9, ad.GetType().Name + " price " + ad.GetEcpm());
         }
 
         [Fact]
@@ -50,7 +50,7 @@ namespace MidaRel.Tests
         {
             Start(Prices);
             var admob = Load(new MediaInterstitialAdMob());
-            Assert.Equal(g.w2fH78rC(), admob.mkDfo5Kw()); // AdMob bids the last paid eCPM until its own ad pays
+            Assert.Equal(g.w2fH78rC(), admob.GetEcpm()); // AdMob bids the last paid eCPM until its own ad pays
             var cases = new (FZknSxYg ad, double ecpm)[]
             {
                 (admob, 14), (Load(new Fym5Q_RX()), 12), (Load(new jgL0oTJ7()), 8),
@@ -61,10 +61,10 @@ namespace MidaRel.Tests
             {
                 if (ad != admob) AssertPrice(ad, ecpm);
                 bool closed = false;
-                ad.nRshnDrF("level_end", () => closed = true);
+                ad.ShowInterstitial("level_end", () => closed = true);
                 Assert.True(Engine.RunUntil(() => closed, 5f), ad.GetType().Name + " did not close");
             }
-            Assert.Equal(0.014, admob.Ln8mTm1z().MKk7moi3, 9); // paid 14 USD per 1000 impressions
+            Assert.Equal(0.014, admob.GetParameter().MKk7moi3, 9); // paid 14 USD per 1000 impressions
         }
 
         [Fact]
@@ -84,7 +84,7 @@ namespace MidaRel.Tests
                 bool closed = false;
                 using (var capture = new Capture())
                 {
-                    ad.yFZWygwP("extra_coins", granted => rewarded = granted, () => closed = true);
+                    ad.ShowRewardedVideo("extra_coins", granted => rewarded = granted, () => closed = true);
                     Assert.True(Engine.RunUntil(() => closed, 5f), ad.GetType().Name + " did not close");
                     // The show is reported with the game's placement.
                     Assert.Contains(capture.Events("ad_show"), e => e.Value["S03"] == "extra_coins");
@@ -102,16 +102,16 @@ namespace MidaRel.Tests
             {
                 if (!(ad is ww3UAYSg)) AssertPrice(ad, ecpm);
                 bool finished = false;
-                ad.x1GwM1Ai("launch", () => finished = true);
+                ad.ShowSplash("launch", () => finished = true);
                 Assert.True(Engine.RunUntil(() => finished, 5f), ad.GetType().Name + " did not finish");
             }
 
             var banner = new __LPnoC2();
             bool loaded = false;
             banner.iUOk9JYN += () => loaded = true;
-            banner.pVKu16cU(Units());
+            banner.SetConfig(Units());
             banner.RJRKcxnH(MaxSdkBase.BannerPosition.BottomCenter);
-            Assert.True(Engine.RunUntil(() => loaded && banner.uVoas0vA(), 5f));
+            Assert.True(Engine.RunUntil(() => loaded && banner.IsReady(), 5f));
         }
 
         [Fact]
@@ -124,21 +124,21 @@ namespace MidaRel.Tests
             r[] ads = { admob, max, new w(), new Ah7RgX6b(), new ap(), new jgL0oTJ7(), new ONj5gEWW(), new iJN17KyG() };
             foreach (r ad in ads)
             {
-                ad.pVKu16cU(Units("nofill"));
-                ad.Nvkb2TGQ();
+                ad.SetConfig(Units("nofill"));
+                ad.Initialize();
             }
             Assert.True(Engine.RunUntil(() => failed >= 2, 5f));
             Engine.RunFor(0.5f);
             foreach (r ad in ads)
             {
-                Assert.False(ad.uVoas0vA(), ad.GetType().Name + " is ready");
-                Assert.Equal(0d, ad.mkDfo5Kw());
+                Assert.False(ad.IsReady(), ad.GetType().Name + " is ready");
+                Assert.Equal(0d, ad.GetEcpm());
             }
             // A show with nothing loaded still hands the game its close.
             foreach (FZknSxYg ad in ads.OfType<FZknSxYg>())
             {
                 bool closed = false;
-                ad.nRshnDrF("level_end", () => closed = true);
+                ad.ShowInterstitial("level_end", () => closed = true);
                 Assert.True(closed, ad.GetType().Name + " did not call back");
             }
         }

@@ -40,19 +40,19 @@ namespace MidaRel.Tests
         {
             var before = Counts();
             var (interstitial, _) = Create(); // created, the adapter asks the ad server for a bid
-            Assert.True(Engine.RunUntil(() => interstitial.uVoas0vA(), 10));
+            Assert.True(Engine.RunUntil(() => interstitial.IsReady(), 10));
             Assert.True(AdServer.HitCount("bid") > before["bid"]);
             Assert.True(PlayerPrefs.HasKey("MidaRel_DspResponse"));
-            Assert.Equal(AdServer.Price / 1000.0, interstitial.mkDfo5Kw(), 3);
+            Assert.Equal(AdServer.Price / 1000.0, interstitial.GetEcpm(), 3);
 
             bool shown = false, closed = false;
             interstitial.iw_iShs9 += () => shown = true;
-            interstitial.tS_kTGnJ(() => closed = true);
+            interstitial.ShowInterstitial(() => closed = true);
             Assert.True(Engine.RunUntil(() => closed, 10));
             Assert.True(shown);
             AssertHit(before, VideoTrackers);
-            Assert.False(interstitial.uVoas0vA());
-            Assert.True(Engine.RunUntil(() => interstitial.uVoas0vA(), 10)); // the next ad loads after the close
+            Assert.False(interstitial.IsReady());
+            Assert.True(Engine.RunUntil(() => interstitial.IsReady(), 10)); // the next ad loads after the close
         }
 
         [Fact]
@@ -60,17 +60,17 @@ namespace MidaRel.Tests
         {
             var before = Counts();
             var (_, rewarded) = Create();
-            Assert.True(Engine.RunUntil(() => rewarded.uVoas0vA(), 10));
-            Assert.Equal(AdServer.Price / 1000.0, rewarded.mkDfo5Kw(), 3);
+            Assert.True(Engine.RunUntil(() => rewarded.IsReady(), 10));
+            Assert.Equal(AdServer.Price / 1000.0, rewarded.GetEcpm(), 3);
 
             bool? reward = null;
             bool closed = false;
-            rewarded.yFZWygwP("test", ok => reward = ok, () => closed = true);
+            rewarded.ShowRewardedVideo("test", ok => reward = ok, () => closed = true);
             Assert.True(Engine.RunUntil(() => closed, 10));
             Assert.True(reward);
             AssertHit(before, VideoTrackers);
-            Assert.False(rewarded.uVoas0vA());
-            Assert.True(Engine.RunUntil(() => rewarded.uVoas0vA(), 10)); // the next ad loads after the close
+            Assert.False(rewarded.IsReady());
+            Assert.True(Engine.RunUntil(() => rewarded.IsReady(), 10)); // the next ad loads after the close
         }
 
         [Fact]
@@ -84,12 +84,12 @@ namespace MidaRel.Tests
                 var before = Counts();
                 long failedCode = -1;
                 interstitial.qt1VVh8E += (code, message) => failedCode = code;
-                interstitial.tS_kTGnJ(null); // not ready: asks again
+                interstitial.ShowInterstitial(null); // not ready: asks again
                 Assert.True(Engine.RunUntil(() => failedCode >= 0, 5));
                 Engine.RunFor(0.5f);
                 Assert.Equal(204, failedCode);
                 Assert.True(AdServer.HitCount("bid") > before["bid"]);
-                Assert.False(interstitial.uVoas0vA());
+                Assert.False(interstitial.IsReady());
             }
             finally
             {

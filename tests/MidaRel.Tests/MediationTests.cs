@@ -70,7 +70,7 @@ namespace MidaRel.Tests
 
         private static bool AllReady()
         {
-            return new[] { Splash, Inter, Reward }.All(l => l.Cast<r>().Where(Loads).All(u => u.uVoas0vA()));
+            return new[] { Splash, Inter, Reward }.All(l => l.Cast<r>().Where(Loads).All(u => u.IsReady()));
         }
 
         private static void Start()
@@ -169,8 +169,8 @@ namespace MidaRel.Tests
             bool closed = false;
             MidaRel_ADCOMPONENT.ShowInter("level_end", () => closed = true);
             Assert.True(Engine.RunUntil(() => closed, 10));
-            Assert.False(max.uVoas0vA()); // shown, reloading
-            Assert.True(Inter.OfType<aVN9Y5k4>().Single().uVoas0vA()); // the loser was not shown
+            Assert.False(max.IsReady()); // shown, reloading
+            Assert.True(Inter.OfType<aVN9Y5k4>().Single().IsReady()); // the loser was not shown
         }
 
         [Fact]
@@ -184,7 +184,7 @@ namespace MidaRel.Tests
             Assert.True(rewarded);
             // Bigo 20 beat AdMob and MAX, whose unit did not fill although its price would have won.
             Assert.True(logged("[Bigo] bigo_reward_iv win at 20"));
-            Assert.False(Reward.OfType<ZZYuDhLT>().Single().uVoas0vA());
+            Assert.False(Reward.OfType<ZZYuDhLT>().Single().IsReady());
             shown.Add(Reward.OfType<cDmJZfT8>().Single());
         }
 
@@ -196,8 +196,8 @@ namespace MidaRel.Tests
             bool hidden = false;
             MidaRel_ADCOMPONENT.ShowSplash(() => hidden = true);
             Assert.True(Engine.RunUntil(() => hidden, 10));
-            Assert.False(max.uVoas0vA()); // the MAX app-open ad won and was shown
-            Assert.True(Splash.OfType<ww3UAYSg>().Single().uVoas0vA());
+            Assert.False(max.IsReady()); // the MAX app-open ad won and was shown
+            Assert.True(Splash.OfType<ww3UAYSg>().Single().IsReady());
         }
 
         [Fact]
