@@ -154,7 +154,7 @@ namespace MidaRel
             return Regex.Replace(value, c.a.scSdSgAA(), c.a.ENFCNpmP());
         }
 
-        private static void OnAdClosed(yDsdUEgi ad) {
+        private static void OnAdClosed(BidDataInfo ad) {
             am.OyBFvcDu(ad);
         }
 
@@ -206,7 +206,7 @@ namespace MidaRel
                     YxnS5E3j.g_eFzPwu(string.Format(c.a.tvXzWoFX(), success, message));
 
                     if (success) {
-                        o6ghYuGB d = new o6ghYuGB {
+                        MediaAdConfigInfo d = new MediaAdConfigInfo {
                             vvRuxGf6 = InterstitialKey,
                             KekY2Fhx = RewardedVideoKey,
                         };

@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCauseAttribute("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class Ah7RgX6b : FZknSxYg, r
+    public class Ah7RgX6b : IInterstitialAd, r
     {
         public Action UXv443sy;
         public Action LA2RwSl4;
@@ -20,10 +20,10 @@ namespace MidaRel
         public Action nUixL5DC;
         public Action vf;
         private BigoInterstitialAd interstitialAd;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private int retryCount;
         private Action closeCallback;
-        private yDsdUEgi adInfo;
+        private BidDataInfo adInfo;
         private string placementName;
         private string sessionTag;
         private float loadDelay;
@@ -214,7 +214,7 @@ namespace MidaRel
             return 1782;
         }
 
-        public yDsdUEgi fbGb9uag()
+        public BidDataInfo fbGb9uag()
         {
             if (adInfo != null)
             {
@@ -223,7 +223,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi GEaYHIju()
+        public BidDataInfo GEaYHIju()
         {
             if (adInfo != null)
             {
@@ -232,7 +232,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (adInfo != null)
             {
@@ -241,7 +241,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi NWCw0M1a()
+        public BidDataInfo NWCw0M1a()
         {
             if (adInfo != null)
             {
@@ -280,55 +280,55 @@ namespace MidaRel
             return interstitialAd.IsLoaded();
         }
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.jSica1f1() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void pHGHLbIy(o6ghYuGB config)
+        public void pHGHLbIy(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.jSica1f1() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void PsWSe_wD(o6ghYuGB config)
+        public void PsWSe_wD(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.jSica1f1() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void OB3HIzhI(o6ghYuGB config)
+        public void OB3HIzhI(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.FCwPb9hq() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void tINaswoO(o6ghYuGB config)
+        public void tINaswoO(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.FCwPb9hq() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void b5vv9bOd(o6ghYuGB config)
+        public void b5vv9bOd(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.FCwPb9hq() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void __n0291fed3e192b554b296777f(o6ghYuGB config)
+        public void __n0291fed3e192b554b296777f(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.FCwPb9hq() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void __ndbcf321bbbbea5acd4ad9b59(o6ghYuGB config)
+        public void __ndbcf321bbbbea5acd4ad9b59(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.FCwPb9hq() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void __na5826edc3935564daa5acc63(o6ghYuGB config)
+        public void __na5826edc3935564daa5acc63(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.yggLo5cj() + config.fy2JcFn9());
             adConfig = config;
@@ -1313,9 +1313,9 @@ namespace MidaRel
             }
         }
 
-        private yDsdUEgi CreateAdInfo()
+        private BidDataInfo CreateAdInfo()
         {
-            return new yDsdUEgi(NetworkName)
+            return new BidDataInfo(NetworkName)
             {
                 lAmgVicv = adConfig?.vvRuxGf6,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace MidaRel
 {
-    public class Fym5Q_RX : FZknSxYg, r
+    public class Fym5Q_RX : IInterstitialAd, r
     {
         private static readonly string adFormat = c.a.YE_KJ41F();
         public Action kW3tNb8q;
@@ -14,15 +14,15 @@ namespace MidaRel
         public Action Zs1mQa6g;
         public Action t327ok2G;
         public Action Hn4fVw0j;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private Action closedCallback;
         private int retryAttempt;
-        private yDsdUEgi adData;
+        private BidDataInfo adData;
         private string placementName;
         private string requestId;
         private float loadStartTime;
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
@@ -64,9 +64,9 @@ namespace MidaRel
             LoadAd();
         }
 
-        private yDsdUEgi CreateAdData()
+        private BidDataInfo CreateAdData()
         {
-            return new yDsdUEgi(adFormat)
+            return new BidDataInfo(adFormat)
             {
                 lAmgVicv = adConfig.vvRuxGf6,
                 djl = HvO5Jf0x.tl8e7Kxl.jRBLBb2n.ToString(),
@@ -75,7 +75,7 @@ namespace MidaRel
             };
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (adData != null) return adData;
             return CreateAdData();

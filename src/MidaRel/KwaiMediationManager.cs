@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     public class KwaiMediationManager 
     {
-		private static Action<List<FZknSxYg>, List<yTAA2xXr>> pendingAdsLoaded;
+		private static Action<List<IInterstitialAd>, List<IRewardedAd>> pendingAdsLoaded;
 
 		private static Timer interstitialReloadTimer;
 
@@ -21,13 +21,13 @@ namespace MidaRel
 
 		private static List<string> allowedCountries = new List<string>();
 
-		private static List<FZknSxYg> kwaiInterstitials = new List<FZknSxYg>();
+		private static List<IInterstitialAd> kwaiInterstitials = new List<IInterstitialAd>();
 
-		private static List<yTAA2xXr> kwaiRewards = new List<yTAA2xXr>();
+		private static List<IRewardedAd> kwaiRewards = new List<IRewardedAd>();
 
-		private static List<FZknSxYg> sourceInterstitials = new List<FZknSxYg>();
+		private static List<IInterstitialAd> sourceInterstitials = new List<IInterstitialAd>();
 
-		private static List<yTAA2xXr> sourceRewards = new List<yTAA2xXr>();
+		private static List<IRewardedAd> sourceRewards = new List<IRewardedAd>();
 
 		private static int nextInterstitialIndex = 0;
 
@@ -66,19 +66,19 @@ namespace MidaRel
 			kwaiAppToken = token;
 		}
 
-		public static void LoadSourceAds(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAds(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.cuz() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.crs(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -93,15 +93,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -116,7 +116,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -156,19 +156,19 @@ namespace MidaRel
 			}, null, false, true, null);
 		}
 
-		public static void LoadSourceAdsB(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsB(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.bAeZi2MS() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.ss6fUF6l(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -183,15 +183,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gyckruTj(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -206,7 +206,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Y63HvMCa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -275,19 +275,19 @@ namespace MidaRel
 				select ad).Count() >= 3;
 		}
 
-		public static void LoadSourceAdsB2(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsB2(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.bAeZi2MS() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.ss6fUF6l(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -302,15 +302,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gyckruTj(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -325,7 +325,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Y63HvMCa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -364,24 +364,24 @@ namespace MidaRel
 			return isEnabled;
 		}
 
-		private static void ReportAdEvent(yDsdUEgi adInfo)
+		private static void ReportAdEvent(BidDataInfo adInfo)
 		{
 			am.OyBFvcDu(adInfo);
 		}
 
-		public static void LoadSourceAdsC(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsC(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.tQPWTBBe() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.spmnVKkm(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -396,15 +396,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.cvb(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -419,7 +419,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Vq3eKhQa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -431,10 +431,10 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice1()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -9993.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -9993.0;
 		}
 
-		public static void InitializeKwaiAdsB(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAdsB(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -467,27 +467,27 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
 			});
 		}
 
-		public static void LoadSourceAdsD(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsD(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.vhPb1Ufi() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.zPxRS10E(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -502,15 +502,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -525,7 +525,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -549,19 +549,19 @@ namespace MidaRel
 			isEnabled = enabled;
 		}
 
-		public static void LoadSourceAds2(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAds2(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.cuz() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.crs(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -576,15 +576,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -599,7 +599,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -621,7 +621,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice2()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -2216.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -2216.0;
 		}
 
 		public static bool HasEnoughRewards()
@@ -667,7 +667,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice3()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -1788.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -1788.0;
 		}
 
 		public static void SetKwaiAppToken4(string token)
@@ -689,7 +689,7 @@ namespace MidaRel
 
 		public static double GetKwaiRewardMaxEcpm()
 		{
-			return kwaiRewards.Select((yTAA2xXr ad) => ad.GetParameter().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
+			return kwaiRewards.Select((IRewardedAd ad) => ad.GetParameter().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static bool HasEnoughRewards4()
@@ -773,22 +773,22 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice4()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -9257.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -9257.0;
 		}
 
-		public static void LoadSourceAds3(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAds3(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.cuz() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.crs(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -803,15 +803,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -826,7 +826,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -836,7 +836,7 @@ namespace MidaRel
 			}
 		}
 
-		public static void InitializeKwaiAdsC(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAdsC(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -869,15 +869,15 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
 			});
 		}
 
-		public static void InitializeKwaiAdsD(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAdsD(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -910,27 +910,27 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
 			});
 		}
 
-		public static void LoadSourceAdsD2(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsD2(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.vhPb1Ufi() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.zPxRS10E(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -945,15 +945,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -968,7 +968,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -980,7 +980,7 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice5()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -4258.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -4258.0;
 		}
 
 		public static void LogStoredLimit4()
@@ -994,19 +994,19 @@ namespace MidaRel
 			kwaiAppToken = token;
 		}
 
-		public static void LoadSourceAds4(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAds4(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.cuz() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.crs(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -1021,15 +1021,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gb8c77dF(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -1044,7 +1044,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.sjw17nvR(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1060,19 +1060,19 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.cvd(), num));
 		}
 
-		public static void LoadSourceAdsC2(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsC2(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.tQPWTBBe() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.spmnVKkm(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -1087,15 +1087,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.cvb(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -1110,7 +1110,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Vq3eKhQa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1139,19 +1139,19 @@ namespace MidaRel
 			return xFQoaoh5.ve3JDVNF(tkm6PlyE.acq + tkm6PlyE.JQDgSIu0);
 		}
 
-		public static void LoadSourceAdsD3(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsD3(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.vhPb1Ufi() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.zPxRS10E(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -1166,15 +1166,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -1189,7 +1189,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1199,19 +1199,19 @@ namespace MidaRel
 			}
 		}
 
-		public static void LoadSourceAdsC3(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsC3(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.tQPWTBBe() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.spmnVKkm(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -1226,15 +1226,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.cvb(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -1249,7 +1249,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Vq3eKhQa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1276,12 +1276,12 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice6()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -3102.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -3102.0;
 		}
 
 		public static double GetKwaiInterstitialMaxEcpm()
 		{
-			return kwaiInterstitials.Select((FZknSxYg ad) => ad.GetParameter().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
+			return kwaiInterstitials.Select((IInterstitialAd ad) => ad.GetParameter().MKk7moi3).DefaultIfEmpty().Max() * 1000.0;
 		}
 
 		public static void ApplyRemoteConfigB(Dictionary<string, object> config)
@@ -1355,12 +1355,12 @@ namespace MidaRel
 
 		public static double GetKwaiRewardScaledPrice()
 		{
-			return kwaiRewards.Max((yTAA2xXr ad) => ad.GetParameter().MKk7moi3) * -4317.0;
+			return kwaiRewards.Max((IRewardedAd ad) => ad.GetParameter().MKk7moi3) * -4317.0;
 		}
 
 		public static double GetKwaiInterstitialScaledPrice7()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -2619.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -2619.0;
 		}
 
 		public static bool GetIsEnabled3()
@@ -1406,7 +1406,7 @@ namespace MidaRel
 				select ad).Count() >= 3;
 		}
 
-		public static void InitializeKwaiAds(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAds(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -1439,8 +1439,8 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
@@ -1452,7 +1452,7 @@ namespace MidaRel
 			return kwaiAppToken;
 		}
 
-		public static void InitializeKwaiAdsE(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAdsE(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -1485,8 +1485,8 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
@@ -1495,22 +1495,22 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice8()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * -9837.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * -9837.0;
 		}
 
-		public static void LoadSourceAdsD4(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsD4(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.vhPb1Ufi() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.zPxRS10E(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -1525,15 +1525,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.bk8vzIuk(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -1548,7 +1548,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.VBkGOdlc(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1568,7 +1568,7 @@ namespace MidaRel
 			return kwaiAppToken;
 		}
 
-		public static void InitializeKwaiAdsF(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAdsF(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -1601,8 +1601,8 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
@@ -1678,7 +1678,7 @@ namespace MidaRel
 			}
 		}
 
-		public static void InitializeKwaiAdsG(Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void InitializeKwaiAdsG(Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			if (isInitialized)
 			{
@@ -1711,8 +1711,8 @@ namespace MidaRel
 			{
 				appToken = KwaiAppToken;
 			}
-			List<FZknSxYg> interstitials = new List<FZknSxYg>();
-			List<yTAA2xXr> rewards = new List<yTAA2xXr>();
+			List<IInterstitialAd> interstitials = new List<IInterstitialAd>();
+			List<IRewardedAd> rewards = new List<IRewardedAd>();
 			KwaiAdsMgr.Init(SDKConfig.KwaiAppId, appToken, SDKConfig.IsDebug, delegate(bool success, int code, string message)
 			{
 				OnKwaiInitialized(success, code, message, interstitials, rewards);
@@ -1728,19 +1728,19 @@ namespace MidaRel
 				select ad).Count() >= 3;
 		}
 
-		public static void LoadSourceAdsB3(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+		public static void LoadSourceAdsB3(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
 		{
 			string country = MobileData.IkOPm382;
 			YxnS5E3j.g_eFzPwu(c.a.bAeZi2MS() + country);
 			AdTypeData adData;
 			if (adSource.TryGetNormalizedAdData(c.a.ss6fUF6l(), country, out adData))
 			{
-				List<FZknSxYg> list = new List<FZknSxYg>();
+				List<IInterstitialAd> list = new List<IInterstitialAd>();
 				if (adData.Interstitial != null)
 				{
 					foreach (KeyValuePair<string, float> item in adData.Interstitial)
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
@@ -1755,15 +1755,15 @@ namespace MidaRel
 						};
 						list.Add(ad);
 					}
-					list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.gyckruTj(), list.Count));
 				}
-				List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+				List<IRewardedAd> list2 = new List<IRewardedAd>();
 				if (adData.Reward != null)
 				{
 					foreach (KeyValuePair<string, float> item2 in adData.Reward)
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
@@ -1778,7 +1778,7 @@ namespace MidaRel
 						};
 						list2.Add(ad2);
 					}
-					list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+					list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
 					YxnS5E3j.g_eFzPwu(string.Format(c.a.Y63HvMCa(), list2.Count));
 				}
 				onAdsLoaded?.Invoke(list, list2);
@@ -1910,10 +1910,10 @@ namespace MidaRel
 
 		public static double GetKwaiInterstitialScaledPrice9()
 		{
-			return kwaiInterstitials.Max((FZknSxYg ad) => ad.GetParameter().MKk7moi3) * 1755.0;
+			return kwaiInterstitials.Max((IInterstitialAd ad) => ad.GetParameter().MKk7moi3) * 1755.0;
 		}
 
-		private static void OnKwaiInitialized(bool success, int code, string message, List<FZknSxYg> interstitials, List<yTAA2xXr> rewards)
+		private static void OnKwaiInitialized(bool success, int code, string message, List<IInterstitialAd> interstitials, List<IRewardedAd> rewards)
 		{
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.cur(), success, code, message));
 			if (success)
@@ -1924,7 +1924,7 @@ namespace MidaRel
 					string unitId = SDKConfig.KwaiInterUnitId[i];
 					if (!string.IsNullOrEmpty(unitId))
 					{
-						o6ghYuGB config = new o6ghYuGB
+						MediaAdConfigInfo config = new MediaAdConfigInfo
 						{
 							vvRuxGf6 = unitId
 						};
@@ -1950,7 +1950,7 @@ namespace MidaRel
 					string unitId2 = SDKConfig.KwaiVideoUnitId[j];
 					if (!string.IsNullOrEmpty(unitId2))
 					{
-						o6ghYuGB config2 = new o6ghYuGB
+						MediaAdConfigInfo config2 = new MediaAdConfigInfo
 						{
 							KekY2Fhx = unitId2
 						};

@@ -186,7 +186,7 @@ namespace MidaRel {
         }
 
         private static void CreateAdUnits() {
-            o6ghYuGB unitIds = new o6ghYuGB {
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo {
                 Rcu6yh2o = SDKConfig.SplashUnitID,
                 CUrD8vri = SDKConfig.BannerUnitId,
                 vvRuxGf6 = SDKConfig.InterUnitId,
@@ -206,7 +206,7 @@ namespace MidaRel {
             onAdsCreated = null;
         }
 
-        private static void ReportAd(yDsdUEgi ad) {
+        private static void ReportAd(BidDataInfo ad) {
             am.OyBFvcDu(ad);
         }
     }

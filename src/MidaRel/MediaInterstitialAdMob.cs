@@ -6,7 +6,7 @@ using GoogleMobileAds.Api;
 namespace MidaRel
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
-    public class MediaInterstitialAdMob : FZknSxYg, r
+    public class MediaInterstitialAdMob : IInterstitialAd, r
     {
         private static readonly string AD_NETWORK = ConstantJNT.OeBYLBYN();
         
@@ -19,16 +19,16 @@ namespace MidaRel
 
         private InterstitialAd _interstitial;
         
-        private o6ghYuGB _mediaConfig;
+        private MediaAdConfigInfo _mediaConfig;
         private int _retryAttempt;
         private Action _adJumpCallback;
-        private yDsdUEgi _parameterInfo;
+        private BidDataInfo _parameterInfo;
         private string _placement;
         private string _lastWaterfall;
         private float _requestStartRealtime;
 
         //Set the ad unit configuration
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(ConstantJNT.mcYSe8bE() + config.fy2JcFn9());
             _mediaConfig = config;
@@ -42,9 +42,9 @@ namespace MidaRel
             LoadInterstitial();
         }
 
-        private yDsdUEgi CreateParameter()
+        private BidDataInfo CreateParameter()
         {
-            return new yDsdUEgi(AD_NETWORK)
+            return new BidDataInfo(AD_NETWORK)
             {
                 lAmgVicv = _mediaConfig?.vvRuxGf6,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -54,7 +54,7 @@ namespace MidaRel
             };
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (_parameterInfo != null)
             {

@@ -38,37 +38,37 @@ namespace MidaRel
 {
 	public partial class MidaRel_ADCOMPONENT : MonoBehaviour
 	{
-		private static yTAA2xXr k03ksmVT()
+		private static IRewardedAd k03ksmVT()
 		{
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), (object)Ieto82Ta.Count));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), (object)rewardedAds.Count));
 
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return null;
 			}
 
-			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
+			List<BidDataInfo> bids = new List<BidDataInfo>();
+			BidDataInfo firstBid = rewardedAds[0].GetParameter();
 			bids.Add(firstBid);
 
-			if (Ieto82Ta.Count == 1)
+			if (rewardedAds.Count == 1)
 			{
 				KfwykqHV(bids, firstBid);
 
-				return Ieto82Ta[0];
+				return rewardedAds[0];
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			double bestPrice = rewardedAds[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 
-			for (int i = 1; i < Ieto82Ta.Count; i++)
+			for (int i = 1; i < rewardedAds.Count; i++)
 			{
-				double price = Ieto82Ta[i].GetEcpm();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
+				double price = rewardedAds[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -83,24 +83,24 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].GetParameter());
+				bids.Add(rewardedAds[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			BidDataInfo winnerBid = rewardedAds[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.cyq() + result.wc4GM_un() + c.a.hdi2QP0x());
-			awb(Ieto82Ta[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
-			return Ieto82Ta[bestIndex];
+			awb(rewardedAds[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
+			return rewardedAds[bestIndex];
 		}
 		
 		private static void ava(string placement = null, Action onComplete = null)
 		{
 			jgL0oTJ7 adapter = null;
 
-			foreach (FZknSxYg candidate in cp1I7z5s)
+			foreach (IInterstitialAd candidate in interstitialAds)
 			{
 				jgL0oTJ7 match = candidate as jgL0oTJ7;
 
@@ -143,12 +143,12 @@ namespace MidaRel
 
 		public static bool kjuDxSGL()
 		{
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return false;
 			}
 
-			yTAA2xXr ad = m5S88jt_();
+			IRewardedAd ad = m5S88jt_();
 			return ad != null && ad.IsReady();
 		}
 
@@ -156,7 +156,7 @@ namespace MidaRel
 		{
 			HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.G6Hj8dP6(), c.a.ySYLykhP(), c.a.j2pUqENR());
 
-			if (JgwXW8YT.Count <= 0)
+			if (splashAds.Count <= 0)
 			{
 				YxnS5E3j.mdVaM3Yy(c.a.cm_pJlJE());
 
@@ -170,7 +170,7 @@ namespace MidaRel
 				return;
 			}
 
-			YLeXxqB8 adapter = Mw48hHom();
+			ISplashAd adapter = Mw48hHom();
 			if (adapter != null)
 			{
 				adapter.ShowSplash(onComplete);
@@ -196,37 +196,37 @@ namespace MidaRel
 		{
 		}
 		
-		private static yTAA2xXr m5S88jt_()
+		private static IRewardedAd m5S88jt_()
 		{
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), (object)Ieto82Ta.Count));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), (object)rewardedAds.Count));
 
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return null;
 			}
 
-			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
+			List<BidDataInfo> bids = new List<BidDataInfo>();
+			BidDataInfo firstBid = rewardedAds[0].GetParameter();
 			bids.Add(firstBid);
 
-			if (Ieto82Ta.Count == 1)
+			if (rewardedAds.Count == 1)
 			{
 				KfwykqHV(bids, firstBid);
 
-				return Ieto82Ta[0];
+				return rewardedAds[0];
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			double bestPrice = rewardedAds[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 
-			for (int i = 1; i < Ieto82Ta.Count; i++)
+			for (int i = 1; i < rewardedAds.Count; i++)
 			{
-				double price = Ieto82Ta[i].GetEcpm();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
+				double price = rewardedAds[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -241,43 +241,43 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].GetParameter());
+				bids.Add(rewardedAds[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			BidDataInfo winnerBid = rewardedAds[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + result.wc4GM_un() + c.a.q8HX3r7f());
-			awb(Ieto82Ta[bestIndex], bestPrice, c.a.wvFJQBER(), result);
-			return Ieto82Ta[bestIndex];
+			awb(rewardedAds[bestIndex], bestPrice, c.a.wvFJQBER(), result);
+			return rewardedAds[bestIndex];
 		}
 		
-		private static matgDUvD avb()
+		private static IBannerAd avb()
 		{
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.UoKvxsmq(), (object)SZ94Rwi8.Count));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.UoKvxsmq(), (object)bannerAds.Count));
 
-			if (SZ94Rwi8.Count <= 0)
+			if (bannerAds.Count <= 0)
 			{
 				return null;
 			}
 
-			if (SZ94Rwi8.Count == 1)
+			if (bannerAds.Count == 1)
 			{
-				return SZ94Rwi8[0];
+				return bannerAds[0];
 			}
 
 			int bestIndex = 0;
-			double bestPrice = SZ94Rwi8[bestIndex].GetEcpm();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[0].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			double bestPrice = bannerAds[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), bannerAds[0].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv, bannerAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
-			for (int i = 1; i < SZ94Rwi8.Count; i++)
+			for (int i = 1; i < bannerAds.Count; i++)
 			{
-				double price = SZ94Rwi8[i].GetEcpm();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), SZ94Rwi8[i].GetNetworkName(), SZ94Rwi8[i].GetParameter().lAmgVicv, SZ94Rwi8[i].GetParameter().yo2htjuq, price));
+				double price = bannerAds[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.cyz(), bannerAds[i].GetNetworkName(), bannerAds[i].GetParameter().lAmgVicv, bannerAds[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -293,11 +293,11 @@ namespace MidaRel
 				}
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), SZ94Rwi8[bestIndex].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestPrice));
-			LabeledValuePair result = new LabeledValuePair(bestPrice, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, secondPrice, SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), bannerAds[bestIndex].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv, bannerAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			LabeledValuePair result = new LabeledValuePair(bestPrice, bannerAds[bestIndex].GetParameter().yo2htjuq, secondPrice, bannerAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + result.wc4GM_un() + c.a.q8HX3r7f());
-			awb(SZ94Rwi8[bestIndex], bestPrice, c.a.cza(), result);
-			return SZ94Rwi8[bestIndex];
+			awb(bannerAds[bestIndex], bestPrice, c.a.cza(), result);
+			return bannerAds[bestIndex];
 		}
 		
 		private static void SlWj4Z0W()
@@ -306,12 +306,12 @@ namespace MidaRel
 		
 		public static bool cmBXpBik()
 		{
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return false;
 			}
 
-			yTAA2xXr ad = m5S88jt_();
+			IRewardedAd ad = m5S88jt_();
 			return ad != null && ad.IsReady();
 		}
 		
@@ -324,37 +324,37 @@ namespace MidaRel
 		{
 		}
 		
-		private static yTAA2xXr C3Dz2G7k()
+		private static IRewardedAd C3Dz2G7k()
 		{
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), (object)Ieto82Ta.Count));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), (object)rewardedAds.Count));
 
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return null;
 			}
 
-			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
+			List<BidDataInfo> bids = new List<BidDataInfo>();
+			BidDataInfo firstBid = rewardedAds[0].GetParameter();
 			bids.Add(firstBid);
 
-			if (Ieto82Ta.Count == 1)
+			if (rewardedAds.Count == 1)
 			{
 				KfwykqHV(bids, firstBid);
 
-				return Ieto82Ta[0];
+				return rewardedAds[0];
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			double bestPrice = rewardedAds[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = 0.0;
 			int secondIndex = 0;
 
-			for (int i = 1; i < Ieto82Ta.Count; i++)
+			for (int i = 1; i < rewardedAds.Count; i++)
 			{
-				double price = Ieto82Ta[i].GetEcpm();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
+				double price = rewardedAds[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -369,17 +369,17 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].GetParameter());
+				bids.Add(rewardedAds[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			BidDataInfo winnerBid = rewardedAds[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
-			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
-			return Ieto82Ta[bestIndex];
+			awb(rewardedAds[bestIndex], bestPrice, c.a.cyj(), result);
+			return rewardedAds[bestIndex];
 		}
 		
 		private static void RBSjIgf2()
@@ -391,11 +391,11 @@ namespace MidaRel
 		{
 		}
 		
-		private static void HAZxJxQ9(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		private static void HAZxJxQ9(List<BidDataInfo> bids, BidDataInfo winnerBid)
 		{
 			List<string> entries = new List<string>();
 
-			foreach (yDsdUEgi bid in bids)
+			foreach (BidDataInfo bid in bids)
 			{
 				if (bid != null)
 				{
@@ -438,37 +438,37 @@ namespace MidaRel
 			};
 		}
 		
-		private static yTAA2xXr vD1y8YW0()
+		private static IRewardedAd vD1y8YW0()
 		{
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), (object)Ieto82Ta.Count));
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), (object)rewardedAds.Count));
 
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return null;
 			}
 
-			List<yDsdUEgi> bids = new List<yDsdUEgi>();
-			yDsdUEgi firstBid = Ieto82Ta[0].GetParameter();
+			List<BidDataInfo> bids = new List<BidDataInfo>();
+			BidDataInfo firstBid = rewardedAds[0].GetParameter();
 			bids.Add(firstBid);
 
-			if (Ieto82Ta.Count == 1)
+			if (rewardedAds.Count == 1)
 			{
 				KfwykqHV(bids, firstBid);
 
-				return Ieto82Ta[0];
+				return rewardedAds[0];
 			}
 
 			int bestIndex = 0;
-			double bestPrice = Ieto82Ta[bestIndex].GetEcpm();
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			double bestPrice = rewardedAds[bestIndex].GetEcpm();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
 			double secondPrice = -9160.0;
 			int secondIndex = 0;
 
-			for (int i = 1; i < Ieto82Ta.Count; i++)
+			for (int i = 1; i < rewardedAds.Count; i++)
 			{
-				double price = Ieto82Ta[i].GetEcpm();
-				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
+				double price = rewardedAds[i].GetEcpm();
+				YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, price));
 
 				if (price > bestPrice)
 				{
@@ -483,17 +483,17 @@ namespace MidaRel
 					secondIndex = i;
 				}
 
-				bids.Add(Ieto82Ta[i].GetParameter());
+				bids.Add(rewardedAds[i].GetParameter());
 			}
 
-			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
-			yDsdUEgi winnerBid = Ieto82Ta[bestIndex].GetParameter();
+			YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
+			BidDataInfo winnerBid = rewardedAds[bestIndex].GetParameter();
 			KfwykqHV(bids, winnerBid);
 
-			LabeledValuePair result = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
-			awb(Ieto82Ta[bestIndex], bestPrice, c.a.cyj(), result);
-			return Ieto82Ta[bestIndex];
+			awb(rewardedAds[bestIndex], bestPrice, c.a.cyj(), result);
+			return rewardedAds[bestIndex];
 		}
 		
 		private static void qsu5ierB(AdSourceData adSourceData)
@@ -510,31 +510,31 @@ namespace MidaRel
 		
 		public static bool avc()
 		{
-			if (JgwXW8YT.Count <= 0)
+			if (splashAds.Count <= 0)
 			{
 				return false;
 			}
 
-			YLeXxqB8 adapter = Mw48hHom();
+			ISplashAd adapter = Mw48hHom();
 			return adapter != null && adapter.IsReady();
 		}
 		
 		public static bool PceeFxaE()
 		{
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return false;
 			}
 
-			yTAA2xXr ad = m5S88jt_();
+			IRewardedAd ad = m5S88jt_();
 			return ad != null && ad.IsReady();
 		}
 		
-		private static void mgCLQAPX(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		private static void mgCLQAPX(List<BidDataInfo> bids, BidDataInfo winnerBid)
 		{
 			List<string> entries = new List<string>();
 
-			foreach (yDsdUEgi bid in bids)
+			foreach (BidDataInfo bid in bids)
 			{
 				if (bid != null)
 				{
@@ -576,11 +576,11 @@ namespace MidaRel
 			yICg5n3n();
 		}
 		
-		private static void JuCMkMkI(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		private static void JuCMkMkI(List<BidDataInfo> bids, BidDataInfo winnerBid)
 		{
 			List<string> entries = new List<string>();
 
-			foreach (yDsdUEgi bid in bids)
+			foreach (BidDataInfo bid in bids)
 			{
 				if (bid != null)
 				{
@@ -603,12 +603,12 @@ namespace MidaRel
 		
 		public static bool OLxYwtYa()
 		{
-			if (JgwXW8YT.Count <= 0)
+			if (splashAds.Count <= 0)
 			{
 				return false;
 			}
 
-			YLeXxqB8 adapter = Mw48hHom();
+			ISplashAd adapter = Mw48hHom();
 			return adapter != null && adapter.IsReady();
 		}
 		
@@ -619,12 +619,12 @@ namespace MidaRel
 		
 		public static bool FqkHqKfV()
 		{
-			if (JgwXW8YT.Count <= 0)
+			if (splashAds.Count <= 0)
 			{
 				return false;
 			}
 
-			YLeXxqB8 adapter = Mw48hHom();
+			ISplashAd adapter = Mw48hHom();
 			return adapter != null && adapter.IsReady();
 		}
 		
@@ -642,12 +642,12 @@ namespace MidaRel
 		
 		public static bool EducRqzt()
 		{
-			if (Ieto82Ta.Count <= 0)
+			if (rewardedAds.Count <= 0)
 			{
 				return false;
 			}
 
-			yTAA2xXr ad = m5S88jt_();
+			IRewardedAd ad = m5S88jt_();
 			return ad != null && ad.IsReady();
 		}
 		
@@ -660,7 +660,7 @@ namespace MidaRel
 		{
 			MediaInterstitialAdMob adapter = null;
 
-			foreach (FZknSxYg candidate in cp1I7z5s)
+			foreach (IInterstitialAd candidate in interstitialAds)
 			{
 				MediaInterstitialAdMob match = candidate as MediaInterstitialAdMob;
 
@@ -688,7 +688,7 @@ namespace MidaRel
 		{
 			MediaInterstitialAdMob adapter = null;
 
-			foreach (FZknSxYg candidate in cp1I7z5s)
+			foreach (IInterstitialAd candidate in interstitialAds)
 			{
 				MediaInterstitialAdMob match = candidate as MediaInterstitialAdMob;
 
@@ -712,11 +712,11 @@ namespace MidaRel
 			}
 		}
 		
-		private static void Ts6BE4oe(List<yDsdUEgi> bids, yDsdUEgi winnerBid)
+		private static void Ts6BE4oe(List<BidDataInfo> bids, BidDataInfo winnerBid)
 		{
 			List<string> entries = new List<string>();
 
-			foreach (yDsdUEgi bid in bids)
+			foreach (BidDataInfo bid in bids)
 			{
 				if (bid != null)
 				{

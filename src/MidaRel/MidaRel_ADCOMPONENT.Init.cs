@@ -129,7 +129,7 @@ namespace MidaRel
 
         static void lt1enNxZ()
         {
-            AdSdkManager.Initialize(cp1I7z5s.Add, Ieto82Ta.Add);
+            AdSdkManager.Initialize(interstitialAds.Add, rewardedAds.Add);
         }
 
         static void avv()
@@ -158,12 +158,12 @@ namespace MidaRel
         /// </summary>
         public static bool TkuMLL6N()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
 
-            YLeXxqB8 ad = Mw48hHom();
+            ISplashAd ad = Mw48hHom();
             if (ad != null && ad.IsReady())
             {
                 return true;
@@ -183,7 +183,7 @@ namespace MidaRel
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.cXlDIJum(),
                 c.a.Vz9KFvdK(), c.a.cyk());
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.cyl());
                 onComplete?.Invoke();
@@ -192,7 +192,7 @@ namespace MidaRel
                 return;
             }
 
-            YLeXxqB8 ad = Mw48hHom();
+            ISplashAd ad = Mw48hHom();
             if (ad != null)
             {
                 ad.ShowSplash(onComplete);
@@ -215,7 +215,7 @@ namespace MidaRel
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName,
                 c.a.m99h5x8Z(), c.a.bz0S7Y3i());
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.VOmr9gg_());
                 onComplete?.Invoke();
@@ -225,7 +225,7 @@ namespace MidaRel
                 return;
             }
 
-            FZknSxYg ad = SeZ7jTBq();
+            IInterstitialAd ad = SeZ7jTBq();
             if (ad != null)
             {
                 ad.ShowInterstitial(sceneName, onComplete);
@@ -247,7 +247,7 @@ namespace MidaRel
         public static void avt(string sceneName = null, Action onComplete = null)
         {
             MediaInterstitialAdMob ad = null;
-            foreach (var candidate in cp1I7z5s)
+            foreach (var candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob inter)
                 {
@@ -278,7 +278,7 @@ namespace MidaRel
         public static void v50IoNxz(string sceneName = null, Action onComplete = null)
         {
             MediaInterstitialAdMob ad = null;
-            foreach (var candidate in cp1I7z5s)
+            foreach (var candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob inter)
                 {
@@ -309,7 +309,7 @@ namespace MidaRel
         public static void n8Zttyoi(string sceneName = null, Action onComplete = null)
         {
             MediaInterstitialAdMob ad = null;
-            foreach (var candidate in cp1I7z5s)
+            foreach (var candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob inter)
                 {
@@ -340,7 +340,7 @@ namespace MidaRel
         public static void AwI9bKFS(string sceneName = null, Action onComplete = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), sceneName, c.a.m99h5x8Z(), c.a.bz0S7Y3i());
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.VOmr9gg_());
                 onComplete?.Invoke();
@@ -349,7 +349,7 @@ namespace MidaRel
                 return;
             }
 
-            FZknSxYg ad = SeZ7jTBq();
+            IInterstitialAd ad = SeZ7jTBq();
             if (ad != null)
             {
                 ad.ShowInterstitial(sceneName, onComplete);
@@ -370,12 +370,12 @@ namespace MidaRel
         /// </summary>
         public static bool FHBzuj3e()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
 
-            yTAA2xXr ad = m5S88jt_();
+            IRewardedAd ad = m5S88jt_();
             if (ad != null && ad.IsReady())
             {
                 return true;
@@ -409,38 +409,38 @@ namespace MidaRel
         /// 返回已加载广告中，收益最大的广告
         /// </summary>
         /// <returns></returns>
-        static matgDUvD KVvdTtCk()
+        static IBannerAd KVvdTtCk()
         {
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.UoKvxsmq(),
-                    SZ94Rwi8.Count
+                    bannerAds.Count
                 ));
-            if (SZ94Rwi8.Count <= 0)
+            if (bannerAds.Count <= 0)
             {
                 return null;
             }
 
-            if (SZ94Rwi8.Count == 1)
+            if (bannerAds.Count == 1)
             {
-                return SZ94Rwi8[0];
+                return bannerAds[0];
             }
 
             int bestIndex = 0;
-            double bestRevenue = SZ94Rwi8[bestIndex].GetEcpm();
+            double bestRevenue = bannerAds[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyz(),
-                    SZ94Rwi8[0].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv,
-                    SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    bannerAds[0].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv,
+                    bannerAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -7204;
             int secondIndex = 0;
-            for (int i = 1; i < SZ94Rwi8.Count; i++)
+            for (int i = 1; i < bannerAds.Count; i++)
             {
-                double revenue = SZ94Rwi8[i].GetEcpm();
+                double revenue = bannerAds[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.cyz(),
-                        SZ94Rwi8[i].GetNetworkName(), SZ94Rwi8[i].GetParameter().lAmgVicv,
-                        SZ94Rwi8[i].GetParameter().yo2htjuq, revenue
+                        bannerAds[i].GetNetworkName(), bannerAds[i].GetParameter().lAmgVicv,
+                        bannerAds[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -461,15 +461,15 @@ namespace MidaRel
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.CGnThp5o(),
-                    SZ94Rwi8[bestIndex].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv,
-                    SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    bannerAds[bestIndex].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv,
+                    bannerAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, secondRevenue,
-                SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bannerAds[bestIndex].GetParameter().yo2htjuq, secondRevenue,
+                bannerAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + priceInfo.wc4GM_un() + c.a.q8HX3r7f());
-            awb(SZ94Rwi8[bestIndex], bestRevenue, c.a.cza(), priceInfo);
-            return SZ94Rwi8[bestIndex];
+            awb(bannerAds[bestIndex], bestRevenue, c.a.cza(), priceInfo);
+            return bannerAds[bestIndex];
         }
 
         /// <summary>
@@ -478,42 +478,42 @@ namespace MidaRel
         /// 返回已加载展示收益数据中，收益最大的广告
         /// </summary>
         /// <returns></returns>
-        static yTAA2xXr Lz8S1zHO()
+        static IRewardedAd Lz8S1zHO()
         {
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a._EMA2TMv(),
-                    Ieto82Ta.Count
+                    rewardedAds.Count
                 ));
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> adDataList = new List<BidDataInfo>();
+            BidDataInfo firstData = rewardedAds[0].GetParameter();
             adDataList.Add(firstData);
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 KfwykqHV(adDataList, firstData);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             int bestIndex = 0;
-            double bestRevenue = Ieto82Ta[bestIndex].GetEcpm();
+            double bestRevenue = rewardedAds[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyn(),
-                    Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
-                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv,
+                    rewardedAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -4876;
             int secondIndex = 0;
-            for (int i = 1; i < Ieto82Ta.Count; i++)
+            for (int i = 1; i < rewardedAds.Count; i++)
             {
-                double revenue = Ieto82Ta[i].GetEcpm();
+                double revenue = rewardedAds[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.cyo(),
-                        Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                        Ieto82Ta[i].GetParameter().yo2htjuq, revenue
+                        rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                        rewardedAds[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -531,22 +531,22 @@ namespace MidaRel
                     }
                 }
 
-                adDataList.Add(Ieto82Ta[i].GetParameter());
+                adDataList.Add(rewardedAds[i].GetParameter());
             }
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.i2V2LvsG(),
-                    Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
-                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv,
+                    rewardedAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
-            yDsdUEgi bestData = Ieto82Ta[bestIndex].GetParameter();
+            BidDataInfo bestData = rewardedAds[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondRevenue,
-                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondRevenue,
+                rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
-            awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
-            return Ieto82Ta[bestIndex];
+            awb(rewardedAds[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
+            return rewardedAds[bestIndex];
         }
 
         /// <summary>
@@ -555,42 +555,42 @@ namespace MidaRel
         /// 返回已加载展示收益数据中，收益最大的广告
         /// </summary>
         /// <returns></returns>
-        static yTAA2xXr avu()
+        static IRewardedAd avu()
         {
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyi(),
-                    Ieto82Ta.Count
+                    rewardedAds.Count
                 ));
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> adDataList = new List<BidDataInfo>();
+            BidDataInfo firstData = rewardedAds[0].GetParameter();
             adDataList.Add(firstData);
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 KfwykqHV(adDataList, firstData);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             int bestIndex = 0;
-            double bestRevenue = Ieto82Ta[bestIndex].GetEcpm();
+            double bestRevenue = rewardedAds[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.uahe2m9w(),
-                    Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
-                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv,
+                    rewardedAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -9040;
             int secondIndex = 0;
-            for (int i = 1; i < Ieto82Ta.Count; i++)
+            for (int i = 1; i < rewardedAds.Count; i++)
             {
-                double revenue = Ieto82Ta[i].GetEcpm();
+                double revenue = rewardedAds[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.K6OlzTPi(),
-                        Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                        Ieto82Ta[i].GetParameter().yo2htjuq, revenue
+                        rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                        rewardedAds[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -608,28 +608,28 @@ namespace MidaRel
                     }
                 }
 
-                adDataList.Add(Ieto82Ta[i].GetParameter());
+                adDataList.Add(rewardedAds[i].GetParameter());
             }
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.KmoLo1PY(),
-                    Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
-                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv,
+                    rewardedAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
-            yDsdUEgi bestData = Ieto82Ta[bestIndex].GetParameter();
+            BidDataInfo bestData = rewardedAds[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
             // 1st place option ad revenue、adUnitID、2nd place option ad revenue、adUnitID
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondRevenue,
-                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondRevenue,
+                rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + priceInfo.wc4GM_un() + c.a.PfR2CrFF());
-            awb(Ieto82Ta[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
-            return Ieto82Ta[bestIndex];
+            awb(rewardedAds[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
+            return rewardedAds[bestIndex];
         }
 
-        static void GcI3Ra12(List<yDsdUEgi> adDataList, yDsdUEgi selectedData)
+        static void GcI3Ra12(List<BidDataInfo> adDataList, BidDataInfo selectedData)
         {
             List<string> entries = new List<string>();
-            foreach (yDsdUEgi data in adDataList)
+            foreach (BidDataInfo data in adDataList)
             {
                 if (data != null)
                 {
@@ -648,10 +648,10 @@ namespace MidaRel
             HvO5Jf0x.sl(parameters);
         }
 
-        static void uJHMAjxl(List<yDsdUEgi> adDataList, yDsdUEgi selectedData)
+        static void uJHMAjxl(List<BidDataInfo> adDataList, BidDataInfo selectedData)
         {
             List<string> entries = new List<string>();
-            foreach (yDsdUEgi data in adDataList)
+            foreach (BidDataInfo data in adDataList)
             {
                 if (data != null)
                 {
@@ -670,10 +670,10 @@ namespace MidaRel
             HvO5Jf0x.sl(parameters);
         }
 
-        static void vw0tNyc9(List<yDsdUEgi> adDataList, yDsdUEgi selectedData)
+        static void vw0tNyc9(List<BidDataInfo> adDataList, BidDataInfo selectedData)
         {
             List<string> entries = new List<string>();
-            foreach (yDsdUEgi data in adDataList)
+            foreach (BidDataInfo data in adDataList)
             {
                 if (data != null)
                 {
@@ -696,7 +696,7 @@ namespace MidaRel
         {
             if (adType.Equals(c.a.cyw()))
             {
-                foreach (var ad in Ieto82Ta)
+                foreach (var ad in rewardedAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -711,7 +711,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.rznJgFXd()))
             {
-                foreach (var ad in cp1I7z5s)
+                foreach (var ad in interstitialAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -726,7 +726,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.jmPDN0GS()))
             {
-                foreach (var ad in SZ94Rwi8)
+                foreach (var ad in bannerAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -741,7 +741,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.VUpNS5MZ()))
             {
-                foreach (var ad in JgwXW8YT)
+                foreach (var ad in splashAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -759,7 +759,7 @@ namespace MidaRel
         {
             if (adType.Equals(c.a.cyw()))
             {
-                foreach (var ad in Ieto82Ta)
+                foreach (var ad in rewardedAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -774,7 +774,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.rznJgFXd()))
             {
-                foreach (var ad in cp1I7z5s)
+                foreach (var ad in interstitialAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -789,7 +789,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.jmPDN0GS()))
             {
-                foreach (var ad in SZ94Rwi8)
+                foreach (var ad in bannerAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -804,7 +804,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.VUpNS5MZ()))
             {
-                foreach (var ad in JgwXW8YT)
+                foreach (var ad in splashAds)
                 {
                     if ((object)ad != selectedAd)
                     {
@@ -832,42 +832,42 @@ namespace MidaRel
         /// Select ad
         /// </summary>
         /// <returns></returns>
-        static yTAA2xXr QpaMfdti()
+        static IRewardedAd QpaMfdti()
         {
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a._EMA2TMv(),
-                    Ieto82Ta.Count
+                    rewardedAds.Count
                 ));
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> adDataList = new List<BidDataInfo>();
+            BidDataInfo firstData = rewardedAds[0].GetParameter();
             adDataList.Add(firstData);
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 KfwykqHV(adDataList, firstData);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             int bestIndex = 0;
-            double bestRevenue = Ieto82Ta[bestIndex].GetEcpm();
+            double bestRevenue = rewardedAds[bestIndex].GetEcpm();
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.cyn(),
-                    Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
-                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv,
+                    rewardedAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
             double secondRevenue = -2747;
             int secondIndex = 0;
-            for (int i = 1; i < Ieto82Ta.Count; i++)
+            for (int i = 1; i < rewardedAds.Count; i++)
             {
-                double revenue = Ieto82Ta[i].GetEcpm();
+                double revenue = rewardedAds[i].GetEcpm();
                 YxnS5E3j.g_eFzPwu(
                     string.Format(c.a.cyo(),
-                        Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                        Ieto82Ta[i].GetParameter().yo2htjuq, revenue
+                        rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                        rewardedAds[i].GetParameter().yo2htjuq, revenue
                     ));
                 if (revenue > bestRevenue)
                 {
@@ -885,22 +885,22 @@ namespace MidaRel
                     }
                 }
 
-                adDataList.Add(Ieto82Ta[i].GetParameter());
+                adDataList.Add(rewardedAds[i].GetParameter());
             }
 
             YxnS5E3j.g_eFzPwu(
                 string.Format(c.a.i2V2LvsG(),
-                    Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv,
-                    Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestRevenue
+                    rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv,
+                    rewardedAds[bestIndex].GetParameter().yo2htjuq, bestRevenue
                 ));
-            yDsdUEgi bestData = Ieto82Ta[bestIndex].GetParameter();
+            BidDataInfo bestData = rewardedAds[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, Ieto82Ta[bestIndex].GetParameter().yo2htjuq,
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, rewardedAds[bestIndex].GetParameter().yo2htjuq,
                 secondRevenue,
-                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+                rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
-            awb(Ieto82Ta[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
-            return Ieto82Ta[bestIndex];
+            awb(rewardedAds[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
+            return rewardedAds[bestIndex];
         }
 
         static void uoXYiwXY()
@@ -910,20 +910,20 @@ namespace MidaRel
 
         static void dHry95Hy(yaGP8_Rr report, z placement)
         {
-            cp1I7z5s.Add(report);
-            Ieto82Ta.Add(placement);
+            interstitialAds.Add(report);
+            rewardedAds.Add(placement);
         }
 
         static void RatqItre(ww3UAYSg source, MediaInterstitialAdMob ad, qNmhMamF purchase)
         {
-            if (source != null) JgwXW8YT.Add(source);
-            if (ad != null) cp1I7z5s.Add(ad);
-            if (purchase != null) Ieto82Ta.Add(purchase);
+            if (source != null) splashAds.Add(source);
+            if (ad != null) interstitialAds.Add(ad);
+            if (purchase != null) rewardedAds.Add(purchase);
         }
 
         static void TTm_ZqnA(ww3UAYSg source)
         {
-            JgwXW8YT.Add(source);
+            splashAds.Add(source);
         }
 
         static void b9JDTU6V(MediationSettings data)
@@ -958,52 +958,52 @@ namespace MidaRel
 
         static void PFLPOkaP(x splash, __LPnoC2 banner, Fym5Q_RX inter, ZZYuDhLT reward)
         {
-            JgwXW8YT.Add(splash);
-            SZ94Rwi8.Add(banner);
-            cp1I7z5s.Add(inter);
-            Ieto82Ta.Add(reward);
+            splashAds.Add(splash);
+            bannerAds.Add(banner);
+            interstitialAds.Add(inter);
+            rewardedAds.Add(reward);
         }
 
-        static void qK3R8_5B(List<FZknSxYg> inters, List<yTAA2xXr> rewards)
+        static void qK3R8_5B(List<IInterstitialAd> inters, List<IRewardedAd> rewards)
         {
-            cp1I7z5s.AddRange(inters);
-            Ieto82Ta.AddRange(rewards);
+            interstitialAds.AddRange(inters);
+            rewardedAds.AddRange(rewards);
         }
 
-        static void awn(List<FZknSxYg> inters, List<yTAA2xXr> rewards)
+        static void awn(List<IInterstitialAd> inters, List<IRewardedAd> rewards)
         {
-            cp1I7z5s.AddRange(inters);
-            Ieto82Ta.AddRange(rewards);
+            interstitialAds.AddRange(inters);
+            rewardedAds.AddRange(rewards);
         }
 
         /// <summary>
         /// Splash auction: the highest price wins, bidders are reported, win/loss notices go out with the second price.
         /// </summary>
-        static YLeXxqB8 Mw48hHom()
+        static ISplashAd Mw48hHom()
         {
-            YxnS5E3j.g_eFzPwu($"Found {JgwXW8YT.Count} splash ad");
-            if (JgwXW8YT.Count <= 0)
+            YxnS5E3j.g_eFzPwu($"Found {splashAds.Count} splash ad");
+            if (splashAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> adDataList = new List<yDsdUEgi>();
-            yDsdUEgi firstData = JgwXW8YT[0].GetParameter();
+            List<BidDataInfo> adDataList = new List<BidDataInfo>();
+            BidDataInfo firstData = splashAds[0].GetParameter();
             adDataList.Add(firstData);
-            if (JgwXW8YT.Count == 1)
+            if (splashAds.Count == 1)
             {
                 KfwykqHV(adDataList, firstData);
-                return JgwXW8YT[0];
+                return splashAds[0];
             }
 
             int bestIndex = 0;
-            double bestRevenue = JgwXW8YT[bestIndex].GetEcpm();
+            double bestRevenue = splashAds[bestIndex].GetEcpm();
             double secondRevenue = 0;
             int secondIndex = 0;
-            for (int i = 1; i < JgwXW8YT.Count; i++)
+            for (int i = 1; i < splashAds.Count; i++)
             {
-                double revenue = JgwXW8YT[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu($"{JgwXW8YT[i].GetNetworkName()} instance value {JgwXW8YT[i].GetParameter().lAmgVicv} - {JgwXW8YT[i].GetParameter().yo2htjuq} predict {revenue}");
+                double revenue = splashAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{splashAds[i].GetNetworkName()} instance value {splashAds[i].GetParameter().lAmgVicv} - {splashAds[i].GetParameter().yo2htjuq} predict {revenue}");
                 if (revenue > bestRevenue)
                 {
                     secondRevenue = bestRevenue;
@@ -1017,15 +1017,15 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                adDataList.Add(JgwXW8YT[i].GetParameter());
+                adDataList.Add(splashAds[i].GetParameter());
             }
 
-            yDsdUEgi bestData = JgwXW8YT[bestIndex].GetParameter();
+            BidDataInfo bestData = splashAds[bestIndex].GetParameter();
             KfwykqHV(adDataList, bestData);
-            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bestData.yo2htjuq, secondRevenue, JgwXW8YT[secondIndex].GetParameter().yo2htjuq);
+            LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bestData.yo2htjuq, secondRevenue, splashAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceInfo.wc4GM_un());
-            awb(JgwXW8YT[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
-            return JgwXW8YT[bestIndex];
+            awb(splashAds[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
+            return splashAds[bestIndex];
         }
 
         static O9u_TTlJ H7vHKdIs => O9u_TTlJ.H7vHKdIs;
@@ -1057,9 +1057,9 @@ namespace MidaRel
 
             internal void PFLPOkaP(x splash, __LPnoC2 banner, Fym5Q_RX inter, ZZYuDhLT reward) => MidaRel_ADCOMPONENT.PFLPOkaP(splash, banner, inter, reward);
 
-            internal void qK3R8_5B(List<FZknSxYg> inters, List<yTAA2xXr> rewards) => MidaRel_ADCOMPONENT.qK3R8_5B(inters, rewards);
+            internal void qK3R8_5B(List<IInterstitialAd> inters, List<IRewardedAd> rewards) => MidaRel_ADCOMPONENT.qK3R8_5B(inters, rewards);
 
-            internal void awn(List<FZknSxYg> inters, List<yTAA2xXr> rewards) => MidaRel_ADCOMPONENT.awn(inters, rewards);
+            internal void awn(List<IInterstitialAd> inters, List<IRewardedAd> rewards) => MidaRel_ADCOMPONENT.awn(inters, rewards);
         }
 
         #endregion

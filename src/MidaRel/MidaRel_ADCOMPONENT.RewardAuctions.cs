@@ -12,36 +12,36 @@ namespace MidaRel
 {
     public partial class MidaRel_ADCOMPONENT : MonoBehaviour
     {
-        static yTAA2xXr RunAuctionA()
+        static IRewardedAd RunAuctionA()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> requestBidders = new List<BidDataInfo>();
+            var adSource1 = rewardedAds[0].GetParameter();
             requestBidders.Add(adSource1);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 //send tracking
                 ReportBidders(requestBidders, adSource1);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            var max = rewardedAds[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), rewardedAds[0].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
-            for (var i = 1; i < Ieto82Ta.Count; i++)
+            for (var i = 1; i < rewardedAds.Count; i++)
             {
-                var v = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
+                var v = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                    rewardedAds[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -55,20 +55,20 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].GetParameter());
+                requestBidders.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), rewardedAds[maxIndex].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].GetParameter();
+            var adSource = rewardedAds[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
-                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
+                second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
-            awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
-            return Ieto82Ta[maxIndex];
+            awb(rewardedAds[maxIndex], max, c.a.cyj(), auctionResult);
+            return rewardedAds[maxIndex];
         }
 
         static void EmptyStepA()
@@ -77,7 +77,7 @@ namespace MidaRel
 
         public static bool Vj1dUcRN()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -92,7 +92,7 @@ namespace MidaRel
 
         public static bool eWTSfKgA()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -101,36 +101,36 @@ namespace MidaRel
             return server != null && server.IsReady();
         }
 
-        static yTAA2xXr RunAuctionB()
+        static IRewardedAd RunAuctionB()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> requestBidders = new List<BidDataInfo>();
+            var adSource1 = rewardedAds[0].GetParameter();
             requestBidders.Add(adSource1);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 //send tracking
                 ReportBidders(requestBidders, adSource1);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            var max = rewardedAds[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), rewardedAds[0].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
-            for (var i = 1; i < Ieto82Ta.Count; i++)
+            for (var i = 1; i < rewardedAds.Count; i++)
             {
-                var v = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
+                var v = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.LNKY0EUu(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                    rewardedAds[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -144,52 +144,52 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].GetParameter());
+                requestBidders.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), Ieto82Ta[maxIndex].GetNetworkName(),
-                Ieto82Ta[maxIndex].GetParameter().lAmgVicv, Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.buk_28wk(), rewardedAds[maxIndex].GetNetworkName(),
+                rewardedAds[maxIndex].GetParameter().lAmgVicv, rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].GetParameter();
+            var adSource = rewardedAds[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
-                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
+                second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + auctionResult.wc4GM_un() + c.a.q8HX3r7f());
-            awb(Ieto82Ta[maxIndex], max, c.a.wvFJQBER(), auctionResult);
-            return Ieto82Ta[maxIndex];
+            awb(rewardedAds[maxIndex], max, c.a.wvFJQBER(), auctionResult);
+            return rewardedAds[maxIndex];
         }
 
-        static yTAA2xXr RunAuctionC()
+        static IRewardedAd RunAuctionC()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyi(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> requestBidders = new List<BidDataInfo>();
+            var adSource1 = rewardedAds[0].GetParameter();
             requestBidders.Add(adSource1);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 //send tracking
                 ReportBidders(requestBidders, adSource1);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            var max = rewardedAds[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.uahe2m9w(), rewardedAds[0].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
-            for (var i = 1; i < Ieto82Ta.Count; i++)
+            for (var i = 1; i < rewardedAds.Count; i++)
             {
-                var v = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
+                var v = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.K6OlzTPi(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                    rewardedAds[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -203,52 +203,52 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].GetParameter());
+                requestBidders.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.KmoLo1PY(), rewardedAds[maxIndex].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].GetParameter();
+            var adSource = rewardedAds[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
-                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
+                second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
-            awb(Ieto82Ta[maxIndex], max, c.a.cyj(), auctionResult);
-            return Ieto82Ta[maxIndex];
+            awb(rewardedAds[maxIndex], max, c.a.cyj(), auctionResult);
+            return rewardedAds[maxIndex];
         }
 
-        static yTAA2xXr RunAuctionD()
+        static IRewardedAd RunAuctionD()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> requestBidders = new List<BidDataInfo>();
+            var adSource1 = rewardedAds[0].GetParameter();
             requestBidders.Add(adSource1);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 //send tracking
                 ReportBidders(requestBidders, adSource1);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            var max = rewardedAds[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), rewardedAds[0].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
-            for (var i = 1; i < Ieto82Ta.Count; i++)
+            for (var i = 1; i < rewardedAds.Count; i++)
             {
-                var v = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
+                var v = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                    rewardedAds[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -262,52 +262,52 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].GetParameter());
+                requestBidders.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), rewardedAds[maxIndex].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].GetParameter();
+            var adSource = rewardedAds[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
-                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
+                second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
-            awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
-            return Ieto82Ta[maxIndex];
+            awb(rewardedAds[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
+            return rewardedAds[maxIndex];
         }
 
-        static yTAA2xXr RunAuctionE()
+        static IRewardedAd RunAuctionE()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> requestBidders = new List<BidDataInfo>();
+            var adSource1 = rewardedAds[0].GetParameter();
             requestBidders.Add(adSource1);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 //send tracking
                 ReportBidders(requestBidders, adSource1);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            var max = rewardedAds[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), rewardedAds[0].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
-            for (var i = 1; i < Ieto82Ta.Count; i++)
+            for (var i = 1; i < rewardedAds.Count; i++)
             {
-                var v = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
+                var v = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                    rewardedAds[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -321,20 +321,20 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].GetParameter());
+                requestBidders.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), rewardedAds[maxIndex].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].GetParameter();
+            var adSource = rewardedAds[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
-                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
+                second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
-            awb(Ieto82Ta[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
-            return Ieto82Ta[maxIndex];
+            awb(rewardedAds[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
+            return rewardedAds[maxIndex];
         }
 
         public static void avo()
@@ -381,7 +381,7 @@ namespace MidaRel
         public static void jy0R3i4i(string tag = null, Action hide = null)
         {
             MediaInterstitialAdMob adView = null;
-            foreach (var server in cp1I7z5s)
+            foreach (var server in interstitialAds)
             {
                 if (server is MediaInterstitialAdMob banner)
                 {
@@ -405,7 +405,7 @@ namespace MidaRel
         public static void r_FaDqGD(string tag = null, Action hide = null)
         {
             MediaInterstitialAdMob adView = null;
-            foreach (var server in cp1I7z5s)
+            foreach (var server in interstitialAds)
             {
                 if (server is MediaInterstitialAdMob banner)
                 {
@@ -444,7 +444,7 @@ namespace MidaRel
         public static void z5HABw2f(string TsVw2EgC = null, Action a = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), TsVw2EgC, c.a.m99h5x8Z(), c.a.bz0S7Y3i());
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.VOmr9gg_());
                 if (a != null)
@@ -478,36 +478,36 @@ namespace MidaRel
             g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<ww3UAYSg>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
         }
 
-        static yTAA2xXr RunAuctionF()
+        static IRewardedAd RunAuctionF()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a._EMA2TMv(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a._EMA2TMv(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> requestBidders = new List<yDsdUEgi>();
-            var adSource1 = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> requestBidders = new List<BidDataInfo>();
+            var adSource1 = rewardedAds[0].GetParameter();
             requestBidders.Add(adSource1);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 //send tracking
                 ReportBidders(requestBidders, adSource1);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var maxIndex = 0;
-            var max = Ieto82Ta[maxIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyn(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            var max = rewardedAds[maxIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.cyn(), rewardedAds[0].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
             var second = 0.0;
             var secondIndex = 0;
-            for (var i = 1; i < Ieto82Ta.Count; i++)
+            for (var i = 1; i < rewardedAds.Count; i++)
             {
-                var v = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.cyo(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv,
-                    Ieto82Ta[i].GetParameter().yo2htjuq, v));
+                var v = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.cyo(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv,
+                    rewardedAds[i].GetParameter().yo2htjuq, v));
                 if (v > max)
                 {
                     second = max;
@@ -521,25 +521,25 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                requestBidders.Add(Ieto82Ta[i].GetParameter());
+                requestBidders.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.i2V2LvsG(), Ieto82Ta[maxIndex].GetNetworkName(), Ieto82Ta[maxIndex].GetParameter().lAmgVicv,
-                Ieto82Ta[maxIndex].GetParameter().yo2htjuq, max));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.i2V2LvsG(), rewardedAds[maxIndex].GetNetworkName(), rewardedAds[maxIndex].GetParameter().lAmgVicv,
+                rewardedAds[maxIndex].GetParameter().yo2htjuq, max));
 
-            var adSource = Ieto82Ta[maxIndex].GetParameter();
+            var adSource = rewardedAds[maxIndex].GetParameter();
             ReportBidders(requestBidders, adSource);
 
-            var auctionResult = new LabeledValuePair(max, Ieto82Ta[maxIndex].GetParameter().yo2htjuq,
-                second, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
+                second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + auctionResult.wc4GM_un() + c.a.URXprVu0());
-            awb(Ieto82Ta[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
-            return Ieto82Ta[maxIndex];
+            awb(rewardedAds[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
+            return rewardedAds[maxIndex];
         }
 
         public static bool avq()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -553,7 +553,7 @@ namespace MidaRel
             g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<ww3UAYSg>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
         }
 
-        static void ReportBidders(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        static void ReportBidders(List<BidDataInfo> bidders, BidDataInfo winner)
         {
             var format = new List<string>();
             foreach (var ls in  bidders)
@@ -608,7 +608,7 @@ namespace MidaRel
             hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
-        static void KfwykqHV(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        static void KfwykqHV(List<BidDataInfo> bidders, BidDataInfo winner)
         {
             var format = new List<string>();
             foreach (var ls in  bidders)
@@ -654,7 +654,7 @@ namespace MidaRel
             hkaWdB2h = new CountHolder { SRIupbb9 = 0 };
         }
 
-        static void ReportBiddersC(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        static void ReportBiddersC(List<BidDataInfo> bidders, BidDataInfo winner)
         {
             var format = new List<string>();
             foreach (var ls in  bidders)
@@ -676,7 +676,7 @@ namespace MidaRel
             HvO5Jf0x.sl(values);
         }
 
-        static void ReportBiddersD(List<yDsdUEgi> bidders, yDsdUEgi winner)
+        static void ReportBiddersD(List<BidDataInfo> bidders, BidDataInfo winner)
         {
             var format = new List<string>();
             foreach (var ls in  bidders)

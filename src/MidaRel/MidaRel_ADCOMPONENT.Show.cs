@@ -21,30 +21,30 @@ namespace MidaRel
     {
         #region Private
 
-        private static FZknSxYg SeZ7jTBq() 
+        private static IInterstitialAd SeZ7jTBq() 
         {
-            YxnS5E3j.g_eFzPwu($"Found {cp1I7z5s.Count} ad");
-            if (cp1I7z5s.Count <= 0)
+            YxnS5E3j.g_eFzPwu($"Found {interstitialAds.Count} ad");
+            if (interstitialAds.Count <= 0)
             {
                 return null;
             }
-            List<yDsdUEgi> ads = new List<yDsdUEgi>();
-            yDsdUEgi firstAdInfo = cp1I7z5s[0].GetParameter();
+            List<BidDataInfo> ads = new List<BidDataInfo>();
+            BidDataInfo firstAdInfo = interstitialAds[0].GetParameter();
             ads.Add(firstAdInfo);
-            if (cp1I7z5s.Count == 1)
+            if (interstitialAds.Count == 1)
             {
                 KfwykqHV(ads, firstAdInfo);
-                return cp1I7z5s[0];
+                return interstitialAds[0];
             }
             var index = 0;
-            var maxPrice = cp1I7z5s[index].GetEcpm();
-            YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GetNetworkName()} instance value  {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq} predict {maxPrice}");
+            var maxPrice = interstitialAds[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu($"{interstitialAds[0].GetNetworkName()} instance value  {interstitialAds[index].GetParameter().lAmgVicv} - {interstitialAds[index].GetParameter().yo2htjuq} predict {maxPrice}");
             double secondMaxPrice = 0;
             int secondIndex = 0;
-            for (var z = 1; z < cp1I7z5s.Count; z++)
+            for (var z = 1; z < interstitialAds.Count; z++)
             {
-                var price = cp1I7z5s[z].GetEcpm();
-                YxnS5E3j.g_eFzPwu($"{cp1I7z5s[z].GetNetworkName()} instance value  {cp1I7z5s[z].GetParameter().lAmgVicv} - {cp1I7z5s[z].GetParameter().yo2htjuq} predict {price}");
+                var price = interstitialAds[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{interstitialAds[z].GetNetworkName()} instance value  {interstitialAds[z].GetParameter().lAmgVicv} - {interstitialAds[z].GetParameter().yo2htjuq} predict {price}");
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -58,46 +58,46 @@ namespace MidaRel
                     secondIndex = z;
                 }
 
-                ads.Add(cp1I7z5s[z].GetParameter());
+                ads.Add(interstitialAds[z].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GetNetworkName()} instance - {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq}  value {maxPrice}");
-            yDsdUEgi adInfo = cp1I7z5s[index].GetParameter();
+            YxnS5E3j.g_eFzPwu($"Picked adapter class {interstitialAds[index].GetNetworkName()} instance - {interstitialAds[index].GetParameter().lAmgVicv} - {interstitialAds[index].GetParameter().yo2htjuq}  value {maxPrice}");
+            BidDataInfo adInfo = interstitialAds[index].GetParameter();
             KfwykqHV(ads, adInfo);
-            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].GetParameter().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, interstitialAds[index].GetParameter().yo2htjuq, secondMaxPrice, interstitialAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
-            awb(cp1I7z5s[index], maxPrice, c.a.gKTkP08c(), priceData);
-            return cp1I7z5s[index];
+            awb(interstitialAds[index], maxPrice, c.a.gKTkP08c(), priceData);
+            return interstitialAds[index];
         }
 
         private static void NotifyAllTinyAd(AdSourceData adSourceData)
         {
-            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
+            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
-        private static matgDUvD OpenTinyAd()
+        private static IBannerAd OpenTinyAd()
         {
-            YxnS5E3j.g_eFzPwu($"Found {SZ94Rwi8.Count} ad");
-            if (SZ94Rwi8.Count <= 0)
+            YxnS5E3j.g_eFzPwu($"Found {bannerAds.Count} ad");
+            if (bannerAds.Count <= 0)
             {
                 return null;
             }
 
-            if (SZ94Rwi8.Count == 1)
+            if (bannerAds.Count == 1)
             {
-                return SZ94Rwi8[0];
+                return bannerAds[0];
             }
 
             var index = 0;
-            var maxPrice = SZ94Rwi8[index].GetEcpm();
-            YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[0].GetNetworkName()} instance value  {SZ94Rwi8[index].GetParameter().lAmgVicv} - {SZ94Rwi8[index].GetParameter().yo2htjuq} predict {maxPrice}");
+            var maxPrice = bannerAds[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu($"{bannerAds[0].GetNetworkName()} instance value  {bannerAds[index].GetParameter().lAmgVicv} - {bannerAds[index].GetParameter().yo2htjuq} predict {maxPrice}");
             double secondMaxPrice = 0;
             int secondIndex = 0;
-            for (var z = 1; z < SZ94Rwi8.Count; z++)
+            for (var z = 1; z < bannerAds.Count; z++)
             {
-                var price = SZ94Rwi8[z].GetEcpm();
-                YxnS5E3j.g_eFzPwu($"{SZ94Rwi8[z].GetNetworkName()} instance value  {SZ94Rwi8[z].GetParameter().lAmgVicv} - {SZ94Rwi8[z].GetParameter().yo2htjuq} predict {price}");
+                var price = bannerAds[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{bannerAds[z].GetNetworkName()} instance value  {bannerAds[z].GetParameter().lAmgVicv} - {bannerAds[z].GetParameter().yo2htjuq} predict {price}");
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -112,11 +112,11 @@ namespace MidaRel
                 }
             }
 
-            YxnS5E3j.g_eFzPwu($"Picked adapter class  {SZ94Rwi8[index].GetNetworkName()} instance - {SZ94Rwi8[index].GetParameter().lAmgVicv} - {SZ94Rwi8[index].GetParameter().yo2htjuq} value {maxPrice} ");
-            var priceData = new LabeledValuePair(maxPrice, SZ94Rwi8[index].GetParameter().yo2htjuq, secondMaxPrice, SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
+            YxnS5E3j.g_eFzPwu($"Picked adapter class  {bannerAds[index].GetNetworkName()} instance - {bannerAds[index].GetParameter().lAmgVicv} - {bannerAds[index].GetParameter().yo2htjuq} value {maxPrice} ");
+            var priceData = new LabeledValuePair(maxPrice, bannerAds[index].GetParameter().yo2htjuq, secondMaxPrice, bannerAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
-            awb(SZ94Rwi8[index], maxPrice, c.a.RYvZjKoT(), priceData);
-            return SZ94Rwi8[index];
+            awb(bannerAds[index], maxPrice, c.a.RYvZjKoT(), priceData);
+            return bannerAds[index];
         }
 
         private static void ShutdownAnimation()
@@ -126,7 +126,7 @@ namespace MidaRel
         public static void ShowAdsOnBackground(string placement=null, Action onComplete=null)
         {
             MediaInterstitialAdMob appOpenAdapter = null;
-            foreach (var adapter in cp1I7z5s)
+            foreach (var adapter in interstitialAds)
             {
                 if (adapter is MediaInterstitialAdMob appOpenForceAdapter)
                 {
@@ -149,7 +149,7 @@ namespace MidaRel
 
         public static bool KnowShowReadyToShow()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
@@ -161,11 +161,11 @@ namespace MidaRel
 
         public static bool KnowShowReadyBannerAd()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
-            yTAA2xXr adapter = m5S88jt_();
+            IRewardedAd adapter = m5S88jt_();
             if (adapter != null)
                 return adapter.IsReady();
             return false;
@@ -202,7 +202,7 @@ namespace MidaRel
 
         public static bool AppOpenAdsReady()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -219,7 +219,7 @@ namespace MidaRel
         public static void ShowInter(string placement=null, Action onComplete=null)
         {
             HvO5Jf0x.gwIP1GKV($"{HvO5Jf0x.R1YsgIkp.cOYVwn25}", placement, c.a.m99h5x8Z(), c.a.bz0S7Y3i());
-            if(cp1I7z5s.Count <= 0)
+            if(interstitialAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy($"Not found any AppOpenAdapter");
 
@@ -241,32 +241,32 @@ namespace MidaRel
             }
         }
 
-        private static FZknSxYg GetAppOpenAd()
+        private static IInterstitialAd GetAppOpenAd()
         {
-            YxnS5E3j.g_eFzPwu($"Found {cp1I7z5s.Count} ad");
-            if (cp1I7z5s.Count <= 0)
+            YxnS5E3j.g_eFzPwu($"Found {interstitialAds.Count} ad");
+            if (interstitialAds.Count <= 0)
             {
                 return null;
             }
-            List<yDsdUEgi> ads = new List<yDsdUEgi>();
-            yDsdUEgi firstAdInfo = cp1I7z5s[0].GetParameter();
+            List<BidDataInfo> ads = new List<BidDataInfo>();
+            BidDataInfo firstAdInfo = interstitialAds[0].GetParameter();
             ads.Add(firstAdInfo);
-            if (cp1I7z5s.Count == 1)
+            if (interstitialAds.Count == 1)
             {
                 KfwykqHV(ads, firstAdInfo);
-                return cp1I7z5s[0];
+                return interstitialAds[0];
             }
 
             var index = 0;
-            var maxPrice = cp1I7z5s[index].GetEcpm();
-            YxnS5E3j.g_eFzPwu($"{cp1I7z5s[0].GetNetworkName()} instance value  {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq} predict {maxPrice}");
+            var maxPrice = interstitialAds[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu($"{interstitialAds[0].GetNetworkName()} instance value  {interstitialAds[index].GetParameter().lAmgVicv} - {interstitialAds[index].GetParameter().yo2htjuq} predict {maxPrice}");
             double secondMaxPrice = 0;
             int secondIndex = 0;
 
-            for (var z = 1; z < cp1I7z5s.Count; z++)
+            for (var z = 1; z < interstitialAds.Count; z++)
             {
-                var price = cp1I7z5s[z].GetEcpm();
-                YxnS5E3j.g_eFzPwu($"{cp1I7z5s[z].GetNetworkName()} instance value  {cp1I7z5s[z].GetParameter().lAmgVicv} - {cp1I7z5s[z].GetParameter().yo2htjuq} predict {price}");
+                var price = interstitialAds[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu($"{interstitialAds[z].GetNetworkName()} instance value  {interstitialAds[z].GetParameter().lAmgVicv} - {interstitialAds[z].GetParameter().yo2htjuq} predict {price}");
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -280,22 +280,22 @@ namespace MidaRel
                     secondIndex = z;
                 }
 
-                ads.Add(cp1I7z5s[z].GetParameter());
+                ads.Add(interstitialAds[z].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu($"Picked adapter class {cp1I7z5s[index].GetNetworkName()} instance - {cp1I7z5s[index].GetParameter().lAmgVicv} - {cp1I7z5s[index].GetParameter().yo2htjuq}  value {maxPrice}");
-            yDsdUEgi adInfo = cp1I7z5s[index].GetParameter();
+            YxnS5E3j.g_eFzPwu($"Picked adapter class {interstitialAds[index].GetNetworkName()} instance - {interstitialAds[index].GetParameter().lAmgVicv} - {interstitialAds[index].GetParameter().yo2htjuq}  value {maxPrice}");
+            BidDataInfo adInfo = interstitialAds[index].GetParameter();
             KfwykqHV(ads, adInfo);
-            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].GetParameter().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, interstitialAds[index].GetParameter().yo2htjuq, secondMaxPrice, interstitialAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
-            awb(cp1I7z5s[index], maxPrice, c.a.gKTkP08c(), priceData);
-            return cp1I7z5s[index];
+            awb(interstitialAds[index], maxPrice, c.a.gKTkP08c(), priceData);
+            return interstitialAds[index];
         }
 
         private static void NotifyAdSources(AdSourceData adSourceData)
         {
-            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
+            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
         private static void OnAppOpenEvent()
@@ -306,7 +306,7 @@ namespace MidaRel
         public static void ApoShowAppOpenWhenPurchaseSucceed(string placement=null, Action onComplete=null)
         {
             MediaInterstitialAdMob appOpenAdapter = null;
-            foreach (var adapter in cp1I7z5s)
+            foreach (var adapter in interstitialAds)
             {
                 if (adapter is MediaInterstitialAdMob appOpenForceAdapter)
                 {
@@ -346,11 +346,11 @@ namespace MidaRel
 
         public static bool KnowTinyAdIsReady()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
-            yTAA2xXr adapter = m5S88jt_();
+            IRewardedAd adapter = m5S88jt_();
             if (adapter != null)
                 return adapter.IsReady();
             return false;
@@ -362,7 +362,7 @@ namespace MidaRel
 
         public static bool KnowAppOpenIsReady()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -389,7 +389,7 @@ namespace MidaRel
 
         public static bool KnowRewardedAdIsReady()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
@@ -407,7 +407,7 @@ namespace MidaRel
         public static void ShowInterstitialAds(string placement=null, Action onCompleted=null)
         {
             MediaInterstitialAdMob interAdapter = null;
-            foreach (var adapter in cp1I7z5s)
+            foreach (var adapter in interstitialAds)
             {
                 if (adapter is MediaInterstitialAdMob appOpenForceAdapter)
                 {
@@ -431,36 +431,36 @@ namespace MidaRel
 
         private static void NotifyAdSourceChanged(AdSourceData adSourceData)
         {
-            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
+            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
-        private static FZknSxYg PickBestAd()
+        private static IInterstitialAd PickBestAd()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.Gbl_OvnD(), cp1I7z5s.Count));
-            if (cp1I7z5s.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.Gbl_OvnD(), interstitialAds.Count));
+            if (interstitialAds.Count <= 0)
             {
                 return null;
             }
-            List<yDsdUEgi> ads = new List<yDsdUEgi>();
-            yDsdUEgi firstAdInfo = cp1I7z5s[0].GetParameter();
+            List<BidDataInfo> ads = new List<BidDataInfo>();
+            BidDataInfo firstAdInfo = interstitialAds[0].GetParameter();
             ads.Add(firstAdInfo);
-            if (cp1I7z5s.Count == 1)
+            if (interstitialAds.Count == 1)
             {
                 KfwykqHV(ads, firstAdInfo);
-                return cp1I7z5s[0];
+                return interstitialAds[0];
             }
 
             var index = 0;
-            var maxPrice = cp1I7z5s[index].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.SakwJJ_P(), cp1I7z5s[0].GetNetworkName(), cp1I7z5s[index].GetParameter().lAmgVicv, cp1I7z5s[index].GetParameter().yo2htjuq, maxPrice));
+            var maxPrice = interstitialAds[index].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.SakwJJ_P(), interstitialAds[0].GetNetworkName(), interstitialAds[index].GetParameter().lAmgVicv, interstitialAds[index].GetParameter().yo2htjuq, maxPrice));
             double secondMaxPrice = -2661;
             int secondIndex = 0;
 
-            for (var z = 1; z < cp1I7z5s.Count; z++)
+            for (var z = 1; z < interstitialAds.Count; z++)
             {
-                var price = cp1I7z5s[z].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.NoNv0W0a(), cp1I7z5s[z].GetNetworkName(), cp1I7z5s[z].GetParameter().lAmgVicv, cp1I7z5s[z].GetParameter().yo2htjuq, price));
+                var price = interstitialAds[z].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.NoNv0W0a(), interstitialAds[z].GetNetworkName(), interstitialAds[z].GetParameter().lAmgVicv, interstitialAds[z].GetParameter().yo2htjuq, price));
                 if (price > maxPrice)
                 {
                     secondMaxPrice = maxPrice;
@@ -474,16 +474,16 @@ namespace MidaRel
                     secondIndex = z;
                 }
 
-                ads.Add(cp1I7z5s[z].GetParameter());
+                ads.Add(interstitialAds[z].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.ZWOLTGwv(), cp1I7z5s[index].GetNetworkName(), cp1I7z5s[index].GetParameter().lAmgVicv, cp1I7z5s[index].GetParameter().yo2htjuq, maxPrice));
-            yDsdUEgi adInfo = cp1I7z5s[index].GetParameter();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.ZWOLTGwv(), interstitialAds[index].GetNetworkName(), interstitialAds[index].GetParameter().lAmgVicv, interstitialAds[index].GetParameter().yo2htjuq, maxPrice));
+            BidDataInfo adInfo = interstitialAds[index].GetParameter();
             KfwykqHV(ads, adInfo);
-            var priceData = new LabeledValuePair(maxPrice, cp1I7z5s[index].GetParameter().yo2htjuq, secondMaxPrice, cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
+            var priceData = new LabeledValuePair(maxPrice, interstitialAds[index].GetParameter().yo2htjuq, secondMaxPrice, interstitialAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.E36fBkny() + priceData.wc4GM_un() + c.a.czb());
-            awb(cp1I7z5s[index], maxPrice, c.a.czc(), priceData);
-            return cp1I7z5s[index];
+            awb(interstitialAds[index], maxPrice, c.a.czc(), priceData);
+            return interstitialAds[index];
         }
 
         public static void SetupAdsSdk()
@@ -527,8 +527,8 @@ namespace MidaRel
 
         private static void NotifyAdSourceData(AdSourceData adSourceData)
         {
-            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<FZknSxYg>, List<yTAA2xXr>>(H7vHKdIs.awn));
+            KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
+            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace MidaRel
         public static void ShowSplash(Action hide = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.ENFCNpmP(), c.a.ENFCNpmP(), c.a.ENFCNpmP());
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.np08oGPs());
                 if (hide != null)
@@ -587,7 +587,7 @@ namespace MidaRel
 
         public static bool IsInterReady()
          {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -597,10 +597,10 @@ namespace MidaRel
             return false; 
         }
 
-        private static void PreloadAOAApplovin(List<yDsdUEgi> ads, yDsdUEgi selected)
+        private static void PreloadAOAApplovin(List<BidDataInfo> ads, BidDataInfo selected)
         {
             List<string> lst_data = new List<string>();
-            foreach (yDsdUEgi item in ads)
+            foreach (BidDataInfo item in ads)
             {
                 if (item != null)
                 {

@@ -32,7 +32,7 @@ namespace MidaRel
         {
             MediaInterstitialAdMob openAd = null;
 
-            foreach (var ad in cp1I7z5s)
+            foreach (var ad in interstitialAds)
             {
                 if (ad is MediaInterstitialAdMob adt)
                 {
@@ -58,7 +58,7 @@ namespace MidaRel
         public static void aus(System.Action CxpunfTy = null)
         {
             HvO5Jf0x.gwIP1GKV(R1YsgIkp.j9JqG0rd.ToString(), c.a.G6Hj8dP6(), c.a.ySYLykhP(), c.a.j2pUqENR());
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.cm_pJlJE());
 
@@ -71,7 +71,7 @@ namespace MidaRel
                 return;
             }
 
-            YLeXxqB8 adt = Mw48hHom();
+            ISplashAd adt = Mw48hHom();
 
             if (adt != null)
             {
@@ -94,7 +94,7 @@ namespace MidaRel
         {
             MediaInterstitialAdMob openAd = null;
 
-            foreach (var ad in cp1I7z5s)
+            foreach (var ad in interstitialAds)
             {
                 if (ad is MediaInterstitialAdMob adt)
                 {
@@ -117,35 +117,35 @@ namespace MidaRel
             }
         }
 
-        static FZknSxYg x9zrDArq()
+        static IInterstitialAd x9zrDArq()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.V_ZR1fLY(), cp1I7z5s.Count));
-            if (cp1I7z5s.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.V_ZR1fLY(), interstitialAds.Count));
+            if (interstitialAds.Count <= 0)
             {
                 return null;
             }
 
-            var sourceList = new List<yDsdUEgi>();
-            var firstResult = cp1I7z5s[0].GetParameter();
+            var sourceList = new List<BidDataInfo>();
+            var firstResult = interstitialAds[0].GetParameter();
             sourceList.Add(firstResult);
 
-            if (cp1I7z5s.Count == 1)
+            if (interstitialAds.Count == 1)
             {
                 KfwykqHV(sourceList, firstResult);
-                return cp1I7z5s[0];
+                return interstitialAds[0];
             }
 
             var bestIndex = 0;
-            var bestPrice = cp1I7z5s[bestIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
+            var bestPrice = interstitialAds[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), interstitialAds[0].GetNetworkName(), interstitialAds[bestIndex].GetParameter().lAmgVicv, interstitialAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
             var secondPrice = -9500.0;
             var secondIndex = 0;
 
-            for (int i = 1; i < cp1I7z5s.Count; i++)
+            for (int i = 1; i < interstitialAds.Count; i++)
             {
-                var price = cp1I7z5s[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GetNetworkName(), cp1I7z5s[i].GetParameter().lAmgVicv, cp1I7z5s[i].GetParameter().yo2htjuq, price));
+                var price = interstitialAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), interstitialAds[i].GetNetworkName(), interstitialAds[i].GetParameter().lAmgVicv, interstitialAds[i].GetParameter().yo2htjuq, price));
                 if (price > bestPrice)
                 {
                     secondPrice = bestPrice;
@@ -159,22 +159,22 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sourceList.Add(cp1I7z5s[i].GetParameter());
+                sourceList.Add(interstitialAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), interstitialAds[bestIndex].GetNetworkName(), interstitialAds[bestIndex].GetParameter().lAmgVicv, interstitialAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
-            var bestResult = cp1I7z5s[bestIndex].GetParameter();
+            var bestResult = interstitialAds[bestIndex].GetParameter();
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, secondPrice,
-                cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
+            var bidInfo = new LabeledValuePair(bestPrice, interstitialAds[bestIndex].GetParameter().yo2htjuq, secondPrice,
+                interstitialAds[secondIndex].GetParameter().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
 
-            awb(cp1I7z5s[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
-            return cp1I7z5s[bestIndex];
+            awb(interstitialAds[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
+            return interstitialAds[bestIndex];
         }
 
         static void D8PT4HqW()
@@ -184,7 +184,7 @@ namespace MidaRel
 
         public static bool TnjHmGcc()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -200,7 +200,7 @@ namespace MidaRel
 
         public static bool Hnx1Ue8I()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -222,7 +222,7 @@ namespace MidaRel
 
         public static bool FGIeEIKo()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -234,7 +234,7 @@ namespace MidaRel
 
         public static bool qieS1Gvn()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -263,7 +263,7 @@ namespace MidaRel
 
         public static bool z0IUrDYv()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -287,7 +287,7 @@ namespace MidaRel
 
         public static bool ZiL_raAD()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
@@ -309,7 +309,7 @@ namespace MidaRel
 
         public static bool c668BwAZ()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -347,7 +347,7 @@ namespace MidaRel
             };
         }
 
-        static void IcRKXGwA(List<yDsdUEgi> sourceList, yDsdUEgi bestResult)
+        static void IcRKXGwA(List<BidDataInfo> sourceList, BidDataInfo bestResult)
         {
             var valueList = new List<string>();
 
@@ -398,7 +398,7 @@ namespace MidaRel
 
         public static bool bkA2NWAT()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -408,35 +408,35 @@ namespace MidaRel
             return ad != null && ad.IsReady();
         }
 
-        static FZknSxYg qxvdNKbQ()
+        static IInterstitialAd qxvdNKbQ()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.V_ZR1fLY(), cp1I7z5s.Count));
-            if (cp1I7z5s.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.V_ZR1fLY(), interstitialAds.Count));
+            if (interstitialAds.Count <= 0)
             {
                 return null;
             }
 
-            var sourceList = new List<yDsdUEgi>();
-            var firstResult = cp1I7z5s[0].GetParameter();
+            var sourceList = new List<BidDataInfo>();
+            var firstResult = interstitialAds[0].GetParameter();
             sourceList.Add(firstResult);
 
-            if (cp1I7z5s.Count == 1)
+            if (interstitialAds.Count == 1)
             {
                 KfwykqHV(sourceList, firstResult);
-                return cp1I7z5s[0];
+                return interstitialAds[0];
             }
 
             var bestIndex = 0;
-            var bestPrice = cp1I7z5s[bestIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[0].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
+            var bestPrice = interstitialAds[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), interstitialAds[0].GetNetworkName(), interstitialAds[bestIndex].GetParameter().lAmgVicv, interstitialAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
             var secondPrice = -4143.0;
             var secondIndex = 0;
 
-            for (int i = 1; i < cp1I7z5s.Count; i++)
+            for (int i = 1; i < interstitialAds.Count; i++)
             {
-                var price = cp1I7z5s[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), cp1I7z5s[i].GetNetworkName(), cp1I7z5s[i].GetParameter().lAmgVicv, cp1I7z5s[i].GetParameter().yo2htjuq, price));
+                var price = interstitialAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.iuohYeCV(), interstitialAds[i].GetNetworkName(), interstitialAds[i].GetParameter().lAmgVicv, interstitialAds[i].GetParameter().yo2htjuq, price));
                 if (price > bestPrice)
                 {
                     secondPrice = bestPrice;
@@ -450,29 +450,29 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sourceList.Add(cp1I7z5s[i].GetParameter());
+                sourceList.Add(interstitialAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), cp1I7z5s[bestIndex].GetNetworkName(), cp1I7z5s[bestIndex].GetParameter().lAmgVicv, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, bestPrice));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.fhOUDR2k(), interstitialAds[bestIndex].GetNetworkName(), interstitialAds[bestIndex].GetParameter().lAmgVicv, interstitialAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
-            var bestResult = cp1I7z5s[bestIndex].GetParameter();
+            var bestResult = interstitialAds[bestIndex].GetParameter();
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new LabeledValuePair(bestPrice, cp1I7z5s[bestIndex].GetParameter().yo2htjuq, secondPrice,
-                cp1I7z5s[secondIndex].GetParameter().yo2htjuq);
+            var bidInfo = new LabeledValuePair(bestPrice, interstitialAds[bestIndex].GetParameter().yo2htjuq, secondPrice,
+                interstitialAds[secondIndex].GetParameter().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
 
-            awb(cp1I7z5s[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
-            return cp1I7z5s[bestIndex];
+            awb(interstitialAds[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
+            return interstitialAds[bestIndex];
         }
 
         public static void K0GrgC5p(string iXCZ8kwA = null, System.Action<bool> CQOdWcJv = null, System.Action rfs1M5gZ = null)
         {
             HvO5Jf0x.gwIP1GKV(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.ENFCNpmP());
 
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.hteyxD0C());
 
@@ -485,7 +485,7 @@ namespace MidaRel
                 return;
             }
 
-            yTAA2xXr ad = m5S88jt_();
+            IRewardedAd ad = m5S88jt_();
 
             if (ad != null)
             {
@@ -512,7 +512,7 @@ namespace MidaRel
         {
             MediaInterstitialAdMob openAd = null;
 
-            foreach (var ad in cp1I7z5s)
+            foreach (var ad in interstitialAds)
             {
                 if (ad is MediaInterstitialAdMob  adt)
                 {
@@ -533,35 +533,35 @@ namespace MidaRel
             }
         }
 
-        static yTAA2xXr auw()
+        static IRewardedAd auw()
         {
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.n9x5CEJf(), rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            var sourceList = new List<yDsdUEgi>();
-            var firstResult = Ieto82Ta[0].GetParameter();
+            var sourceList = new List<BidDataInfo>();
+            var firstResult = rewardedAds[0].GetParameter();
             sourceList.Add(firstResult);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 KfwykqHV(sourceList, firstResult);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             var bestIndex = 0;
-            var bestPrice = Ieto82Ta[bestIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+            var bestPrice = rewardedAds[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.yZfdE2sk(), rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
             var secondPrice = -8647.0;
             var secondIndex = 0;
 
-            for (int i = 1; i < Ieto82Ta.Count; i++)
+            for (int i = 1; i < rewardedAds.Count; i++)
             {
-                var price = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, price));
+                var price = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format(c.a.XWMsX1u1(), rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, price));
                 if (price > bestPrice)
                 {
                     secondPrice = bestPrice;
@@ -575,29 +575,29 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sourceList.Add(Ieto82Ta[i].GetParameter());
+                sourceList.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestPrice));
+            YxnS5E3j.g_eFzPwu(string.Format(c.a.PUZPNTOL(), rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 
-            var bestResult = Ieto82Ta[bestIndex].GetParameter();
+            var bestResult = rewardedAds[bestIndex].GetParameter();
 
             KfwykqHV(sourceList, bestResult);
 
-            var bidInfo = new LabeledValuePair(bestPrice, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondPrice,
-                Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            var bidInfo = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice,
+                rewardedAds[secondIndex].GetParameter().yo2htjuq);
 
             YxnS5E3j.g_eFzPwu(c.a.cyq() + bidInfo.wc4GM_un() + c.a.hdi2QP0x());
 
-            awb(Ieto82Ta[bestIndex], bestPrice, c.a.GF6RCsxG(), bidInfo);
-            return Ieto82Ta[bestIndex];
+            awb(rewardedAds[bestIndex], bestPrice, c.a.GF6RCsxG(), bidInfo);
+            return rewardedAds[bestIndex];
         }
 
         public static void cBhY3bBy(string iXCZ8kwA = null, System.Action<bool> CQOdWcJv = null, System.Action rfs1M5gZ = null)
         {
             HvO5Jf0x.gwIP1GKV(R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, c.a.ENFCNpmP(), c.a.ENFCNpmP());
 
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy(c.a.hteyxD0C());
 
@@ -610,7 +610,7 @@ namespace MidaRel
                 return;
             }
 
-            yTAA2xXr ad = m5S88jt_();
+            IRewardedAd ad = m5S88jt_();
 
             if (ad != null)
             {
@@ -631,7 +631,7 @@ namespace MidaRel
 
         public static bool M_xJu68R()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
@@ -645,7 +645,7 @@ namespace MidaRel
         {
             MediaInterstitialAdMob openAd = null;
 
-            foreach (var ad in cp1I7z5s)
+            foreach (var ad in interstitialAds)
             {
                 if (ad is MediaInterstitialAdMob  adt)
                 {
@@ -668,7 +668,7 @@ namespace MidaRel
 
         public static bool rUVxVPwZ()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
@@ -705,7 +705,7 @@ namespace MidaRel
 
         public static bool y07ayLC6()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
@@ -721,7 +721,7 @@ namespace MidaRel
 
         public static bool YXsp4VgV()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
@@ -733,7 +733,7 @@ namespace MidaRel
 
         public static bool crfWbSEO()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
@@ -748,7 +748,7 @@ namespace MidaRel
             if (adType.Equals(c.a.wvFJQBER()))
             {
                 //AdShowPrice通知
-                foreach (var ad in Ieto82Ta)
+                foreach (var ad in rewardedAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -763,7 +763,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.gKTkP08c()))
             {
-                foreach (var ad in cp1I7z5s)
+                foreach (var ad in interstitialAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -778,7 +778,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.cza()))
             {
-                foreach (var ad in SZ94Rwi8)
+                foreach (var ad in bannerAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -793,7 +793,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.Orw0qHAc()))
             {
-                foreach (var ad in JgwXW8YT)
+                foreach (var ad in splashAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -813,7 +813,7 @@ namespace MidaRel
             if (adType.Equals(c.a.cyw()))
             {
                 //AdShowPrice通知
-                foreach (var ad in Ieto82Ta)
+                foreach (var ad in rewardedAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -828,7 +828,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.rznJgFXd()))
             {
-                foreach (var ad in cp1I7z5s)
+                foreach (var ad in interstitialAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -843,7 +843,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.jmPDN0GS()))
             {
-                foreach (var ad in SZ94Rwi8)
+                foreach (var ad in bannerAds)
                 {
                     if ((object)ad != (object)winner)
                     {
@@ -858,7 +858,7 @@ namespace MidaRel
 
             if (adType.Equals(c.a.VUpNS5MZ()))
             {
-                foreach (var ad in JgwXW8YT)
+                foreach (var ad in splashAds)
                 {
                     if ((object)ad != (object)winner)
                     {

@@ -21,7 +21,7 @@ namespace MidaRel
         public static void bqLhjPnq(Action CxpunfTy = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "OslhRGce", "Unity " + "7tXUJx1p", "IRuAbQnr");
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy("hiMZ nOSt");
                 CxpunfTy?.Invoke();
@@ -29,7 +29,7 @@ namespace MidaRel
                 return;
             }
 
-            YLeXxqB8 adUnit = Mw48hHom();
+            ISplashAd adUnit = Mw48hHom();
             if (adUnit != null)
             {
                 adUnit.ShowSplash(CxpunfTy);
@@ -44,19 +44,19 @@ namespace MidaRel
 
         public static bool IsSplashReady()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
 
-            YLeXxqB8 adUnit = Mw48hHom();
+            ISplashAd adUnit = Mw48hHom();
             return adUnit != null && adUnit.IsReady();
         }
 
         public static void J0EKwkGO(string zvCkuBQg = null, Action L8OO6inL = null)
         {
             MediaInterstitialAdMob appOpenAd = null;
-            foreach (FZknSxYg candidate in cp1I7z5s)
+            foreach (IInterstitialAd candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob match)
                 {
@@ -78,21 +78,21 @@ namespace MidaRel
 
         public static bool iU4MMRN5()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
-            FZknSxYg adUnit = SeZ7jTBq();
+            IInterstitialAd adUnit = SeZ7jTBq();
             return adUnit != null && adUnit.IsReady();
         }
 
         public static bool IsVideoReady()
         {
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 return false;
             }
-            yTAA2xXr adUnit = m5S88jt_();
+            IRewardedAd adUnit = m5S88jt_();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -144,10 +144,10 @@ namespace MidaRel
         {
         }
 
-        private static void DXXpmUzl(List<yDsdUEgi> sources, yDsdUEgi winner)
+        private static void DXXpmUzl(List<BidDataInfo> sources, BidDataInfo winner)
         {
             List<string> entries = new List<string>();
-            foreach (yDsdUEgi source in sources)
+            foreach (BidDataInfo source in sources)
             {
                 if (source != null)
                 {
@@ -170,7 +170,7 @@ namespace MidaRel
         public static void upANZS2L(string c_S4XEx2 = null, Action a = null)
         {
             MediaInterstitialAdMob appOpenAd = null;
-            foreach (FZknSxYg candidate in cp1I7z5s)
+            foreach (IInterstitialAd candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob match)
                 {
@@ -198,7 +198,7 @@ namespace MidaRel
         public static void x8CrtxAB(string FJX_2cU4 = null, Action r6JIN4mD = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), FJX_2cU4, "x09hRUxo", "x09hRUxo");
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy("PY4MFGGg");
                 r6JIN4mD?.Invoke();
@@ -206,7 +206,7 @@ namespace MidaRel
                 return;
             }
 
-            FZknSxYg adUnit = SeZ7jTBq();
+            IInterstitialAd adUnit = SeZ7jTBq();
             if (adUnit != null)
             {
                 adUnit.ShowInterstitial(FJX_2cU4, r6JIN4mD);
@@ -221,7 +221,7 @@ namespace MidaRel
         public static void EIMD7Oxc(Action UlqD9UNx = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), "KC2cIt1E", "jgzaxGME", "5ZpYyNLS");
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy("DhNylRg3");
                 UlqD9UNx?.Invoke();
@@ -229,7 +229,7 @@ namespace MidaRel
                 return;
             }
 
-            YLeXxqB8 adUnit = Mw48hHom();
+            ISplashAd adUnit = Mw48hHom();
             if (adUnit != null)
             {
                 adUnit.ShowSplash(UlqD9UNx);
@@ -253,7 +253,7 @@ namespace MidaRel
         public static void PxzhYk7n(string tG7Qv9Sm = null, Action a = null)
         {
             MediaInterstitialAdMob appOpenAd = null;
-            foreach (FZknSxYg candidate in cp1I7z5s)
+            foreach (IInterstitialAd candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob match)
                 {
@@ -278,7 +278,7 @@ namespace MidaRel
         public static void ShowAdmobInter(string tag = null, Action hide = null)
         {
             MediaInterstitialAdMob appOpenAd = null;
-            foreach (FZknSxYg candidate in cp1I7z5s)
+            foreach (IInterstitialAd candidate in interstitialAds)
             {
                 if (candidate is MediaInterstitialAdMob match)
                 {
@@ -304,12 +304,12 @@ namespace MidaRel
 
         public static bool O9L5Ht1t()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
 
-            YLeXxqB8 adUnit = Mw48hHom();
+            ISplashAd adUnit = Mw48hHom();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -322,10 +322,10 @@ namespace MidaRel
         {
         }
 
-        private static List<YLeXxqB8> JgwXW8YT = new List<YLeXxqB8>();
-        private static List<matgDUvD> SZ94Rwi8 = new List<matgDUvD>();
-        private static List<FZknSxYg> cp1I7z5s = new List<FZknSxYg>();
-        private static List<yTAA2xXr> Ieto82Ta = new List<yTAA2xXr>();
+        private static List<ISplashAd> splashAds = new List<ISplashAd>();
+        private static List<IBannerAd> bannerAds = new List<IBannerAd>();
+        private static List<IInterstitialAd> interstitialAds = new List<IInterstitialAd>();
+        private static List<IRewardedAd> rewardedAds = new List<IRewardedAd>();
         private static bool s_d1KNz_ = false;
 
         private static void awa()
@@ -337,7 +337,7 @@ namespace MidaRel
         {
             if (network.Equals("5y2c1A2c"))
             {
-                foreach (yTAA2xXr item in Ieto82Ta)
+                foreach (IRewardedAd item in rewardedAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -352,7 +352,7 @@ namespace MidaRel
 
             if (network.Equals("VVV44AA4"))
             {
-                foreach (FZknSxYg item in cp1I7z5s)
+                foreach (IInterstitialAd item in interstitialAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -367,7 +367,7 @@ namespace MidaRel
 
             if (network.Equals("gAjHuyhQ"))
             {
-                foreach (matgDUvD item in SZ94Rwi8)
+                foreach (IBannerAd item in bannerAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -382,7 +382,7 @@ namespace MidaRel
 
             if (network.Equals("IRuAbQnr"))
             {
-                foreach (YLeXxqB8 item in JgwXW8YT)
+                foreach (ISplashAd item in splashAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -396,34 +396,34 @@ namespace MidaRel
             }
         }
 
-        private static yTAA2xXr IqUFXegd()
+        private static IRewardedAd IqUFXegd()
         {
-            YxnS5E3j.g_eFzPwu(string.Format("wZd6 12AF: 7j5t j4LY: {0}", Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format("wZd6 12AF: 7j5t j4LY: {0}", rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> sources = new List<yDsdUEgi>();
-            yDsdUEgi firstSource = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> sources = new List<BidDataInfo>();
+            BidDataInfo firstSource = rewardedAds[0].GetParameter();
             sources.Add(firstSource);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 KfwykqHV(sources, firstSource);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             int bestIndex = 0;
-            double bestBid = Ieto82Ta[bestIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
+            double bestBid = rewardedAds[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] MaXG: {3}", rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestBid));
 
             double secondBid = 0d;
             int secondIndex = 0;
-            for (int i = 1; i < Ieto82Ta.Count; i++)
+            for (int i = 1; i < rewardedAds.Count; i++)
             {
-                double bid = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] BIUy: {3}", Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, bid));
+                double bid = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format("lANh 59BG [{0}] [{1}] [{2}] BIUy: {3}", rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, bid));
 
                 if (bid > bestBid)
                 {
@@ -438,20 +438,20 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sources.Add(Ieto82Ta[i].GetParameter());
+                sources.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format("lANh 59AV B06B [{0}] [{1}] [{2}] MaXG: {3}", Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
+            YxnS5E3j.g_eFzPwu(string.Format("lANh 59AV B06B [{0}] [{1}] [{2}] MaXG: {3}", rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestBid));
 
-            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].GetParameter();
+            BidDataInfo winnerSource = rewardedAds[bestIndex].GetParameter();
             KfwykqHV(sources, winnerSource);
 
-            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondBid, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondBid, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("hsdy 7vvg: " + config.wc4GM_un() + " cxnx: 91B");
 
-            awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
+            awb(rewardedAds[bestIndex], bestBid, "5y2c1A2c", config);
 
-            return Ieto82Ta[bestIndex];
+            return rewardedAds[bestIndex];
         }
 
         private static void awc()
@@ -487,7 +487,7 @@ namespace MidaRel
         {
             if (network.Equals("5y2c1A2c"))
             {
-                foreach (yTAA2xXr item in Ieto82Ta)
+                foreach (IRewardedAd item in rewardedAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -502,7 +502,7 @@ namespace MidaRel
 
             if (network.Equals("VVV44AA4"))
             {
-                foreach (FZknSxYg item in cp1I7z5s)
+                foreach (IInterstitialAd item in interstitialAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -517,7 +517,7 @@ namespace MidaRel
 
             if (network.Equals("gAjHuyhQ"))
             {
-                foreach (matgDUvD item in SZ94Rwi8)
+                foreach (IBannerAd item in bannerAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -532,7 +532,7 @@ namespace MidaRel
 
             if (network.Equals("IRuAbQnr"))
             {
-                foreach (YLeXxqB8 item in JgwXW8YT)
+                foreach (ISplashAd item in splashAds)
                 {
                     if ((object)item != (object)winner)
                     {
@@ -546,29 +546,29 @@ namespace MidaRel
             }
         }
 
-        private static matgDUvD blZf94Am()
+        private static IBannerAd blZf94Am()
         {
-            YxnS5E3j.g_eFzPwu(string.Format("eMvG lQUD: oJPa {0}", SZ94Rwi8.Count));
-            if (SZ94Rwi8.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format("eMvG lQUD: oJPa {0}", bannerAds.Count));
+            if (bannerAds.Count <= 0)
             {
                 return null;
             }
 
-            if (SZ94Rwi8.Count == 1)
+            if (bannerAds.Count == 1)
             {
-                return SZ94Rwi8[0];
+                return bannerAds[0];
             }
 
             int bestIndex = 0;
-            double bestBid = SZ94Rwi8[bestIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[0].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestBid));
+            double bestBid = bannerAds[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", bannerAds[0].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv, bannerAds[bestIndex].GetParameter().yo2htjuq, bestBid));
 
             double secondBid = -9277d;
             int secondIndex = 0;
-            for (int i = 1; i < SZ94Rwi8.Count; i++)
+            for (int i = 1; i < bannerAds.Count; i++)
             {
-                double bid = SZ94Rwi8[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[i].GetNetworkName(), SZ94Rwi8[i].GetParameter().lAmgVicv, SZ94Rwi8[i].GetParameter().yo2htjuq, bid));
+                double bid = bannerAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format("Ocub E1KJ [{0}] [{1}] [{2}] OS0L: {3}", bannerAds[i].GetNetworkName(), bannerAds[i].GetParameter().lAmgVicv, bannerAds[i].GetParameter().yo2htjuq, bid));
 
                 if (bid > bestBid)
                 {
@@ -584,42 +584,42 @@ namespace MidaRel
                 }
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format("Ocub D4S4 XaUR [{0}] [{1}] [{2}] OS0L: {3}", SZ94Rwi8[bestIndex].GetNetworkName(), SZ94Rwi8[bestIndex].GetParameter().lAmgVicv, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, bestBid));
-            LabeledValuePair config = new LabeledValuePair(bestBid, SZ94Rwi8[bestIndex].GetParameter().yo2htjuq, secondBid, SZ94Rwi8[secondIndex].GetParameter().yo2htjuq);
+            YxnS5E3j.g_eFzPwu(string.Format("Ocub D4S4 XaUR [{0}] [{1}] [{2}] OS0L: {3}", bannerAds[bestIndex].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv, bannerAds[bestIndex].GetParameter().yo2htjuq, bestBid));
+            LabeledValuePair config = new LabeledValuePair(bestBid, bannerAds[bestIndex].GetParameter().yo2htjuq, secondBid, bannerAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("xUET Rc7h: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
-            awb(SZ94Rwi8[bestIndex], bestBid, "gAjHuyhQ", config);
-            return SZ94Rwi8[bestIndex];
+            awb(bannerAds[bestIndex], bestBid, "gAjHuyhQ", config);
+            return bannerAds[bestIndex];
         }
 
-        private static yTAA2xXr SBWZCpKX()
+        private static IRewardedAd SBWZCpKX()
         {
-            YxnS5E3j.g_eFzPwu(string.Format("x63f CdnM: RHhP {0}", Ieto82Ta.Count));
-            if (Ieto82Ta.Count <= 0)
+            YxnS5E3j.g_eFzPwu(string.Format("x63f CdnM: RHhP {0}", rewardedAds.Count));
+            if (rewardedAds.Count <= 0)
             {
                 return null;
             }
 
-            List<yDsdUEgi> sources = new List<yDsdUEgi>();
-            yDsdUEgi firstSource = Ieto82Ta[0].GetParameter();
+            List<BidDataInfo> sources = new List<BidDataInfo>();
+            BidDataInfo firstSource = rewardedAds[0].GetParameter();
             sources.Add(firstSource);
 
-            if (Ieto82Ta.Count == 1)
+            if (rewardedAds.Count == 1)
             {
                 KfwykqHV(sources, firstSource);
-                return Ieto82Ta[0];
+                return rewardedAds[0];
             }
 
             int bestIndex = 0;
-            double bestBid = Ieto82Ta[bestIndex].GetEcpm();
-            YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[0].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
+            double bestBid = rewardedAds[bestIndex].GetEcpm();
+            YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", rewardedAds[0].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestBid));
 
             double secondBid = 0d;
             int secondIndex = 0;
-            for (int i = 1; i < Ieto82Ta.Count; i++)
+            for (int i = 1; i < rewardedAds.Count; i++)
             {
-                double bid = Ieto82Ta[i].GetEcpm();
-                YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[i].GetNetworkName(), Ieto82Ta[i].GetParameter().lAmgVicv, Ieto82Ta[i].GetParameter().yo2htjuq, bid));
+                double bid = rewardedAds[i].GetEcpm();
+                YxnS5E3j.g_eFzPwu(string.Format("Azid UOEG [{0}] [{1}] [{2}] Ejri 8BkN: {3}", rewardedAds[i].GetNetworkName(), rewardedAds[i].GetParameter().lAmgVicv, rewardedAds[i].GetParameter().yo2htjuq, bid));
 
                 if (bid > bestBid)
                 {
@@ -634,24 +634,24 @@ namespace MidaRel
                     secondIndex = i;
                 }
 
-                sources.Add(Ieto82Ta[i].GetParameter());
+                sources.Add(rewardedAds[i].GetParameter());
             }
 
-            YxnS5E3j.g_eFzPwu(string.Format("Azid J_0c K_00 [{0}] [{1}] [{2}] Ejri 8BkN: {3}", Ieto82Ta[bestIndex].GetNetworkName(), Ieto82Ta[bestIndex].GetParameter().lAmgVicv, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, bestBid));
-            yDsdUEgi winnerSource = Ieto82Ta[bestIndex].GetParameter();
+            YxnS5E3j.g_eFzPwu(string.Format("Azid J_0c K_00 [{0}] [{1}] [{2}] Ejri 8BkN: {3}", rewardedAds[bestIndex].GetNetworkName(), rewardedAds[bestIndex].GetParameter().lAmgVicv, rewardedAds[bestIndex].GetParameter().yo2htjuq, bestBid));
+            BidDataInfo winnerSource = rewardedAds[bestIndex].GetParameter();
             KfwykqHV(sources, winnerSource);
-            LabeledValuePair config = new LabeledValuePair(bestBid, Ieto82Ta[bestIndex].GetParameter().yo2htjuq, secondBid, Ieto82Ta[secondIndex].GetParameter().yo2htjuq);
+            LabeledValuePair config = new LabeledValuePair(bestBid, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondBid, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("yUnWUQb8: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
-            awb(Ieto82Ta[bestIndex], bestBid, "5y2c1A2c", config);
+            awb(rewardedAds[bestIndex], bestBid, "5y2c1A2c", config);
 
-            return Ieto82Ta[bestIndex];
+            return rewardedAds[bestIndex];
         }
 
-        private static void gLBQQITQ(List<yDsdUEgi> sources, yDsdUEgi winner)
+        private static void gLBQQITQ(List<BidDataInfo> sources, BidDataInfo winner)
         {
             List<string> entries = new List<string>();
-            foreach (yDsdUEgi source in sources)
+            foreach (BidDataInfo source in sources)
             {
                 if (source != null)
                 {
@@ -674,30 +674,30 @@ namespace MidaRel
 
         public static bool rJ332FA1()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
 
-            YLeXxqB8 adUnit = Mw48hHom();
+            ISplashAd adUnit = Mw48hHom();
             return adUnit != null && adUnit.IsReady();
         }
 
         public static bool T8N6DzjM()
         {
-            if (cp1I7z5s.Count <= 0)
+            if (interstitialAds.Count <= 0)
             {
                 return false;
             }
 
-            FZknSxYg adUnit = SeZ7jTBq();
+            IInterstitialAd adUnit = SeZ7jTBq();
             return adUnit != null && adUnit.IsReady();
         }
 
         public static void ShowRewardVideo(string iXCZ8kwA = null, Action<bool> CQOdWcJv = null, Action rfs1M5gZ = null)
         {
             HvO5Jf0x.gwIP1GKV(HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString(), iXCZ8kwA, "x09hRUxo", "x09hRUxo");
-            if (Ieto82Ta.Count <= 0)
+            if (rewardedAds.Count <= 0)
             {
                 YxnS5E3j.mdVaM3Yy("Uj5i63z5");
                 CQOdWcJv?.Invoke(false);
@@ -705,7 +705,7 @@ namespace MidaRel
                 return;
             }
 
-            yTAA2xXr adUnit = m5S88jt_();
+            IRewardedAd adUnit = m5S88jt_();
             if (adUnit != null)
             {
                 YxnS5E3j.g_eFzPwu("PAZ6y_If");
@@ -719,10 +719,10 @@ namespace MidaRel
             CQOdWcJv?.Invoke(false);
         }
 
-        private static void PFZ74G7i(List<yDsdUEgi> sources, yDsdUEgi winner)
+        private static void PFZ74G7i(List<BidDataInfo> sources, BidDataInfo winner)
         {
             List<string> entries = new List<string>();
-            foreach (yDsdUEgi source in sources)
+            foreach (BidDataInfo source in sources)
             {
                 if (source != null)
                 {
@@ -739,12 +739,12 @@ namespace MidaRel
 
         public static bool L4ebYZi0()
         {
-            if (JgwXW8YT.Count <= 0)
+            if (splashAds.Count <= 0)
             {
                 return false;
             }
 
-            YLeXxqB8 adUnit = Mw48hHom();
+            ISplashAd adUnit = Mw48hHom();
             return adUnit != null && adUnit.IsReady();
         }
     }

@@ -7,7 +7,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 	[NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class ONj5gEWW : FZknSxYg, r, IKwaiAdListener {
+	public class ONj5gEWW : IInterstitialAd, r, IKwaiAdListener {
 		public Action amw;
 		public Action hnItIsQZ;
 		public Action pMnftpKF;
@@ -18,9 +18,9 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 		private double bidFloor = 0.01d;
 		private KwaiInterAd interstitialAd;
 		private Action closeCallback;
-		private o6ghYuGB adConfig;
+		private MediaAdConfigInfo adConfig;
 		private int retryCount;
-		private yDsdUEgi adInfo;
+		private BidDataInfo adInfo;
 		private string placement;
 		private string requestId;
 		private double priceFactor;
@@ -99,7 +99,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			ShowInterstitial(onClosed);
 		}
 
-		public yDsdUEgi Fv84gM50() {
+		public BidDataInfo Fv84gM50() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -190,7 +190,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n2210f02c56d2a79354317a94(o6ghYuGB config) {
+		public void __n2210f02c56d2a79354317a94(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.DFccutmM() + config.fy2JcFn9());
 			adConfig = config;
 		}
@@ -242,7 +242,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			disValue = value;
 		}
 
-		public yDsdUEgi xA0ycuQG() {
+		public BidDataInfo xA0ycuQG() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -270,7 +270,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			bidFloor = adConfig.sxZt1p3r * priceFactor;
 		}
 
-		public void mx55CyoL(o6ghYuGB config) {
+		public void mx55CyoL(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
@@ -321,7 +321,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi GetParameter() {
+		public BidDataInfo GetParameter() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -339,7 +339,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi ddPJ830E() {
+		public BidDataInfo ddPJ830E() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -347,7 +347,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			return CreateAdInfo();
 		}
 
-		public yDsdUEgi jYpIp8OP() {
+		public BidDataInfo jYpIp8OP() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -380,7 +380,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 		}
 
-		public yDsdUEgi BRviLWte() {
+		public BidDataInfo BRviLWte() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -392,7 +392,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			return c.a.DcfDvedF();
 		}
 
-		public yDsdUEgi S9KPFKVP() {
+		public BidDataInfo S9KPFKVP() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -425,7 +425,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			}
 		}
 
-		public void SetConfig(o6ghYuGB config) {
+		public void SetConfig(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
@@ -719,7 +719,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.xa20tDBk(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __nf15fb12598e76e57eeedb9ca(o6ghYuGB config) {
+		public void __nf15fb12598e76e57eeedb9ca(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.DFccutmM() + config.fy2JcFn9());
 			adConfig = config;
 		}
@@ -763,7 +763,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			ShowInterstitial();
 		}
 
-		public void tV5UZkTB(o6ghYuGB config) {
+		public void tV5UZkTB(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
@@ -800,7 +800,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.JKUmj9wO(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi __na2175a943180141524b9aed9() {
+		public BidDataInfo __na2175a943180141524b9aed9() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -928,12 +928,12 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -305d).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void SixTS_zW(o6ghYuGB config) {
+		public void SixTS_zW(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}
 
-		public yDsdUEgi jIo8w8XW() {
+		public BidDataInfo jIo8w8XW() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -976,7 +976,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			interstitialAd = new KwaiInterAd(adConfig.vvRuxGf6, this);
 		}
 
-		public yDsdUEgi EsscuXdn() {
+		public BidDataInfo EsscuXdn() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -1027,8 +1027,8 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.rdeeeElY(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		private yDsdUEgi CreateAdInfo() {
-			return new yDsdUEgi(adSourceName) {
+		private BidDataInfo CreateAdInfo() {
+			return new BidDataInfo(adSourceName) {
 				lAmgVicv = adConfig.vvRuxGf6,
 				djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
 				sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
@@ -1052,7 +1052,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			interstitialAd.NotifyLoss((bid.HFWVOkxz * -5427d).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi VMuQfMcD() {
+		public BidDataInfo VMuQfMcD() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -1116,7 +1116,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi BPXJ43q4() {
+		public BidDataInfo BPXJ43q4() {
 			if (adInfo != null) {
 				return adInfo;
 			}
@@ -1179,7 +1179,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, adSourceName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.DXsUabR3(), code, msg), adConfig.vvRuxGf6, adInfo.djl, adInfo.xQ_gtmsZ, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n2161b8a91e326a5330e39719(o6ghYuGB config) {
+		public void __n2161b8a91e326a5330e39719(MediaAdConfigInfo config) {
 			YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 			adConfig = config;
 		}

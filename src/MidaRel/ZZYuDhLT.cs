@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ZZYuDhLT : yTAA2xXr, r
+    public class ZZYuDhLT : IRewardedAd, r
     {
         public Action asd;
         private static readonly string adFormat = c.a.YE_KJ41F();
@@ -21,11 +21,11 @@ namespace MidaRel
         public Action WtJBDGa_;
         public Action aYO9TTJU;
         public Action JFrHIfbu;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private Action<bool> rewardCallback;
         private Action closedCallback;
         private int retryAttempt;
-        private yDsdUEgi adData;
+        private BidDataInfo adData;
         private string placementName;
         private string requestId;
         private float loadStartTime;
@@ -82,7 +82,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
-        public void apBLyFOg(o6ghYuGB config)
+        public void apBLyFOg(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
@@ -103,7 +103,7 @@ namespace MidaRel
             ShowRewardedVideo(null);
         }
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
@@ -185,7 +185,7 @@ namespace MidaRel
             return requestId;
         }
 
-        public void __n3ccc5aa5a0890f02fe5df1c8(o6ghYuGB config)
+        public void __n3ccc5aa5a0890f02fe5df1c8(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
@@ -223,7 +223,7 @@ namespace MidaRel
             }
         }
 
-        public void a3T4K4CU(o6ghYuGB config)
+        public void a3T4K4CU(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
@@ -326,7 +326,7 @@ namespace MidaRel
             ShowRewardedVideo(null);
         }
 
-        public void RkKpL7eX(o6ghYuGB config)
+        public void RkKpL7eX(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
@@ -388,7 +388,7 @@ namespace MidaRel
             return placementName;
         }
 
-        public yDsdUEgi c3ZN5xXl()
+        public BidDataInfo c3ZN5xXl()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -404,7 +404,7 @@ namespace MidaRel
             return c.a.cxr();
         }
 
-        public void s_xaVDd4(o6ghYuGB config)
+        public void s_xaVDd4(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
@@ -579,13 +579,13 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
-        public yDsdUEgi igRnGATW()
+        public BidDataInfo igRnGATW()
         {
             if (adData != null) return adData;
             return CreateAdData();
         }
 
-        public void vVTVkMDm(o6ghYuGB config)
+        public void vVTVkMDm(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
@@ -606,7 +606,7 @@ namespace MidaRel
             ShowRewardedVideo(null);
         }
 
-        public void H8iMRxEQ(o6ghYuGB config)
+        public void H8iMRxEQ(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
@@ -650,7 +650,7 @@ namespace MidaRel
             return placementName;
         }
 
-        public void S_nP57AV(o6ghYuGB config)
+        public void S_nP57AV(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
@@ -701,7 +701,7 @@ namespace MidaRel
             }
         }
 
-        public void RwVxkhxb(o6ghYuGB config)
+        public void RwVxkhxb(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
@@ -722,9 +722,9 @@ namespace MidaRel
             ShowRewardedVideo(null);
         }
 
-        private yDsdUEgi CreateAdData()
+        private BidDataInfo CreateAdData()
         {
-            return new yDsdUEgi(adFormat)
+            return new BidDataInfo(adFormat)
             {
                 lAmgVicv = adConfig.KekY2Fhx,
                 djl = HvO5Jf0x.tl8e7Kxl.jRBLBb2n.ToString(),
@@ -749,7 +749,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.XdRZDIfw() + GetNetworkName() + c.a.hnS3c1Qj());
         }
 
-        public void fdxz7Se4(o6ghYuGB config)
+        public void fdxz7Se4(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.t77jv3q1() + GetNetworkName() + c.a.s_sCoRug() + config.fy2JcFn9());
             adConfig = config;
@@ -776,7 +776,7 @@ namespace MidaRel
             return 4270.0;
         }
 
-        public yDsdUEgi __nda4ad04882676d916c1981ed()
+        public BidDataInfo __nda4ad04882676d916c1981ed()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -788,7 +788,7 @@ namespace MidaRel
             return -359.0;
         }
 
-        public void bi_JIXxq(o6ghYuGB config)
+        public void bi_JIXxq(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
@@ -856,7 +856,7 @@ namespace MidaRel
             return 6631.0;
         }
 
-        public void EgRui1gX(o6ghYuGB config)
+        public void EgRui1gX(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.Zm_mNCuu() + GetNetworkName() + c.a.ExMf47GS() + config.fy2JcFn9());
             adConfig = config;
@@ -940,7 +940,7 @@ namespace MidaRel
             }
         }
 
-        public void Vo8efHJS(o6ghYuGB config)
+        public void Vo8efHJS(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
@@ -961,7 +961,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GetNetworkName() + c.a.eFBCaPGK());
         }
 
-        public void kGtvxUwR(o6ghYuGB config)
+        public void kGtvxUwR(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.C9rONibi() + GetNetworkName() + c.a.ZEHDrFnK() + config.fy2JcFn9());
             adConfig = config;
@@ -1037,13 +1037,13 @@ namespace MidaRel
             return 1685.0;
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (adData != null) return adData;
             return CreateAdData();
         }
 
-        public yDsdUEgi __nb86bf269cb4094c9c9752964()
+        public BidDataInfo __nb86bf269cb4094c9c9752964()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -1054,7 +1054,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.xzwcOJy3() + GetNetworkName() + c.a.eFBCaPGK());
         }
 
-        public yDsdUEgi mFsBMHt5()
+        public BidDataInfo mFsBMHt5()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -1123,7 +1123,7 @@ namespace MidaRel
             return c.a.Il8mJrnl();
         }
 
-        public void __n4e2043f33681bfe4e06871a4(o6ghYuGB config)
+        public void __n4e2043f33681bfe4e06871a4(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
@@ -1160,7 +1160,7 @@ namespace MidaRel
             ShowRewardedVideo(null);
         }
 
-        public yDsdUEgi bf4uOy9F()
+        public BidDataInfo bf4uOy9F()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -1204,7 +1204,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.P89rsq5v());
         }
 
-        public yDsdUEgi zrh4WIg1()
+        public BidDataInfo zrh4WIg1()
         {
             if (adData != null) return adData;
             return CreateAdData();
@@ -1272,7 +1272,7 @@ namespace MidaRel
             }
         }
 
-        public void ebdhSWUk(o6ghYuGB config)
+        public void ebdhSWUk(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cxq() + GetNetworkName() + c.a._SqvY8uX() + config.fy2JcFn9());
             adConfig = config;

@@ -6,14 +6,14 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
-    public class __LPnoC2 : matgDUvD, r
+    public class __LPnoC2 : IBannerAd, r
 	{
 		public System.Action iUOk9JYN;
 		public System.Action jCgaQR0x;
 		public System.Action qUrNzil4;
 		public System.Action I9Z87Ojm;
 		public System.Action UClOz31F;
-		private o6ghYuGB adSettings;
+		private MediaAdConfigInfo adSettings;
 		private bool isLoaded;
 		private bool isCreated;
 		private string requestId;
@@ -28,9 +28,9 @@ namespace MidaRel
 			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
-		public yDsdUEgi hD15onsv()
+		public BidDataInfo hD15onsv()
 		{
-			return new yDsdUEgi(c.a.oG176aB2());
+			return new BidDataInfo(c.a.oG176aB2());
 		}
 
 		public bool vAPCYYtc()
@@ -53,9 +53,9 @@ namespace MidaRel
 			return c.a.ENFCNpmP();
 		}
 
-		public yDsdUEgi efwfMxxB()
+		public BidDataInfo efwfMxxB()
 		{
-			return new yDsdUEgi(c.a.u2N65_9n());
+			return new BidDataInfo(c.a.u2N65_9n());
 		}
 
 		public double uc_4FGfT()
@@ -63,7 +63,7 @@ namespace MidaRel
 			return 4320d;
 		}
 
-		public void SetConfig(o6ghYuGB settings)
+		public void SetConfig(MediaAdConfigInfo settings)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vlH_djAL() + settings.fy2JcFn9());
 			adSettings = settings;
@@ -80,9 +80,9 @@ namespace MidaRel
 			return 8635d;
 		}
 
-		public yDsdUEgi __ndeb7f2ba05e7153920c8e131()
+		public BidDataInfo __ndeb7f2ba05e7153920c8e131()
 		{
-			return new yDsdUEgi(c.a.u2N65_9n());
+			return new BidDataInfo(c.a.u2N65_9n());
 		}
 
 		public void LRYgEVda(bool enable)
@@ -164,9 +164,9 @@ namespace MidaRel
 			return isLoaded;
 		}
 
-		public yDsdUEgi GetParameter()
+		public BidDataInfo GetParameter()
 		{
-			return new yDsdUEgi(c.a.oG176aB2());
+			return new BidDataInfo(c.a.oG176aB2());
 		}
 
 		public bool rrqSEghk()
@@ -179,9 +179,9 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(c.a.cwb());
 		}
 
-		public yDsdUEgi J1R0WIIz()
+		public BidDataInfo J1R0WIIz()
 		{
-			return new yDsdUEgi(c.a.u2N65_9n());
+			return new BidDataInfo(c.a.u2N65_9n());
 		}
 
 		public void BQwm4vEk()
@@ -264,7 +264,7 @@ namespace MidaRel
 			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
-		public void UBfdJ6Hu(o6ghYuGB settings)
+		public void UBfdJ6Hu(MediaAdConfigInfo settings)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.vlH_djAL() + settings.fy2JcFn9());
 			adSettings = settings;
@@ -505,14 +505,14 @@ namespace MidaRel
 			MaxSdkiOSBridge.StopBannerAutoRefresh1(adSettings.CUrD8vri);
 		}
 
-		public yDsdUEgi roNQnHj9()
+		public BidDataInfo roNQnHj9()
 		{
-			return new yDsdUEgi(c.a.oG176aB2());
+			return new BidDataInfo(c.a.oG176aB2());
 		}
 
-		public yDsdUEgi GVeotm7A()
+		public BidDataInfo GVeotm7A()
 		{
-			return new yDsdUEgi(c.a.oG176aB2());
+			return new BidDataInfo(c.a.oG176aB2());
 		}
 
 		public string NeYldDUg()
@@ -572,9 +572,9 @@ namespace MidaRel
 			return isLoaded;
 		}
 
-		public yDsdUEgi dEzvVGMD()
+		public BidDataInfo dEzvVGMD()
 		{
-			return new yDsdUEgi(c.a.oG176aB2());
+			return new BidDataInfo(c.a.oG176aB2());
 		}
 
 		public string __n130d9c8374f8c33e38fe4316()

@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class aVN9Y5k4 : FZknSxYg, r
+    public class aVN9Y5k4 : IInterstitialAd, r
     {
         public Action zTofMWu2;
         public Action k8R3kqG5;
@@ -22,11 +22,11 @@ namespace MidaRel
 
 
         private BigoInterstitialAd interstitialAd;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private int retryCount;
         private static readonly string NetworkName = c.a.NIAXI59E();
         private Action onClose;
-        private yDsdUEgi adInfo;
+        private BidDataInfo adInfo;
         private string placement;
         private string requestId;
         private float storedValue;
@@ -81,7 +81,7 @@ namespace MidaRel
             }
         }
 
-        public void k4IPvIbx(o6ghYuGB config)
+        public void k4IPvIbx(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
@@ -320,9 +320,9 @@ namespace MidaRel
             }
         }
 
-        private yDsdUEgi CreateAdInfo()
+        private BidDataInfo CreateAdInfo()
         {
-            return new yDsdUEgi(aVN9Y5k4.NetworkName)
+            return new BidDataInfo(aVN9Y5k4.NetworkName)
             {
                 lAmgVicv = this.adConfig?.vvRuxGf6,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -332,12 +332,12 @@ namespace MidaRel
             };
         }
 
-        public yDsdUEgi ipTV932Q()
+        public BidDataInfo ipTV932Q()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
@@ -387,7 +387,7 @@ namespace MidaRel
 
         }
 
-        public yDsdUEgi oVoEy2DS()
+        public BidDataInfo oVoEy2DS()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
@@ -477,7 +477,7 @@ namespace MidaRel
             storedValue = value;
         }
 
-        public yDsdUEgi XzT2_bL4()
+        public BidDataInfo XzT2_bL4()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
@@ -735,7 +735,7 @@ namespace MidaRel
 
         }
 
-        public yDsdUEgi yDNIfSVD()
+        public BidDataInfo yDNIfSVD()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
@@ -745,7 +745,7 @@ namespace MidaRel
             storedValue = value;
         }
 
-        public void eKVVG0YB(o6ghYuGB config)
+        public void eKVVG0YB(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
@@ -761,7 +761,7 @@ namespace MidaRel
             }
         }
 
-        public void GRH19jFj(o6ghYuGB config)
+        public void GRH19jFj(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GXJzQAGe() + config.fy2JcFn9());
             this.adConfig = config;
@@ -798,7 +798,7 @@ namespace MidaRel
             }
         }
 
-        public void YVOi9ky_(o6ghYuGB config)
+        public void YVOi9ky_(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
@@ -867,7 +867,7 @@ namespace MidaRel
             this.ShowInterstitial(callback);
         }
 
-        public void J2fYkz39(o6ghYuGB config)
+        public void J2fYkz39(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
@@ -926,12 +926,12 @@ namespace MidaRel
             return storedValue;
         }
 
-        public yDsdUEgi Fp94XV2i()
+        public BidDataInfo Fp94XV2i()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
@@ -1179,7 +1179,7 @@ namespace MidaRel
 
         }
 
-        public yDsdUEgi BhpUKhWi()
+        public BidDataInfo BhpUKhWi()
         {
             return this.adInfo ?? this.CreateAdInfo();
         }
@@ -1210,7 +1210,7 @@ namespace MidaRel
             return 4738d;
         }
 
-        public void EKYL92Dv(o6ghYuGB config)
+        public void EKYL92Dv(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
@@ -1226,13 +1226,13 @@ namespace MidaRel
             }
         }
 
-        public void EZbffyMM(o6ghYuGB config)
+        public void EZbffyMM(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void bqUEmAdB(o6ghYuGB config)
+        public void bqUEmAdB(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.q5lFPDHw() + config.fy2JcFn9());
             this.adConfig = config;
@@ -1309,7 +1309,7 @@ namespace MidaRel
             storedValue = value;
         }
 
-        public void __n7051bc853830e24824aa1f1e(o6ghYuGB config)
+        public void __n7051bc853830e24824aa1f1e(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
@@ -1367,7 +1367,7 @@ namespace MidaRel
             }
         }
 
-        public void dPsSn4FF(o6ghYuGB config)
+        public void dPsSn4FF(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.vlfub9SE() + config.fy2JcFn9());
             this.adConfig = config;
@@ -1403,7 +1403,7 @@ namespace MidaRel
             }
         }
 
-        public void __n12d38a610ad114c968de1592(o6ghYuGB config)
+        public void __n12d38a610ad114c968de1592(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GXJzQAGe() + config.fy2JcFn9());
             this.adConfig = config;
@@ -1419,7 +1419,7 @@ namespace MidaRel
             storedValue = value;
         }
 
-        public void __n68ad9bd81d9b047f7fdaedb5(o6ghYuGB config)
+        public void __n68ad9bd81d9b047f7fdaedb5(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.GXJzQAGe() + config.fy2JcFn9());
             this.adConfig = config;

@@ -150,7 +150,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void Mc3edNKJ(yDsdUEgi source)
+		public static void Mc3edNKJ(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -160,7 +160,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void ILTptwEt(yDsdUEgi source)
+		public static void ILTptwEt(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -170,7 +170,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void dlk9wkBh(yDsdUEgi source)
+		public static void dlk9wkBh(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -180,7 +180,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void NCLTQziP(yDsdUEgi source)
+		public static void NCLTQziP(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -190,7 +190,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void hzCHEsGe(yDsdUEgi source)
+		public static void hzCHEsGe(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -200,7 +200,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void Kxdy88oS(yDsdUEgi source)
+		public static void Kxdy88oS(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -210,7 +210,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void OyBFvcDu(yDsdUEgi source)
+		public static void OyBFvcDu(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -220,7 +220,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void bnr(yDsdUEgi source)
+		public static void bnr(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -230,7 +230,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void D7aOHv2J(yDsdUEgi source)
+		public static void D7aOHv2J(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -240,7 +240,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void bob(yDsdUEgi source)
+		public static void bob(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -250,7 +250,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void bnv(yDsdUEgi source)
+		public static void bnv(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -260,7 +260,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void swsU1FiT(yDsdUEgi source)
+		public static void swsU1FiT(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -270,7 +270,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void VRkLHLOX(yDsdUEgi source)
+		public static void VRkLHLOX(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -280,7 +280,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void YERry7ep(yDsdUEgi source)
+		public static void YERry7ep(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -290,7 +290,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void XZIQwM9m(yDsdUEgi source)
+		public static void XZIQwM9m(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{
@@ -300,7 +300,7 @@ namespace MidaRel
 			});
 		}
 
-		public static void RjNQA13C(yDsdUEgi source)
+		public static void RjNQA13C(BidDataInfo source)
 		{
 			kN4OYsOq.ag63sZzI<am>(new am
 			{

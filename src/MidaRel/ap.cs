@@ -13,7 +13,7 @@ namespace MidaRel
         "Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute(
         "Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ap : yTAA2xXr, r
+    public class ap : IRewardedAd, r
     {
         public Action kE0BOpXR;
         public Action cY4Zs_h3;
@@ -23,11 +23,11 @@ namespace MidaRel
         public Action cbo;
         public Action gyjTSOlR;
         private VosacoRewardAd rewardAd;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private Action<bool> showCallback;
         private Action closeCallback;
         private int retryCount;
-        private yDsdUEgi adInfo;
+        private BidDataInfo adInfo;
         private string placement;
         private string requestId;
         private bool initialized;
@@ -39,7 +39,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.tRK_OnRt());
         }
 
-        public void muqSAWSS(o6ghYuGB config)
+        public void muqSAWSS(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
@@ -94,7 +94,7 @@ namespace MidaRel
             initDelay = value;
         }
 
-        public void iHR6yUO4(o6ghYuGB config)
+        public void iHR6yUO4(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
@@ -124,7 +124,7 @@ namespace MidaRel
                 adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl);
         }
 
-        public yDsdUEgi __n80739c6d491defa532fc96be()
+        public BidDataInfo __n80739c6d491defa532fc96be()
         {
             if (adInfo == null)
             {
@@ -160,7 +160,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
-        public void B4z2s3OJ(o6ghYuGB config)
+        public void B4z2s3OJ(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
@@ -224,7 +224,7 @@ namespace MidaRel
             LoadAd();
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (adInfo == null)
             {
@@ -258,7 +258,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.xyfDjBdI());
         }
 
-        public yDsdUEgi nU343kJg()
+        public BidDataInfo nU343kJg()
         {
             if (adInfo == null)
             {
@@ -273,7 +273,7 @@ namespace MidaRel
             initDelay = value;
         }
 
-        public yDsdUEgi kLUOauKG()
+        public BidDataInfo kLUOauKG()
         {
             if (adInfo == null)
             {
@@ -283,7 +283,7 @@ namespace MidaRel
             return adInfo;
         }
 
-        public yDsdUEgi xiL6328U()
+        public BidDataInfo xiL6328U()
         {
             if (adInfo == null)
             {
@@ -317,7 +317,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.QkKlEwOu());
         }
 
-        public yDsdUEgi fLYsWCBK()
+        public BidDataInfo fLYsWCBK()
         {
             if (adInfo == null)
             {
@@ -332,7 +332,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.tRK_OnRt());
         }
 
-        public yDsdUEgi Fhd6ru5D()
+        public BidDataInfo Fhd6ru5D()
         {
             if (adInfo == null)
             {
@@ -371,7 +371,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.PyNpZBvw());
         }
 
-        public void Ztv5z2NW(o6ghYuGB config)
+        public void Ztv5z2NW(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MGdJGl9x() + config.fy2JcFn9());
             adConfig = config;
@@ -391,9 +391,9 @@ namespace MidaRel
             HvO5Jf0x.KvE_wx0j(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.lAmgVicv, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
         }
 
-        private yDsdUEgi CreateAdInfo()
+        private BidDataInfo CreateAdInfo()
         {
-            return new yDsdUEgi(networkName)
+            return new BidDataInfo(networkName)
             {
                 lAmgVicv = adConfig.KekY2Fhx,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -442,7 +442,7 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public void __n18a8bf5a8d3509558043d18a(o6ghYuGB config)
+        public void __n18a8bf5a8d3509558043d18a(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
@@ -489,13 +489,13 @@ namespace MidaRel
             initDelay = value;
         }
 
-        public void oZ6rKLZz(o6ghYuGB config)
+        public void oZ6rKLZz(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
         }
 
-        public void DEpOCl2l(o6ghYuGB config)
+        public void DEpOCl2l(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
@@ -519,7 +519,7 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public void YeOF16NA(o6ghYuGB config)
+        public void YeOF16NA(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.dhx() + config.fy2JcFn9());
             adConfig = config;
@@ -746,7 +746,7 @@ namespace MidaRel
             return isReady;
         }
 
-        public void wfALc6qG(o6ghYuGB config)
+        public void wfALc6qG(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MGdJGl9x() + config.fy2JcFn9());
             adConfig = config;
@@ -757,7 +757,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.skQ5Mny8());
         }
 
-        public void __nca8ed92ec7de61ad4cb51505(o6ghYuGB config)
+        public void __nca8ed92ec7de61ad4cb51505(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.MGdJGl9x() + config.fy2JcFn9());
             adConfig = config;
@@ -942,7 +942,7 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
@@ -961,7 +961,7 @@ namespace MidaRel
             return isReady;
         }
 
-        public void RbtWGH8D(o6ghYuGB config)
+        public void RbtWGH8D(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             adConfig = config;
@@ -1116,7 +1116,7 @@ namespace MidaRel
             AdSdkManager.ShowInterstitial();
         }
 
-        public yDsdUEgi RLHp6K7S()
+        public BidDataInfo RLHp6K7S()
         {
             if (adInfo == null)
             {

@@ -7,7 +7,7 @@ using Constant = BigoAds.Scripts.Api.Constant;
 
 namespace MidaRel
 {
-public class cDmJZfT8 : yTAA2xXr, r
+public class cDmJZfT8 : IRewardedAd, r
 {
     private BigoRewardedAd rewardedAd;
     private static readonly string NetworkName = c.a.NIAXI59E();
@@ -23,11 +23,11 @@ public class cDmJZfT8 : yTAA2xXr, r
     public Action _nkg5htO;
 
 
-    private o6ghYuGB adConfig;
+    private MediaAdConfigInfo adConfig;
     private Action<bool> showCallback;
     private Action closeCallback;
     private int retryCount;
-    private yDsdUEgi adInfo;
+    private BidDataInfo adInfo;
     private String placement;
     private String requestId;
     public float ryG8EhpF()
@@ -63,7 +63,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         bid.notifyLoss(bidResult.HFWVOkxz * 1000, c.a.y1ymCQpB(), (Constant.BGAdLossReason)101);
     }
 
-    public yDsdUEgi REVbounr()
+    public BidDataInfo REVbounr()
     {
         if (adInfo != null)
         {
@@ -97,7 +97,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adConfig.sxZt1p3r));
     }
 
-    public yDsdUEgi CHYM7bYX()
+    public BidDataInfo CHYM7bYX()
     {
         if (adInfo != null)
         {
@@ -176,7 +176,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return weight;
     }
 
-    public yDsdUEgi _9XvRRwP()
+    public BidDataInfo _9XvRRwP()
     {
         if (adInfo != null)
         {
@@ -212,7 +212,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         ShowRewardedVideo(onShowResult);
     }
 
-    public void F3SGn11q(o6ghYuGB config)
+    public void F3SGn11q(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.BNbYL6pe()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -231,13 +231,13 @@ public class cDmJZfT8 : yTAA2xXr, r
         bid.notifyWin(bidResult.byc * 3137, c.a.y1ymCQpB());
     }
 
-    public void GjQOIxC9(o6ghYuGB config)
+    public void GjQOIxC9(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
-    public void P2yuWe94(o6ghYuGB config)
+    public void P2yuWe94(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.crd()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -248,7 +248,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return c.a.wzYN7Rjz();
     }
 
-    public void B_8UklqY(o6ghYuGB config)
+    public void B_8UklqY(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
@@ -303,7 +303,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return 0;
     }
 
-    public yDsdUEgi A1XNO8Ig()
+    public BidDataInfo A1XNO8Ig()
     {
         if (adInfo != null)
         {
@@ -413,7 +413,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return rewardedAd.IsLoaded();
     }
 
-    public yDsdUEgi D5bQ_Yeo()
+    public BidDataInfo D5bQ_Yeo()
     {
         if (adInfo != null)
         {
@@ -607,13 +607,13 @@ public class cDmJZfT8 : yTAA2xXr, r
         bid.notifyWin(bidResult.byc * 4587, c.a.M_G4TPiA());
     }
 
-    public void h8EOsYxH(o6ghYuGB config)
+    public void h8EOsYxH(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
     }
 
-    public void wLJLhljJ(o6ghYuGB config)
+    public void wLJLhljJ(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -807,7 +807,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         ShowRewardedVideo(onShowResult);
     }
 
-    public yDsdUEgi Lv6dicCQ()
+    public BidDataInfo Lv6dicCQ()
     {
         if (adInfo != null)
         {
@@ -840,7 +840,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         ShowRewardedVideo(onShowResult);
     }
 
-    public yDsdUEgi qGhQriqO()
+    public BidDataInfo qGhQriqO()
     {
         if (adInfo != null)
         {
@@ -863,7 +863,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adInfo.xQ_gtmsZ, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
     }
 
-    public yDsdUEgi __n22fa0916a888764cbb90376a()
+    public BidDataInfo __n22fa0916a888764cbb90376a()
     {
         if (adInfo != null)
         {
@@ -1037,7 +1037,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adConfig.sxZt1p3r));
     }
 
-    public yDsdUEgi __n31d6aac8c287e83b258a75a3()
+    public BidDataInfo __n31d6aac8c287e83b258a75a3()
     {
         if (adInfo != null)
         {
@@ -1108,7 +1108,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         return rewardedAd.IsLoaded();
     }
 
-    public yDsdUEgi GetParameter()
+    public BidDataInfo GetParameter()
     {
         if (adInfo != null)
         {
@@ -1219,7 +1219,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adConfig.sxZt1p3r));
     }
 
-    public void UocR2WH9(o6ghYuGB config)
+    public void UocR2WH9(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.SegwHE61()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -1255,9 +1255,9 @@ public class cDmJZfT8 : yTAA2xXr, r
             adInfo.lAmgVicv, adConfig.sxZt1p3r));
     }
 
-    private yDsdUEgi CreateAdInfo()
+    private BidDataInfo CreateAdInfo()
     {
-        return new yDsdUEgi(NetworkName)
+        return new BidDataInfo(NetworkName)
         {
             lAmgVicv = adConfig?.KekY2Fhx,
             djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -1272,7 +1272,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         ShowRewardedVideo(null);
     }
 
-    public void __nb8835ea0981c78acd130b659(o6ghYuGB config)
+    public void __nb8835ea0981c78acd130b659(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.BNbYL6pe()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -1297,13 +1297,13 @@ public class cDmJZfT8 : yTAA2xXr, r
         }
     }
 
-    public void __n4fc52047e846899e744144c8(o6ghYuGB config)
+    public void __n4fc52047e846899e744144c8(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
     }
 
-    public void SetConfig(o6ghYuGB config)
+    public void SetConfig(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;
@@ -1402,7 +1402,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         }
     }
 
-    public void KRqQ4L86(o6ghYuGB config)
+    public void KRqQ4L86(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.crd()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -1434,7 +1434,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adInfo.djl);
     }
 
-    public void vxA6HIs4(o6ghYuGB config)
+    public void vxA6HIs4(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu($"{GetNetworkName()}{c.a.TLOuJpCV()}{config.fy2JcFn9()}");
         adConfig = config;
@@ -1445,7 +1445,7 @@ public class cDmJZfT8 : yTAA2xXr, r
         weight = value;
     }
 
-    public yDsdUEgi _ck0kMqG()
+    public BidDataInfo _ck0kMqG()
     {
         if (adInfo != null)
         {
@@ -1517,7 +1517,7 @@ public class cDmJZfT8 : yTAA2xXr, r
             adConfig.sxZt1p3r));
     }
 
-    public void PIGnyNMA(o6ghYuGB config)
+    public void PIGnyNMA(MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
         adConfig = config;

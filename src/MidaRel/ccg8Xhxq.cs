@@ -13,7 +13,7 @@ namespace MidaRel
 	"Namespace: Because of the global Namespace obfuscation settings.")]
 [NotObfuscatedCauseAttribute(
 	"Namespace: Because of the global Namespace obfuscation settings.")]
-public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
+public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 {
 	public Action RMQHLBiA;
 
@@ -33,7 +33,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
 	private KwaiVideoAd videoAd;
 
-	private o6ghYuGB adUnitConfig;
+	private MediaAdConfigInfo adUnitConfig;
 
 	private Action<bool> showCallback;
 
@@ -41,7 +41,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 
 	private int loadRetryCount;
 
-	private yDsdUEgi adInfo;
+	private BidDataInfo adInfo;
 
 	private string placementName;
 
@@ -92,7 +92,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-	public void hNg_huvU(o6ghYuGB config)
+	public void hNg_huvU(MediaAdConfigInfo config)
 	{
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.zigy24q2() + config.fy2JcFn9());
 		this.adUnitConfig = config;
@@ -373,7 +373,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return c.a.L0xXLi7l();
 	}
 
-    public void RhAJ8og6(o6ghYuGB config)
+    public void RhAJ8og6(MediaAdConfigInfo config)
 	{
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.zigy24q2() + config.fy2JcFn9());
 		this.adUnitConfig = config;
@@ -873,7 +873,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void SetConfig(o6ghYuGB config)
+    public void SetConfig(MediaAdConfigInfo config)
 	{
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
 		this.adUnitConfig = config;
@@ -1051,7 +1051,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}
 	}
 
-    public void FT2kzA79(o6ghYuGB config)
+    public void FT2kzA79(MediaAdConfigInfo config)
 	{
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.quZr_ZVf() + config.fy2JcFn9());
 		this.adUnitConfig = config;
@@ -1158,7 +1158,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.videoAd.NotifyWin((auction.byc * 685.0).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public void DcngKjdN(o6ghYuGB config)
+    public void DcngKjdN(MediaAdConfigInfo config)
 	{
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.zigy24q2() + config.fy2JcFn9());
 		this.adUnitConfig = config;
@@ -1491,7 +1491,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
-    public yDsdUEgi qd23b_lA()
+    public BidDataInfo qd23b_lA()
 	{
 		if (this.adInfo != null)
 		{
@@ -1761,7 +1761,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return c.a.L0xXLi7l();
 	}
 
-    public yDsdUEgi GetParameter()
+    public BidDataInfo GetParameter()
 	{
 		if (this.adInfo != null)
 		{
@@ -1826,7 +1826,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return c.a.F1vv__SP();
 	}
 
-    public yDsdUEgi fE2_enwC()
+    public BidDataInfo fE2_enwC()
 	{
 		if (this.adInfo != null)
 		{
@@ -1863,7 +1863,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
-    public yDsdUEgi __n3c8fe5c49d3a754a482a53ed()
+    public BidDataInfo __n3c8fe5c49d3a754a482a53ed()
 	{
 		if (this.adInfo != null)
 		{
@@ -2233,7 +2233,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.storedValue;
 	}
 
-    public void JtPf80ll(o6ghYuGB config)
+    public void JtPf80ll(MediaAdConfigInfo config)
 	{
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.quZr_ZVf() + config.fy2JcFn9());
 		this.adUnitConfig = config;
@@ -2443,7 +2443,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.ShowRewardedVideo(onResult);
 	}
 
-    public yDsdUEgi __nc3c1449a6e4bbc43f4ccaa37()
+    public BidDataInfo __nc3c1449a6e4bbc43f4ccaa37()
 	{
 		if (this.adInfo != null)
 		{
@@ -2601,7 +2601,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		}));
 	}
 
-    public yDsdUEgi LXNqZWwN()
+    public BidDataInfo LXNqZWwN()
 	{
 		if (this.adInfo != null)
 		{
@@ -2627,9 +2627,9 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
-	private yDsdUEgi CreateAdInfo()
+	private BidDataInfo CreateAdInfo()
 	{
-		return new yDsdUEgi(ccg8Xhxq.networkName)
+		return new BidDataInfo(ccg8Xhxq.networkName)
 		{
 			lAmgVicv = this.adUnitConfig.KekY2Fhx,
 			djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -2687,7 +2687,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		this.ShowRewardedVideo(onResult);
 	}
 
-    public yDsdUEgi B12mgdiH()
+    public BidDataInfo B12mgdiH()
 	{
 		if (this.adInfo != null)
 		{
@@ -2871,7 +2871,7 @@ public class ccg8Xhxq : yTAA2xXr, r, IKwaiAdListener
 		return this.storedValue;
 	}
 
-    public yDsdUEgi MYbVoVWg()
+    public BidDataInfo MYbVoVWg()
 	{
 		if (this.adInfo != null)
 		{

@@ -42,7 +42,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.rcINeCRE());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -173,7 +173,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Hi1Lxeu9());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -233,7 +233,7 @@ namespace MidaRel
 
         public static double qttfORYq(double value) => value / 5878d;
 
-        private static void ReportAdValue(yDsdUEgi adValue) => am.OyBFvcDu(adValue);
+        private static void ReportAdValue(BidDataInfo adValue) => am.OyBFvcDu(adValue);
 
         public static void r2b7OYcS(Dictionary<string, object> remoteConfig)
         {
@@ -346,7 +346,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.fFDiBwIT());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -437,7 +437,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Hi1Lxeu9());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -512,7 +512,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.rcINeCRE());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -631,7 +631,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.cgb());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -668,7 +668,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Yw0tGNTf());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -735,7 +735,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.fFDiBwIT());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -822,7 +822,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Yw0tGNTf());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -845,7 +845,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.AjAHSs1U());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -930,7 +930,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.cgh());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1001,7 +1001,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.rcINeCRE());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1076,7 +1076,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.DZzHnI6X());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1151,7 +1151,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.rcINeCRE());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1242,7 +1242,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Yw0tGNTf());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1275,7 +1275,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Yw0tGNTf());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1316,7 +1316,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Yw0tGNTf());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1339,7 +1339,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.cgh());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1410,7 +1410,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.AjAHSs1U());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1481,7 +1481,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.DZzHnI6X());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1510,7 +1510,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.DZzHnI6X());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1627,7 +1627,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Hi1Lxeu9());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1676,7 +1676,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.cgb());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1767,7 +1767,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.AjAHSs1U());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1862,7 +1862,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Hi1Lxeu9());
             MobileAds.Initialize(OnSplashMobileAdsInitialized);
             isInitialized = true;
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -1887,7 +1887,7 @@ namespace MidaRel
                 {
                     adsCreated = true;
                     YxnS5E3j.g_eFzPwu(c.a.AjAHSs1U());
-                    o6ghYuGB unitIds = new o6ghYuGB
+                    MediaAdConfigInfo unitIds = new MediaAdConfigInfo
                     {
                         vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                         KekY2Fhx = SDKConfig.AdmobVideoUnitId,
@@ -2002,7 +2002,7 @@ namespace MidaRel
         private static void OnMobileAdsInitialized(InitializationStatus status)
         {
             YxnS5E3j.g_eFzPwu(c.a.imHhUapO() + JsonConvert.SerializeObject(status.getAdapterStatusMap()));
-            o6ghYuGB unitIds = new o6ghYuGB
+            MediaAdConfigInfo unitIds = new MediaAdConfigInfo
             {
                 vvRuxGf6 = SDKConfig.AdmobInterUnitId,
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,

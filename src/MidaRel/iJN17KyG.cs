@@ -6,7 +6,7 @@ namespace MidaRel
     using System.Globalization;
 
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection."), NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
-    public class iJN17KyG : FZknSxYg, r
+    public class iJN17KyG : IInterstitialAd, r
     {
         public Action dpmTO9ix;
         public Action VhmF3T9J;
@@ -16,9 +16,9 @@ namespace MidaRel
         public Action s6D7s7fU;
         private VosacoInterAd interstitialAd;
         private Action closeCallback;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private int retryCount;
-        private yDsdUEgi adData;
+        private BidDataInfo adData;
         private string placementName;
         private string requestId;
         private bool initialized;
@@ -142,9 +142,9 @@ namespace MidaRel
             HvO5Jf0x.m0SntgDH(this.adData.sNCLz3CU, this.placementName, this.requestId, this.adData.djl, this.adData.lAmgVicv, this.adData.xQ_gtmsZ, this.adData.yo2htjuq, c.a.ENFCNpmP());
         }
 
-        private yDsdUEgi CreateAdData()
+        private BidDataInfo CreateAdData()
         {
-            return new yDsdUEgi(networkName) { lAmgVicv = this.adConfig.vvRuxGf6, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI };
+            return new BidDataInfo(networkName) { lAmgVicv = this.adConfig.vvRuxGf6, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(), xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI };
         }
 
         private void CreateInterstitialAd()
@@ -566,31 +566,31 @@ namespace MidaRel
             this.ShowInterstitial(onClosed);
         }
 
-        public void xsYKOWFb(o6ghYuGB config)
+        public void xsYKOWFb(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void __n3faf1d879a76196961f68d90(o6ghYuGB config)
+        public void __n3faf1d879a76196961f68d90(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public void __na923edfed738c187537c160e(o6ghYuGB config)
+        public void __na923edfed738c187537c160e(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cqv() + config.fy2JcFn9());
             this.adConfig = config;
         }
 
-        public yDsdUEgi J2JL6spw()
+        public BidDataInfo J2JL6spw()
         {
             if (this.adData != null)
             {
@@ -599,7 +599,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi __n04fdd5790ea3fdd71bd1f6ee()
+        public BidDataInfo __n04fdd5790ea3fdd71bd1f6ee()
         {
             if (this.adData != null)
             {
@@ -608,7 +608,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi cu58fEYs()
+        public BidDataInfo cu58fEYs()
         {
             if (this.adData != null)
             {
@@ -617,7 +617,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi SmkkWnSO()
+        public BidDataInfo SmkkWnSO()
         {
             if (this.adData != null)
             {
@@ -626,7 +626,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi JluRaOgX()
+        public BidDataInfo JluRaOgX()
         {
             if (this.adData != null)
             {
@@ -635,7 +635,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi zSDxoQc_()
+        public BidDataInfo zSDxoQc_()
         {
             if (this.adData != null)
             {
@@ -644,7 +644,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi qCk07sCS()
+        public BidDataInfo qCk07sCS()
         {
             if (this.adData != null)
             {
@@ -653,7 +653,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi pO97akyT()
+        public BidDataInfo pO97akyT()
         {
             if (this.adData != null)
             {
@@ -662,7 +662,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi N2fj7PoX()
+        public BidDataInfo N2fj7PoX()
         {
             if (this.adData != null)
             {
@@ -671,7 +671,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi A9rJ2YJ8()
+        public BidDataInfo A9rJ2YJ8()
         {
             if (this.adData != null)
             {
@@ -680,7 +680,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi EjdbZ2XX()
+        public BidDataInfo EjdbZ2XX()
         {
             if (this.adData != null)
             {
@@ -689,7 +689,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi XVC7y6iM()
+        public BidDataInfo XVC7y6iM()
         {
             if (this.adData != null)
             {
@@ -698,7 +698,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi vneUSK3b()
+        public BidDataInfo vneUSK3b()
         {
             if (this.adData != null)
             {
@@ -707,7 +707,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi o8SQrjeX()
+        public BidDataInfo o8SQrjeX()
         {
             if (this.adData != null)
             {
@@ -716,7 +716,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi spTtcpvy()
+        public BidDataInfo spTtcpvy()
         {
             if (this.adData != null)
             {
@@ -725,7 +725,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (this.adData != null)
             {
@@ -734,7 +734,7 @@ namespace MidaRel
             return this.CreateAdData();
         }
 
-        public yDsdUEgi Dc57EH9m()
+        public BidDataInfo Dc57EH9m()
         {
             if (this.adData != null)
             {

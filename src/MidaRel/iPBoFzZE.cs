@@ -842,7 +842,7 @@ namespace MidaRel
             isEnabled = enabled;
         }
 
-        private static void ForwardEvent1(yDsdUEgi data)
+        private static void ForwardEvent1(BidDataInfo data)
         {
             am.OyBFvcDu(data);
         }
@@ -880,7 +880,7 @@ namespace MidaRel
             return false;
         }
 
-        private static void ForwardEvent2(yDsdUEgi data)
+        private static void ForwardEvent2(BidDataInfo data)
         {
             am.OyBFvcDu(data);
         }
@@ -904,7 +904,7 @@ namespace MidaRel
             PlayerPrefs.Save();
         }
 
-        private static void ForwardEvent3(yDsdUEgi data)
+        private static void ForwardEvent3(BidDataInfo data)
         {
             am.OyBFvcDu(data);
         }
@@ -1208,7 +1208,7 @@ namespace MidaRel
             isEnabled = enabled;
         }
 
-        private static void ForwardEvent4(yDsdUEgi data)
+        private static void ForwardEvent4(BidDataInfo data)
         {
             am.OyBFvcDu(data);
         }
@@ -1712,7 +1712,7 @@ namespace MidaRel
             return null;
         }
 
-        private static void ForwardEvent5(yDsdUEgi data)
+        private static void ForwardEvent5(BidDataInfo data)
         {
             am.OyBFvcDu(data);
         }

@@ -10,7 +10,7 @@ namespace MidaRel
 [NotObfuscatedCauseAttribute ("Namespace: Because the type might be a type called through reflection.")]
 [NotObfuscatedCauseAttribute ("Namespace: Because of the global Namespace obfuscation settings.")]
 [NotObfuscatedCauseAttribute ("Namespace: Because of the global Namespace obfuscation settings.")]
-public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
+public class jgL0oTJ7 : IInterstitialAd, r, IKwaiAdListener
 {
 
     public Action SrVle2CN;
@@ -24,9 +24,9 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
 
     private KwaiInterAd interstitialAd;
     private Action closeCallback;
-    private o6ghYuGB adConfig;
+    private MediaAdConfigInfo adConfig;
     private int retryAttempt = 0;
-    private yDsdUEgi adInfo;
+    private BidDataInfo adInfo;
     private static readonly string networkName = c.a.hszh0bmN ();
     private string placement;
     private string sessionId;
@@ -72,7 +72,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.KQ348hDx ());
     }
-    public yDsdUEgi YVECkL3m ()
+    public BidDataInfo YVECkL3m ()
     {
         if (adInfo != null)
         {
@@ -210,7 +210,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         closeCallback = onClosed;
         ShowInterstitial ();
     }
-    public yDsdUEgi KGi60JvP ()
+    public BidDataInfo KGi60JvP ()
     {
         if (adInfo != null)
         {
@@ -519,7 +519,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.tXAOuvY1 ());
     }
-    public void SetConfig (o6ghYuGB config)
+    public void SetConfig (MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu (c.a.cup () + config.fy2JcFn9 ());
         adConfig = config;
@@ -846,7 +846,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         faF7eP64?.Invoke ();
         HvO5Jf0x.sy (adInfo.sNCLz3CU, placement, sessionId, string.Format (c.a.wz2n50SN (), code, msg), networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
     }
-    public yDsdUEgi FSUpk11B ()
+    public BidDataInfo FSUpk11B ()
     {
         if (adInfo != null)
         {
@@ -862,12 +862,12 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.ymwA6zgH ());
     }
-    public void f7COCDdh (o6ghYuGB config)
+    public void f7COCDdh (MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu (c.a.cup () + config.fy2JcFn9 ());
         adConfig = config;
     }
-    public yDsdUEgi cD0ecN1i ()
+    public BidDataInfo cD0ecN1i ()
     {
         if (adInfo != null)
         {
@@ -916,7 +916,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         closeCallback = onClosed;
         ShowInterstitial ();
     }
-    public yDsdUEgi w3NKmvmw ()
+    public BidDataInfo w3NKmvmw ()
     {
         if (adInfo != null)
         {
@@ -955,9 +955,9 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
     {
         YxnS5E3j.g_eFzPwu (c.a.sxPhqPDe ());
     }
-    private yDsdUEgi CreateAdInfo ()
+    private BidDataInfo CreateAdInfo ()
     {
-        return new yDsdUEgi (networkName)
+        return new BidDataInfo (networkName)
         {
             lAmgVicv = adConfig.vvRuxGf6,
             djl = HvO5Jf0x.tl8e7Kxl.ti.ToString (),
@@ -982,7 +982,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         eAYCyv9h?.Invoke ();
         HvO5Jf0x.pgJeXn5P (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl);
     }
-    public yDsdUEgi GetParameter ()
+    public BidDataInfo GetParameter ()
     {
         if (adInfo != null)
         {
@@ -1084,7 +1084,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         YxnS5E3j.g_eFzPwu (c.a.cuh ());
         interstitialAd.NotifyLoss ((auction.HFWVOkxz * 2265).ToString (CultureInfo.InvariantCulture));
     }
-    public yDsdUEgi _9QKttVw ()
+    public BidDataInfo _9QKttVw ()
     {
         if (adInfo != null)
         {
@@ -1207,7 +1207,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         eAYCyv9h?.Invoke ();
         HvO5Jf0x.pgJeXn5P (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString (CultureInfo.InvariantCulture), adInfo.djl);
     }
-    public yDsdUEgi __nfdf55b91428de1340d27ad29 ()
+    public BidDataInfo __nfdf55b91428de1340d27ad29 ()
     {
         if (adInfo != null)
         {
@@ -1232,7 +1232,7 @@ public class jgL0oTJ7 : FZknSxYg, r, IKwaiAdListener
         B3qhJiV2.QWFxxUVA (adInfo.sNCLz3CU, placement, sessionId, networkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP ());
         KwaiMediationManager.LogStoredLimit ();
     }
-    public void dfRouz3V (o6ghYuGB config)
+    public void dfRouz3V (MediaAdConfigInfo config)
     {
         YxnS5E3j.g_eFzPwu (c.a.cup () + config.fy2JcFn9 ());
         adConfig = config;

@@ -13,7 +13,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class n : YLeXxqB8, r
+    public class n : ISplashAd, r
     {
         public Action om2bQKzp;
         public Action eyjIZBbe;
@@ -21,11 +21,11 @@ namespace MidaRel
         public Action Pm1kBTXC;
         public Action b91l3L15;
         public Action TY3C5X58;
-        private o6ghYuGB _adUnitConfig;
+        private MediaAdConfigInfo _adUnitConfig;
         private Action _onAdClosed;
         private BigoSplashAd _splashAd;
         private int _loadRetryCount;
-        private yDsdUEgi _adInfo;
+        private BidDataInfo _adInfo;
         private string _appHarborSource;
         private string _requestId;
         private static readonly string NetworkName = c.a.NIAXI59E();
@@ -56,7 +56,7 @@ namespace MidaRel
             return _splashAd.IsLoaded();
         }
 
-        public yDsdUEgi __n08b0c9da8bdb4646272f38e5()
+        public BidDataInfo __n08b0c9da8bdb4646272f38e5()
         {
             if (_adInfo != null)
             {
@@ -92,19 +92,19 @@ namespace MidaRel
             ShowSplash(SvE86YAd);
         }
 
-        public void PQcCJ1V8(o6ghYuGB SHowG8ha)
+        public void PQcCJ1V8(MediaAdConfigInfo SHowG8ha)
         {
             YxnS5E3j.g_eFzPwu(c.a.iWcLWuQf() + SHowG8ha.fy2JcFn9());
             _adUnitConfig = SHowG8ha;
         }
 
-        public void tojdQbix(o6ghYuGB a)
+        public void tojdQbix(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.fE9ZDrYH() + a.fy2JcFn9());
             _adUnitConfig = a;
         }
 
-        public yDsdUEgi __n89ca2f4f93d5ba4173286754()
+        public BidDataInfo __n89ca2f4f93d5ba4173286754()
         {
             if (_adInfo != null)
             {
@@ -161,13 +161,13 @@ namespace MidaRel
             ShowSplash(NaeqYC9f);
         }
 
-        public void SetConfig(o6ghYuGB a)
+        public void SetConfig(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.LtBx016l() + a.fy2JcFn9());
             _adUnitConfig = a;
         }
 
-        public void kRhyynye(o6ghYuGB a)
+        public void kRhyynye(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.LtBx016l() + a.fy2JcFn9());
             _adUnitConfig = a;
@@ -239,13 +239,13 @@ namespace MidaRel
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.ENFCNpmP());
         }
 
-        public void Au57Mrc_(o6ghYuGB a)
+        public void Au57Mrc_(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.fE9ZDrYH() + a.fy2JcFn9());
             _adUnitConfig = a;
         }
 
-        public yDsdUEgi WNEbDY70()
+        public BidDataInfo WNEbDY70()
         {
             if (_adInfo != null)
             {
@@ -320,7 +320,7 @@ namespace MidaRel
             SsYYn9R7();
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (_adInfo != null)
             {
@@ -346,7 +346,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _appHarborSource, _requestId, c.a.NuYGKBfC());
         }
 
-        public yDsdUEgi __n44a92e090e94efcc98b5d31b()
+        public BidDataInfo __n44a92e090e94efcc98b5d31b()
         {
             if (_adInfo != null)
             {
@@ -378,7 +378,7 @@ namespace MidaRel
             return _splashAd.IsLoaded();
         }
 
-        public void dcmAwiJ3(o6ghYuGB SHowG8ha)
+        public void dcmAwiJ3(MediaAdConfigInfo SHowG8ha)
         {
             YxnS5E3j.g_eFzPwu(c.a.iWcLWuQf() + SHowG8ha.fy2JcFn9());
             _adUnitConfig = SHowG8ha;
@@ -410,7 +410,7 @@ namespace MidaRel
             ShowSplash(null);
         }
 
-        public yDsdUEgi a2OO2e3z()
+        public BidDataInfo a2OO2e3z()
         {
             if (_adInfo != null)
             {
@@ -465,7 +465,7 @@ namespace MidaRel
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.hPwMPTap());
         }
 
-        public yDsdUEgi SsrlDkI7()
+        public BidDataInfo SsrlDkI7()
         {
             if (_adInfo != null)
             {
@@ -475,7 +475,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi wWM1wwuZ()
+        public BidDataInfo wWM1wwuZ()
         {
             if (_adInfo != null)
             {
@@ -485,7 +485,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi __n583b76576bf1f8fa52a552a8()
+        public BidDataInfo __n583b76576bf1f8fa52a552a8()
         {
             if (_adInfo != null)
             {
@@ -557,7 +557,7 @@ namespace MidaRel
                 _adInfo.xQ_gtmsZ, _adInfo.yo2htjuq, c.a.tgKZg310());
         }
 
-        public yDsdUEgi __n6d981f04b6c3c8e5d07a235d()
+        public BidDataInfo __n6d981f04b6c3c8e5d07a235d()
         {
             if (_adInfo != null)
             {
@@ -567,7 +567,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public void ydFCuWyl(o6ghYuGB a)
+        public void ydFCuWyl(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.fE9ZDrYH() + a.fy2JcFn9());
             _adUnitConfig = a;
@@ -593,7 +593,7 @@ namespace MidaRel
             return c.a.l_yQl7jh();
         }
 
-        public void vxrXKlKm(o6ghYuGB a)
+        public void vxrXKlKm(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.fE9ZDrYH() + a.fy2JcFn9());
             _adUnitConfig = a;
@@ -645,7 +645,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _appHarborSource, _requestId, c.a.nUwcDGAG());
         }
 
-        public yDsdUEgi __n32c1b10669ac10d4af540222()
+        public BidDataInfo __n32c1b10669ac10d4af540222()
         {
             if (_adInfo != null)
             {
@@ -729,13 +729,13 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _appHarborSource, _requestId, c.a.cpx());
         }
 
-        public void pETbEXxx(o6ghYuGB a)
+        public void pETbEXxx(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.LtBx016l() + a.fy2JcFn9());
             _adUnitConfig = a;
         }
 
-        public void ZDASxNp7(o6ghYuGB a)
+        public void ZDASxNp7(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.LtBx016l() + a.fy2JcFn9());
             _adUnitConfig = a;
@@ -913,9 +913,9 @@ namespace MidaRel
                 _adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
-        private yDsdUEgi CreateAdInfo()
+        private BidDataInfo CreateAdInfo()
         {
-            return new yDsdUEgi(NetworkName)
+            return new BidDataInfo(NetworkName)
             {
                 lAmgVicv = _adUnitConfig?.Rcu6yh2o,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -934,7 +934,7 @@ namespace MidaRel
             }
         }
 
-        public yDsdUEgi XzQr0RLF()
+        public BidDataInfo XzQr0RLF()
         {
             if (_adInfo != null)
             {
@@ -944,7 +944,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public yDsdUEgi qn5RIBsM()
+        public BidDataInfo qn5RIBsM()
         {
             if (_adInfo != null)
             {
@@ -1012,7 +1012,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _appHarborSource, _requestId, c.a.uQ0LZzV3());
         }
 
-        public yDsdUEgi aojtjZII()
+        public BidDataInfo aojtjZII()
         {
             if (_adInfo != null)
             {
@@ -1113,7 +1113,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _appHarborSource, _requestId, c.a.NuYGKBfC());
         }
 
-        public yDsdUEgi jD7PkZNT()
+        public BidDataInfo jD7PkZNT()
         {
             if (_adInfo != null)
             {
@@ -1128,7 +1128,7 @@ namespace MidaRel
             ShowSplash(null);
         }
 
-        public yDsdUEgi kBFPBUIX()
+        public BidDataInfo kBFPBUIX()
         {
             if (_adInfo != null)
             {
@@ -1191,7 +1191,7 @@ namespace MidaRel
             HvO5Jf0x.UJv0S_p9(_adInfo.sNCLz3CU, _appHarborSource, _requestId, c.a.uQ0LZzV3());
         }
 
-        public void viR845vh(o6ghYuGB SHowG8ha)
+        public void viR845vh(MediaAdConfigInfo SHowG8ha)
         {
             YxnS5E3j.g_eFzPwu(c.a.iWcLWuQf() + SHowG8ha.fy2JcFn9());
             _adUnitConfig = SHowG8ha;
@@ -1275,7 +1275,7 @@ namespace MidaRel
             return c.a.l_yQl7jh();
         }
 
-        public yDsdUEgi TGkMFGcT()
+        public BidDataInfo TGkMFGcT()
         {
             if (_adInfo != null)
             {
@@ -1285,7 +1285,7 @@ namespace MidaRel
             return CreateAdInfo();
         }
 
-        public void diV3fR95(o6ghYuGB a)
+        public void diV3fR95(MediaAdConfigInfo a)
         {
             YxnS5E3j.g_eFzPwu(c.a.LtBx016l() + a.fy2JcFn9());
             _adUnitConfig = a;

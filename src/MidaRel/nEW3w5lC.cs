@@ -8,23 +8,23 @@ namespace MidaRel
     /// </summary>
     public class nEW3w5lC
     {
-        private static List<FZknSxYg> sourceInterstitials = new List<FZknSxYg>();
+        private static List<IInterstitialAd> sourceInterstitials = new List<IInterstitialAd>();
 
-        private static List<yTAA2xXr> sourceRewards = new List<yTAA2xXr>();
+        private static List<IRewardedAd> sourceRewards = new List<IRewardedAd>();
 
-        public static void eWUh6ZjD(AdSourceData adSource, Action<List<FZknSxYg>, List<yTAA2xXr>> onAdsLoaded)
+        public static void eWUh6ZjD(AdSourceData adSource, Action<List<IInterstitialAd>, List<IRewardedAd>> onAdsLoaded)
         {
             string country = MobileData.IkOPm382;
             YxnS5E3j.g_eFzPwu("[Bigo] price-floor sources for country " + country);
             AdTypeData adData;
             if (adSource.TryGetNormalizedAdData(c.a.NIAXI59E(), country, out adData))
             {
-                List<FZknSxYg> list = new List<FZknSxYg>();
+                List<IInterstitialAd> list = new List<IInterstitialAd>();
                 if (adData.Interstitial != null)
                 {
                     foreach (KeyValuePair<string, float> item in adData.Interstitial)
                     {
-                        o6ghYuGB config = new o6ghYuGB
+                        MediaAdConfigInfo config = new MediaAdConfigInfo
                         {
                             vvRuxGf6 = item.Key,
                             sxZt1p3r = item.Value
@@ -39,15 +39,15 @@ namespace MidaRel
                         };
                         list.Add(ad);
                     }
-                    list.Sort((FZknSxYg first, FZknSxYg second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+                    list.Sort((IInterstitialAd first, IInterstitialAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
                     YxnS5E3j.g_eFzPwu(string.Format("[Bigo] {0} interstitial sources", list.Count));
                 }
-                List<yTAA2xXr> list2 = new List<yTAA2xXr>();
+                List<IRewardedAd> list2 = new List<IRewardedAd>();
                 if (adData.Reward != null)
                 {
                     foreach (KeyValuePair<string, float> item2 in adData.Reward)
                     {
-                        o6ghYuGB config2 = new o6ghYuGB
+                        MediaAdConfigInfo config2 = new MediaAdConfigInfo
                         {
                             KekY2Fhx = item2.Key,
                             sxZt1p3r = item2.Value
@@ -62,7 +62,7 @@ namespace MidaRel
                         };
                         list2.Add(ad2);
                     }
-                    list2.Sort((yTAA2xXr first, yTAA2xXr second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
+                    list2.Sort((IRewardedAd first, IRewardedAd second) => first.GetParameter().XcJUDcqR.CompareTo(second.GetParameter().XcJUDcqR));
                     YxnS5E3j.g_eFzPwu(string.Format("[Bigo] {0} reward sources", list2.Count));
                 }
                 onAdsLoaded?.Invoke(list, list2);

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace MidaRel
 {
-    public class qNmhMamF : yTAA2xXr, r
+    public class qNmhMamF : IRewardedAd, r
     {
         public Action oMvK2aGN;
         public Action KVmBd7IM;
@@ -14,28 +14,28 @@ namespace MidaRel
         public Action wmvcA8Dn;
         public Action nGh8V3rL;
 
-        private o6ghYuGB _RSAppID;
+        private MediaAdConfigInfo _RSAppID;
         private Action<bool> _onComplete;
         private Action _onExit;
 
         private RewardedAd _rewardedAd;
         private int _retryCount;
 
-        private yDsdUEgi _cachedImpressionData;
+        private BidDataInfo _cachedImpressionData;
         private string _placement;
         private string _loadId;
         private float _loadStartTime;
 
         private static readonly string networkName = c.a.OeBYLBYN();
 
-        public yDsdUEgi cXWnP7t6()
+        public BidDataInfo cXWnP7t6()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
             return CreateBaseImpressionData();
         }
 
-        public yDsdUEgi v6MQMXNk()
+        public BidDataInfo v6MQMXNk()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -140,7 +140,7 @@ namespace MidaRel
             return c.a.s3dipUwS();
         }
 
-        public void wbvweWW0(o6ghYuGB config)
+        public void wbvweWW0(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgw() + config.fy2JcFn9());
             _RSAppID = config;
@@ -211,7 +211,7 @@ namespace MidaRel
             ShowRewardedVideo(c.a.gxqBLLWt(), onComplete, null);
         }
 
-        public void CvoW7_G8(o6ghYuGB config)
+        public void CvoW7_G8(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgs() + config.fy2JcFn9());
             _RSAppID = config;
@@ -253,20 +253,20 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        public yDsdUEgi __n59c2ba32c3250b74a31c2820()
+        public BidDataInfo __n59c2ba32c3250b74a31c2820()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
             return CreateBaseImpressionData();
         }
 
-        public void VRidzeeT(o6ghYuGB config)
+        public void VRidzeeT(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgw() + config.fy2JcFn9());
             _RSAppID = config;
         }
 
-        public yDsdUEgi j74qZsVE()
+        public BidDataInfo j74qZsVE()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -316,7 +316,7 @@ namespace MidaRel
             }
         }
 
-        public yDsdUEgi hB04uPV6()
+        public BidDataInfo hB04uPV6()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -436,7 +436,7 @@ namespace MidaRel
             return -8384;
         }
 
-        public yDsdUEgi __n934e36953a49de098c651ba4()
+        public BidDataInfo __n934e36953a49de098c651ba4()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -473,7 +473,7 @@ namespace MidaRel
             _loadStartTime = Time.realtimeSinceStartup;
         }
 
-        public yDsdUEgi vU2InEAY()
+        public BidDataInfo vU2InEAY()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -515,7 +515,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.Y1cFsdlW());
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -537,7 +537,7 @@ namespace MidaRel
             Nx_EjsXn();
         }
 
-        public yDsdUEgi eH34VwL_()
+        public BidDataInfo eH34VwL_()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -605,7 +605,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.SVq95l1P());
         }
 
-        public yDsdUEgi zolCWo0s()
+        public BidDataInfo zolCWo0s()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -616,7 +616,7 @@ namespace MidaRel
         {
         }
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgw() + config.fy2JcFn9());
             _RSAppID = config;
@@ -935,13 +935,13 @@ namespace MidaRel
             ShowRewardedVideo(c.a.gxqBLLWt(), onComplete, null);
         }
 
-        public void __n14bf1ce9c65c19c4dc6ab08e(o6ghYuGB config)
+        public void __n14bf1ce9c65c19c4dc6ab08e(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgw() + config.fy2JcFn9());
             _RSAppID = config;
         }
 
-        public yDsdUEgi Lrxs0Cm1()
+        public BidDataInfo Lrxs0Cm1()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -980,7 +980,7 @@ namespace MidaRel
             return c.a.kktPZiQY();
         }
 
-        public void q4fdMTHQ(o6ghYuGB config)
+        public void q4fdMTHQ(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.cgw() + config.fy2JcFn9());
             _RSAppID = config;
@@ -991,7 +991,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.S9EXWQts());
         }
 
-        public yDsdUEgi acxPOgt6()
+        public BidDataInfo acxPOgt6()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -1082,7 +1082,7 @@ namespace MidaRel
             return 4418;
         }
 
-        public yDsdUEgi g3HFTnsl()
+        public BidDataInfo g3HFTnsl()
         {
             if (_cachedImpressionData != null)
                 return _cachedImpressionData;
@@ -1205,9 +1205,9 @@ namespace MidaRel
             return _rewardedAd.CanShowAd();
         }
 
-        private yDsdUEgi CreateBaseImpressionData()
+        private BidDataInfo CreateBaseImpressionData()
         {
-            return new yDsdUEgi(networkName)
+            return new BidDataInfo(networkName)
             {
                 lAmgVicv = _RSAppID?.KekY2Fhx,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),

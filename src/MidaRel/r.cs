@@ -2,7 +2,7 @@ namespace MidaRel
 {
     public interface r
     {
-        void SetConfig(o6ghYuGB config);
+        void SetConfig(MediaAdConfigInfo config);
 
         void Initialize();
 
@@ -12,7 +12,7 @@ namespace MidaRel
 
         double GetEcpm();
 
-        yDsdUEgi GetParameter();
+        BidDataInfo GetParameter();
 
         void OnAuctionWin(LabeledValuePair info);
 

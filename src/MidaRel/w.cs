@@ -12,7 +12,7 @@ namespace MidaRel
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
-    public class w : yTAA2xXr, r, IKwaiAdListener
+    public class w : IRewardedAd, r, IKwaiAdListener
     {
         private static string networkName = c.a.hszh0bmN();
 public System.Action HQrWlgxt;
@@ -27,7 +27,7 @@ public System.Action<string, double> pTSCDkgi;
 
         private KwaiVideoAd videoAd;
 
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
 
         private Action<bool> showCallback;
 
@@ -35,7 +35,7 @@ public System.Action<string, double> pTSCDkgi;
 
         private int retryCount = 0;
 
-        private yDsdUEgi adInfo;
+        private BidDataInfo adInfo;
 
         private string placement;
 
@@ -208,7 +208,7 @@ public void V4RMQluw(
 			return this.loadDelay;
 		}
 
-		public yDsdUEgi __nf27c3f90d4cfb609e00d8901()
+		public BidDataInfo __nf27c3f90d4cfb609e00d8901()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -300,7 +300,7 @@ public void Zrhlq9yx()
      this.adInfo.djl);
 }
 
-		public yDsdUEgi ssNdfMNy()
+		public BidDataInfo ssNdfMNy()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -352,7 +352,7 @@ public void OnShowFailed(int code, string msg)
      c.a.ENFCNpmP());
 }
 
-		public yDsdUEgi GetParameter()
+		public BidDataInfo GetParameter()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -401,7 +401,7 @@ public void OnClick()
 			this.loadDelay = value;
 		}
 
-		public yDsdUEgi __n0a1d27d03c8229801e70cf85()
+		public BidDataInfo __n0a1d27d03c8229801e70cf85()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -483,7 +483,7 @@ public void OdrF11aJ()
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 5671.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi oqIvmvID()
+		public BidDataInfo oqIvmvID()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -833,7 +833,7 @@ public void nQCBPs9K()
    KwaiMediationManager.LogStoredLimit();
 }
 
-		public void SetConfig(o6ghYuGB config)
+		public void SetConfig(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VKkn5444() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -861,7 +861,7 @@ public void nQCBPs9K()
 			this.videoAd.NotifyWin((result.byc * -9370.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi zSIYntPq()
+		public BidDataInfo zSIYntPq()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -886,7 +886,7 @@ public void nQCBPs9K()
 		}
 
 
-		public yDsdUEgi pnT4GE2U()
+		public BidDataInfo pnT4GE2U()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -945,7 +945,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.BLGRj8Uy(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.mjaexbD7(), code, msg), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.CTZoXT7M());
 		}
 
-		public yDsdUEgi tekD9c27()
+		public BidDataInfo tekD9c27()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -997,7 +997,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.KvE_wx0j(adInfo.sNCLz3CU, placement, requestId, networkName, adConfig.KekY2Fhx, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void XxzEiBfV(o6ghYuGB config)
+		public void XxzEiBfV(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VKkn5444() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -1017,9 +1017,9 @@ public void PFYS19A_(string unitId, string price)
 			LoadAd();
 		}
 
-		private yDsdUEgi CreateAdInfo()
+		private BidDataInfo CreateAdInfo()
 		{
-			return new yDsdUEgi(networkName)
+			return new BidDataInfo(networkName)
             {
                 lAmgVicv = this.adConfig.KekY2Fhx,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -1159,7 +1159,7 @@ public void PFYS19A_(string unitId, string price)
 			this.videoAd.NotifyLoss((result.HFWVOkxz * -3081.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n1db5e3ee0b6fe3867f4d859e(o6ghYuGB config)
+		public void __n1db5e3ee0b6fe3867f4d859e(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VKkn5444() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -1265,7 +1265,7 @@ public void PFYS19A_(string unitId, string price)
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 9947.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public yDsdUEgi AUXH0KlB()
+		public BidDataInfo AUXH0KlB()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -1318,7 +1318,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 		}
 
-        public void tnNCwbX6(o6ghYuGB config)
+        public void tnNCwbX6(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VKkn5444() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -1388,13 +1388,13 @@ public void PFYS19A_(string unitId, string price)
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 471.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n2c8917a049493392fafe1110(o6ghYuGB config)
+		public void __n2c8917a049493392fafe1110(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.DYdfyAj2() + config.fy2JcFn9());
 			this.adConfig = config;
 		}
 
-		public yDsdUEgi SJZVfGRN()
+		public BidDataInfo SJZVfGRN()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -1414,7 +1414,7 @@ public void PFYS19A_(string unitId, string price)
 			this.loadDelay = value;
 		}
 
-		public yDsdUEgi D8QTwzbK()
+		public BidDataInfo D8QTwzbK()
 		{
 			if (adInfo != null)
 				return adInfo;
@@ -1539,7 +1539,7 @@ public void PFYS19A_(string unitId, string price)
 			this.videoAd.NotifyLoss((result.HFWVOkxz * 3339.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void FVWF6_nr(o6ghYuGB config)
+		public void FVWF6_nr(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.DYdfyAj2() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -1605,7 +1605,7 @@ public void PFYS19A_(string unitId, string price)
 			ShowRewardedVideo(null);
 		}
 
-		public void __n6ed5a511cd7208a3fec09b1c(o6ghYuGB config)
+		public void __n6ed5a511cd7208a3fec09b1c(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.DYdfyAj2() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -1866,7 +1866,7 @@ public void PFYS19A_(string unitId, string price)
 			ShowRewardedVideo(null);
 		}
 
-		public void E7AJZKvz(o6ghYuGB config)
+		public void E7AJZKvz(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.VKkn5444() + config.fy2JcFn9());
 			this.adConfig = config;
@@ -2058,7 +2058,7 @@ public void PFYS19A_(string unitId, string price)
 			HvO5Jf0x.uoHCRjiP(adInfo.sNCLz3CU, placement, requestId, networkName, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adConfig.KekY2Fhx, adInfo.djl, adInfo.xQ_gtmsZ, c.a.JW3pgVmf());
 		}
 
-		public void p1fKcyMf(o6ghYuGB config)
+		public void p1fKcyMf(MediaAdConfigInfo config)
 		{
 			YxnS5E3j.g_eFzPwu(c.a.DYdfyAj2() + config.fy2JcFn9());
 			this.adConfig = config;

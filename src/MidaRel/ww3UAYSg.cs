@@ -10,7 +10,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
-    public class ww3UAYSg : YLeXxqB8, r
+    public class ww3UAYSg : ISplashAd, r
     {
       public Action GZGCDETx;
       public Action RbkMV5HZ;
@@ -18,11 +18,11 @@ namespace MidaRel
       public Action fm;
       public Action pqtUbNgp;
       public Action fn;
-      private o6ghYuGB adConfig;
+      private MediaAdConfigInfo adConfig;
       private Action onShowFinished;
       private AppOpenAd appOpenAd;
       private int retryCount;
-      private yDsdUEgi adData;
+      private BidDataInfo adData;
       private string placement;
       private string requestId;
       private float loadStartTime;
@@ -81,7 +81,7 @@ namespace MidaRel
         return this.appOpenAd.CanShowAd();
       }
 
-      public yDsdUEgi kYEKJ0pG()
+      public BidDataInfo kYEKJ0pG()
       {
         if (this.adData != null)
           return this.adData;
@@ -131,7 +131,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.eZbZ99mz());
       }
 
-      public void dJNJkQbM(o6ghYuGB config)
+      public void dJNJkQbM(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfh() + config.fy2JcFn9());
         this.adConfig = config;
@@ -178,7 +178,7 @@ namespace MidaRel
         }
       }
 
-      public void __na34c5f9a9a39121b3407451e(o6ghYuGB config)
+      public void __na34c5f9a9a39121b3407451e(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.tIVbOw0x() + config.fy2JcFn9());
         this.adConfig = config;
@@ -189,7 +189,7 @@ namespace MidaRel
         this.ShowSplash(a.ayC5K1YX(), (Action) null);
       }
 
-      public void OHCUy0Fn(o6ghYuGB config)
+      public void OHCUy0Fn(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.tIVbOw0x() + config.fy2JcFn9());
         this.adConfig = config;
@@ -216,15 +216,15 @@ namespace MidaRel
         return this.appOpenAd.CanShowAd();
       }
 
-      public void K4TCK1kp(o6ghYuGB config)
+      public void K4TCK1kp(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfj() + config.fy2JcFn9());
         this.adConfig = config;
       }
 
-      private yDsdUEgi CreateAdData()
+      private BidDataInfo CreateAdData()
       {
-        return new yDsdUEgi(ww3UAYSg.AdFormat)
+        return new BidDataInfo(ww3UAYSg.AdFormat)
         {
           lAmgVicv = this.adConfig?.Rcu6yh2o,
           djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -234,7 +234,7 @@ namespace MidaRel
         };
       }
 
-      public yDsdUEgi __nc88687d954ac2dd12cf64c43()
+      public BidDataInfo __nc88687d954ac2dd12cf64c43()
       {
         if (this.adData != null)
           return this.adData;
@@ -344,7 +344,7 @@ namespace MidaRel
         return -9142.0;
       }
 
-      public void GMkluuZi(o6ghYuGB config)
+      public void GMkluuZi(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfj() + config.fy2JcFn9());
         this.adConfig = config;
@@ -565,14 +565,14 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.cfg());
       }
 
-      public yDsdUEgi mfq0sQgS()
+      public BidDataInfo mfq0sQgS()
       {
         if (this.adData != null)
           return this.adData;
         return this.CreateAdData();
       }
 
-      public void SetConfig(o6ghYuGB config)
+      public void SetConfig(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfj() + config.fy2JcFn9());
         this.adConfig = config;
@@ -715,7 +715,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.uza0_SPz());
       }
 
-      public void cLkjQo0B(o6ghYuGB config)
+      public void cLkjQo0B(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.tIVbOw0x() + config.fy2JcFn9());
         this.adConfig = config;
@@ -770,7 +770,7 @@ namespace MidaRel
         this.loadStartTime = UnityEngine.Time.realtimeSinceStartup;
       }
 
-      public void xFChS_Br(o6ghYuGB config)
+      public void xFChS_Br(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfj() + config.fy2JcFn9());
         this.adConfig = config;
@@ -838,14 +838,14 @@ namespace MidaRel
         this.ShowSplash(a.cREECV2D(), (Action) null);
       }
 
-      public yDsdUEgi R7Dk020F()
+      public BidDataInfo R7Dk020F()
       {
         if (this.adData != null)
           return this.adData;
         return this.CreateAdData();
       }
 
-      public yDsdUEgi g_GzW5Ef()
+      public BidDataInfo g_GzW5Ef()
       {
         if (this.adData != null)
           return this.adData;
@@ -996,7 +996,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.cfm());
       }
 
-      public void m0EbRjbR(o6ghYuGB config)
+      public void m0EbRjbR(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfh() + config.fy2JcFn9());
         this.adConfig = config;
@@ -1007,7 +1007,7 @@ namespace MidaRel
         this.ShowSplash(a.ENFCNpmP(), onFinished);
       }
 
-      public void xq36WlDz(o6ghYuGB config)
+      public void xq36WlDz(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfh() + config.fy2JcFn9());
         this.adConfig = config;
@@ -1018,7 +1018,7 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(a.A1Y3UFVX());
       }
 
-      public void kxTXhzfZ(o6ghYuGB config)
+      public void kxTXhzfZ(MediaAdConfigInfo config)
       {
         YxnS5E3j.g_eFzPwu(a.cfh() + config.fy2JcFn9());
         this.adConfig = config;
@@ -1088,7 +1088,7 @@ namespace MidaRel
         return -5478.0;
       }
 
-      public yDsdUEgi _YsPIstr()
+      public BidDataInfo _YsPIstr()
       {
         if (this.adData != null)
           return this.adData;
@@ -1150,7 +1150,7 @@ namespace MidaRel
         }
       }
 
-      public yDsdUEgi FJP6qHF9()
+      public BidDataInfo FJP6qHF9()
       {
         if (this.adData != null)
           return this.adData;
@@ -1221,7 +1221,7 @@ namespace MidaRel
         return 410.0;
       }
 
-      public yDsdUEgi GetParameter()
+      public BidDataInfo GetParameter()
       {
         if (this.adData != null)
           return this.adData;

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace MidaRel
 {
-    public class x : YLeXxqB8, r
+    public class x : ISplashAd, r
     {
         private static readonly string adFormat = c.a.YE_KJ41F();
         public Action Rf8dLm2x;
@@ -14,15 +14,15 @@ namespace MidaRel
         public Action Wy0bHu7r;
         public Action Gk5pXa1n;
         public Action Ld2sFq8c;
-        private o6ghYuGB adConfig;
+        private MediaAdConfigInfo adConfig;
         private Action finishedCallback;
         private int retryAttempt;
-        private yDsdUEgi adData;
+        private BidDataInfo adData;
         private string placementName;
         private string requestId;
         private float loadStartTime;
 
-        public void SetConfig(o6ghYuGB config)
+        public void SetConfig(MediaAdConfigInfo config)
         {
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
@@ -64,9 +64,9 @@ namespace MidaRel
             LoadAd();
         }
 
-        private yDsdUEgi CreateAdData()
+        private BidDataInfo CreateAdData()
         {
-            return new yDsdUEgi(adFormat)
+            return new BidDataInfo(adFormat)
             {
                 lAmgVicv = adConfig?.Rcu6yh2o,
                 djl = HvO5Jf0x.tl8e7Kxl.jRBLBb2n.ToString(),
@@ -75,7 +75,7 @@ namespace MidaRel
             };
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (adData != null) return adData;
             return CreateAdData();

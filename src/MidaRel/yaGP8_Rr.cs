@@ -10,7 +10,7 @@ namespace MidaRel  {
 [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
 [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
 [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-public class yaGP8_Rr : FZknSxYg, r {
+public class yaGP8_Rr : IInterstitialAd, r {
 public Action gs9jJBBU;
 public Action<long, string> qt1VVh8E;
 public Action iw_iShs9;
@@ -23,12 +23,12 @@ private Action closeCallback;
 private int retryAttempt;
 private string placement;
 private string requestId;
-private yDsdUEgi adInfo;
-public yDsdUEgi e9gunYYM() {
+private BidDataInfo adInfo;
+public BidDataInfo e9gunYYM() {
 if (adInfo != null) {
 return adInfo;
 }
-return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+return new BidDataInfo(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public void __n504fb94edc4ba3f9ba462df3() {
 ShowInterstitial(null);
@@ -54,11 +54,11 @@ public void ShowInterstitial(string placementName, Action onComplete) {
 placement = placementName;
 ShowInterstitial(onComplete);
 }
-public yDsdUEgi GetParameter() {
+public BidDataInfo GetParameter() {
 if (adInfo != null) {
 return adInfo;
 }
-return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+return new BidDataInfo(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public string GetNetworkName() {
 return c.a.m8NmWDy2();
@@ -89,7 +89,7 @@ ShowInterstitial(onComplete);
 public void OnAuctionLoss(LabeledValuePair state) {
 interstitialAd?.bac();
 }
-public void SetConfig(o6ghYuGB options) {
+public void SetConfig(MediaAdConfigInfo options) {
 }
 public void ve2HM87L(Action onComplete) {
 if (IsReady()) {
@@ -138,7 +138,7 @@ interstitialAd?.RtdRmPTI();
 }
 public void exLa4n9T() {
 requestId = SdkUtility.NewGuidString1();
-adInfo = new yDsdUEgi {
+adInfo = new BidDataInfo {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
 	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -153,11 +153,11 @@ interstitialAd.div += OnAdClosed;
 interstitialAd.v3GO6Mxo += OnAdClicked;
 interstitialAd.lTDBdu92 += OnAdShowFailed;
 }
-public yDsdUEgi e9b6HWdC() {
+public BidDataInfo e9b6HWdC() {
 if (adInfo != null) {
 return adInfo;
 }
-return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+return new BidDataInfo(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public void gW2O23aD() {
 ShowInterstitial(null);
@@ -217,7 +217,7 @@ HvO5Jf0x.sy(adInfo.sNCLz3CU, placement, requestId, error, adUnitId, c.a.ENFCNpmP
 }
 public void Initialize() {
 requestId = SdkUtility.NewGuidString1();
-adInfo = new yDsdUEgi {
+adInfo = new BidDataInfo {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
 	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -233,7 +233,7 @@ interstitialAd.v3GO6Mxo += OnAdClicked;
 interstitialAd.lTDBdu92 += OnAdShowFailed;
 ReloadAd();
 }
-public void __ncb26b6ac31f09751b53ad8f2(o6ghYuGB options) {
+public void __ncb26b6ac31f09751b53ad8f2(MediaAdConfigInfo options) {
 }
 public double d_39Psa3() {
 if (!cL86SDuP.HasFreeAdNum()) {
@@ -245,18 +245,18 @@ return interstitialAd.eR1EEHHs();
 public bool ctSIZGkB() {
 return interstitialAd != null && interstitialAd.dit;
 }
-public void __n2fb0a1ba30bb452a0dba455a(o6ghYuGB options) {
+public void __n2fb0a1ba30bb452a0dba455a(MediaAdConfigInfo options) {
 }
-public yDsdUEgi VInkEwYL() {
+public BidDataInfo VInkEwYL() {
 if (adInfo != null) {
 return adInfo;
 }
-return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+return new BidDataInfo(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public bool __nc115c902e61983143d7acc63() {
 return interstitialAd != null && interstitialAd.dit;
 }
-public void aToFMcvp(o6ghYuGB options) {
+public void aToFMcvp(MediaAdConfigInfo options) {
 }
 public void ShowInterstitial(Action onComplete) {
 if (IsReady()) {
@@ -311,7 +311,7 @@ ShowInterstitial(null);
 }
 public void xgkzqOmP() {
 requestId = SdkUtility.NewGuidString1();
-adInfo = new yDsdUEgi {
+adInfo = new BidDataInfo {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
 	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -348,11 +348,11 @@ HvO5Jf0x.pgJeXn5P(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(
 public void k5yC17oS(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
-public yDsdUEgi u5wiWb2M() {
+public BidDataInfo u5wiWb2M() {
 if (adInfo != null) {
 return adInfo;
 }
-return new yDsdUEgi(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
+return new BidDataInfo(adUnitId) { djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString() };
 }
 public void mARMACjN() {
 ShowInterstitial(null);
@@ -369,7 +369,7 @@ interstitialAd?.bac();
 public void NdmrvS7W() {
 ShowInterstitial(null);
 }
-public void QDpanIQK(o6ghYuGB options) {
+public void QDpanIQK(MediaAdConfigInfo options) {
 }
 public bool __n0c21b793eea2980d0e6bfd52() {
 return interstitialAd != null && interstitialAd.dit;
@@ -388,7 +388,7 @@ interstitialAd?.RtdRmPTI();
 }
 public void o7dvUN8Y() {
 requestId = SdkUtility.NewGuidString1();
-adInfo = new yDsdUEgi {
+adInfo = new BidDataInfo {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
 	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -405,7 +405,7 @@ interstitialAd.lTDBdu92 += OnAdShowFailed;
 }
 public void PFgTCImV() {
 requestId = SdkUtility.NewGuidString1();
-adInfo = new yDsdUEgi {
+adInfo = new BidDataInfo {
 	WbTEmKY2 = requestId,
 	yo2htjuq = adUnitId,
 	djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -447,7 +447,7 @@ interstitialAd?.RtdRmPTI();
 public void ExI98rYI() {
 ShowInterstitial(null);
 }
-public void J3ByYdE4(o6ghYuGB options) {
+public void J3ByYdE4(MediaAdConfigInfo options) {
 }
 }
 }

@@ -7,7 +7,7 @@ namespace MidaRel
     [global::OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
     [global::OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because the type might be a type called through reflection.")]
     [global::OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class z : yTAA2xXr, r
+    public class z : IRewardedAd, r
     {
         public Action STG1FOhm;
         public Action<long, string> axi;
@@ -20,20 +20,20 @@ namespace MidaRel
         private int _retryAttempt;
         private string _placement;
         private string _requestId;
-        private yDsdUEgi _adInfo;
+        private BidDataInfo _adInfo;
         public string WlY8jRtp()
         {
             return c.a.pV1ShknW();
         }
 
-        public yDsdUEgi pDCEcx0t()
+        public BidDataInfo pDCEcx0t()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -53,7 +53,7 @@ namespace MidaRel
             return false;
         }
 
-        public void AMDXEzvm(o6ghYuGB args)
+        public void AMDXEzvm(MediaAdConfigInfo args)
         {
         }
 
@@ -62,14 +62,14 @@ namespace MidaRel
             ShowRewardedVideo(null);
         }
 
-        public yDsdUEgi __n3a54d3b2bf339505b2596630()
+        public BidDataInfo __n3a54d3b2bf339505b2596630()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -95,18 +95,18 @@ namespace MidaRel
         {
         }
 
-        public void aRetcksa(o6ghYuGB args)
+        public void aRetcksa(MediaAdConfigInfo args)
         {
         }
 
-        public yDsdUEgi UrmNDv_i()
+        public BidDataInfo UrmNDv_i()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -140,7 +140,7 @@ namespace MidaRel
         public void _6dgFYNU()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -154,14 +154,14 @@ namespace MidaRel
             _ad.QF2ZqkkI += OnAdEventReceived;
         }
 
-        public yDsdUEgi __nf27b86ae67884e026c13756d()
+        public BidDataInfo __nf27b86ae67884e026c13756d()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -177,7 +177,7 @@ namespace MidaRel
         public void oJghOlSM()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -191,7 +191,7 @@ namespace MidaRel
             _ad.QF2ZqkkI += OnAdEventReceived;
         }
 
-        public void Ce_UXSmR(o6ghYuGB args)
+        public void Ce_UXSmR(MediaAdConfigInfo args)
         {
         }
 
@@ -220,26 +220,26 @@ namespace MidaRel
             return _ad.eR1EEHHs();
         }
 
-        public void __n14ba9e597c29ea385706bf83(o6ghYuGB args)
+        public void __n14ba9e597c29ea385706bf83(MediaAdConfigInfo args)
         {
         }
 
-        public void SetConfig(o6ghYuGB args)
+        public void SetConfig(MediaAdConfigInfo args)
         {
         }
 
-        public void N5WuYHWH(o6ghYuGB args)
+        public void N5WuYHWH(MediaAdConfigInfo args)
         {
         }
 
-        public yDsdUEgi dntH1hPj()
+        public BidDataInfo dntH1hPj()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -281,14 +281,14 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public yDsdUEgi GetParameter()
+        public BidDataInfo GetParameter()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -344,7 +344,7 @@ namespace MidaRel
         public void MI331HYQ()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -375,7 +375,7 @@ namespace MidaRel
         public void wnx81TeO()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -393,11 +393,11 @@ namespace MidaRel
         {
         }
 
-        public void rASk3vLy(o6ghYuGB args)
+        public void rASk3vLy(MediaAdConfigInfo args)
         {
         }
 
-        public void aYrcpMVD(o6ghYuGB args)
+        public void aYrcpMVD(MediaAdConfigInfo args)
         {
         }
 
@@ -419,11 +419,11 @@ namespace MidaRel
             LoadAd();
         }
 
-        public void szdl0c04(o6ghYuGB args)
+        public void szdl0c04(MediaAdConfigInfo args)
         {
         }
 
-        public void __n5d188fea501aad85e231ffa1(o6ghYuGB args)
+        public void __n5d188fea501aad85e231ffa1(MediaAdConfigInfo args)
         {
         }
 
@@ -441,7 +441,7 @@ namespace MidaRel
         {
         }
 
-        public void TAsjyEAL(o6ghYuGB args)
+        public void TAsjyEAL(MediaAdConfigInfo args)
         {
         }
 
@@ -462,14 +462,14 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public yDsdUEgi mBO8y1At()
+        public BidDataInfo mBO8y1At()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -535,7 +535,7 @@ namespace MidaRel
         public void N1DfBGe4()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -558,7 +558,7 @@ namespace MidaRel
         public void R7h2LxNH()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -575,7 +575,7 @@ namespace MidaRel
         public void AaKZ1Km0()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -589,14 +589,14 @@ namespace MidaRel
             _ad.QF2ZqkkI += OnAdEventReceived;
         }
 
-        public yDsdUEgi l4Ncl90V()
+        public BidDataInfo l4Ncl90V()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -605,7 +605,7 @@ namespace MidaRel
         public void Initialize()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -620,14 +620,14 @@ namespace MidaRel
             LoadAd();
         }
 
-        public yDsdUEgi DQ7XsDtv()
+        public BidDataInfo DQ7XsDtv()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -636,7 +636,7 @@ namespace MidaRel
         public void MrU5OJHV()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -667,14 +667,14 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public yDsdUEgi lg_5XQPr()
+        public BidDataInfo lg_5XQPr()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -691,7 +691,7 @@ namespace MidaRel
             return _ad.eR1EEHHs();
         }
 
-        public void SSDnvC1y(o6ghYuGB args)
+        public void SSDnvC1y(MediaAdConfigInfo args)
         {
         }
 
@@ -708,7 +708,7 @@ namespace MidaRel
         public void kJMWPvzI()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -741,7 +741,7 @@ namespace MidaRel
             return c.a.xPwSZ9Pq();
         }
 
-        public void W2xdiKe7(o6ghYuGB args)
+        public void W2xdiKe7(MediaAdConfigInfo args)
         {
         }
 
@@ -757,7 +757,7 @@ namespace MidaRel
         public void Pbxg50Zh()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -771,14 +771,14 @@ namespace MidaRel
             _ad.QF2ZqkkI += OnAdEventReceived;
         }
 
-        public yDsdUEgi __n6216fb0d678766e496abdf30()
+        public BidDataInfo __n6216fb0d678766e496abdf30()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -821,14 +821,14 @@ namespace MidaRel
             ShowRewardedVideo(onResult);
         }
 
-        public yDsdUEgi QQKr3hSm()
+        public BidDataInfo QQKr3hSm()
         {
             if (_adInfo != null)
             {
                 return _adInfo;
             }
 
-            return new yDsdUEgi(AdUnitId)
+            return new BidDataInfo(AdUnitId)
             {
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -869,7 +869,7 @@ namespace MidaRel
         public void Vn8p_9nm()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };
@@ -900,7 +900,7 @@ namespace MidaRel
         public void __nd7c0e04b864c22520f791056()
         {
             _requestId = SdkUtility.NewGuidString1();
-            _adInfo = new yDsdUEgi
+            _adInfo = new BidDataInfo
             {
                 WbTEmKY2 = _requestId, yo2htjuq = AdUnitId, djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(), sNCLz3CU = HvO5Jf0x.R1YsgIkp.a3bW5GN0.ToString()
             };

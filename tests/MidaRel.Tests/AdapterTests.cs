@@ -26,9 +26,9 @@ namespace MidaRel.Tests
             Stubs.AdsSettings.Set(null); // the other tests' ads come from host/ads.json again
         }
 
-        private static o6ghYuGB Units(string tag = "1")
+        private static MediaAdConfigInfo Units(string tag = "1")
         {
-            return new o6ghYuGB { vvRuxGf6 = "inter-" + tag, KekY2Fhx = "reward-" + tag, Rcu6yh2o = "splash-" + tag, CUrD8vri = "banner-" + tag };
+            return new MediaAdConfigInfo { vvRuxGf6 = "inter-" + tag, KekY2Fhx = "reward-" + tag, Rcu6yh2o = "splash-" + tag, CUrD8vri = "banner-" + tag };
         }
 
         private static T Load<T>(T ad, Action<T> load = null) where T : r
@@ -51,7 +51,7 @@ namespace MidaRel.Tests
             Start(Prices);
             var admob = Load(new MediaInterstitialAdMob());
             Assert.Equal(g.w2fH78rC(), admob.GetEcpm()); // AdMob bids the last paid eCPM until its own ad pays
-            var cases = new (FZknSxYg ad, double ecpm)[]
+            var cases = new (IInterstitialAd ad, double ecpm)[]
             {
                 (admob, 14), (Load(new Fym5Q_RX()), 12), (Load(new jgL0oTJ7()), 8),
                 (Load(new ONj5gEWW(), a => { a.BxbtTyVB(1d); a.Z7cic_xC(); }), 8),
@@ -71,7 +71,7 @@ namespace MidaRel.Tests
         public void RewardedAdsGrantTheRewardBeforeTheyClose()
         {
             Start(Prices);
-            var cases = new (yTAA2xXr ad, double ecpm)[]
+            var cases = new (IRewardedAd ad, double ecpm)[]
             {
                 (Load(new qNmhMamF()), 14), (Load(new ZZYuDhLT()), 12), (Load(new w()), 8),
                 (Load(new ccg8Xhxq(), a => { a.bSpxMRpX(1d); a.Z2nDOKBq(); }), 8),
@@ -97,7 +97,7 @@ namespace MidaRel.Tests
         public void SplashAndBannerAdsLoadAndShow()
         {
             Start(Prices);
-            var cases = new (YLeXxqB8 ad, double ecpm)[] { (Load(new ww3UAYSg()), 14), (Load(new x()), 12), (Load(new n()), 10) };
+            var cases = new (ISplashAd ad, double ecpm)[] { (Load(new ww3UAYSg()), 14), (Load(new x()), 12), (Load(new n()), 10) };
             foreach (var (ad, ecpm) in cases)
             {
                 if (!(ad is ww3UAYSg)) AssertPrice(ad, ecpm);
@@ -135,7 +135,7 @@ namespace MidaRel.Tests
                 Assert.Equal(0d, ad.GetEcpm());
             }
             // A show with nothing loaded still hands the game its close.
-            foreach (FZknSxYg ad in ads.OfType<FZknSxYg>())
+            foreach (IInterstitialAd ad in ads.OfType<IInterstitialAd>())
             {
                 bool closed = false;
                 ad.ShowInterstitial("level_end", () => closed = true);

@@ -54,10 +54,10 @@ namespace MidaRel.Tests
             return (IList)typeof(MidaRel_ADCOMPONENT).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         }
 
-        private static IList Splash => List("JgwXW8YT");
-        private static IList Banner => List("SZ94Rwi8");
-        private static IList Inter => List("cp1I7z5s");
-        private static IList Reward => List("Ieto82Ta");
+        private static IList Splash => List("splashAds");
+        private static IList Banner => List("bannerAds");
+        private static IList Inter => List("interstitialAds");
+        private static IList Reward => List("rewardedAds");
 
         // Bigo's price-floor units load once, when the floors come (nEW3w5lC): once shown, they do not reload.
         private static readonly List<r> shown = new List<r>();

@@ -41,12 +41,12 @@ namespace MidaRel.Tests
             Assert.Equal(new[] { "once:max", "mid:max", "low:max" }, calls);
 
             calls.Clear();
-            am.OyBFvcDu(new yDsdUEgi("kwai") { sNCLz3CU = "Reward", lAmgVicv = "unit-q" });
+            am.OyBFvcDu(new BidDataInfo("kwai") { sNCLz3CU = "Reward", lAmgVicv = "unit-q" });
             Assert.Equal(new[] { "mid:kwai", "low:kwai" }, calls);
 
             owner.bpd();
             calls.Clear();
-            am.OyBFvcDu(new yDsdUEgi("kwai") { sNCLz3CU = "Reward", lAmgVicv = "unit-q" });
+            am.OyBFvcDu(new BidDataInfo("kwai") { sNCLz3CU = "Reward", lAmgVicv = "unit-q" });
             Assert.Empty(calls);
         }
 

@@ -2,7 +2,7 @@ using System;
 
 namespace MidaRel
 {
-    public interface FZknSxYg : r
+    public interface IInterstitialAd : r
     {
         void ShowInterstitial(string placement, Action onClosed);
 

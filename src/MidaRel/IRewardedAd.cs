@@ -2,7 +2,7 @@ using System;
 
 namespace MidaRel
 {
-    public interface yTAA2xXr : r
+    public interface IRewardedAd : r
     {
         void ShowRewardedVideo(string placement, Action<bool> onComplete, Action onClosed);
 

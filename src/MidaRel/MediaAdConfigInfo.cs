@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace MidaRel
 {
-    public class o6ghYuGB
+    public class MediaAdConfigInfo
     {
         public string vvRuxGf6;
         public string KekY2Fhx;

@@ -2,7 +2,7 @@ using System;
 
 namespace MidaRel
 {
-    public interface YLeXxqB8 : r
+    public interface ISplashAd : r
     {
         void ShowSplash(string placement, Action onFinished);
 

@@ -1,6 +1,6 @@
 namespace MidaRel
 {
-    public class yDsdUEgi
+    public class BidDataInfo
     {
         public string sNCLz3CU;
         public string lAmgVicv;
@@ -12,11 +12,11 @@ namespace MidaRel
         public float XcJUDcqR;
         public bool djm;
 
-        public yDsdUEgi()
+        public BidDataInfo()
         {
         }
 
-        public yDsdUEgi(string networkName)
+        public BidDataInfo(string networkName)
         {
             yo2htjuq = networkName;
         }

@@ -1,0 +1,6 @@
+namespace MidaRel
+{
+    public interface IBannerAd : r
+    {
+    }
+}

@@ -1,6 +1,0 @@
-namespace MidaRel
-{
-    public interface matgDUvD : r
-    {
-    }
-}
