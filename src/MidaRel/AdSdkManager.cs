@@ -33,8 +33,8 @@ namespace MidaRel
         /// <summary>
         /// 插屏广告实例.
         /// </summary>
-        private static iJN17KyG interstitialAd;
-        private static ap rewardedVideoAd;
+        private static VosacoInterstitialAdapter interstitialAd;
+        private static VosacoRewardedAdapter rewardedVideoAd;
 
         #endregion
 
@@ -111,7 +111,7 @@ namespace MidaRel
             }
         }
 
-        public static iJN17KyG InterstitialAd {
+        public static VosacoInterstitialAdapter InterstitialAd {
             get {
                 return interstitialAd;
             }
@@ -120,7 +120,7 @@ namespace MidaRel
             }
         }
 
-        public static ap RewardedVideoAd {
+        public static VosacoRewardedAdapter RewardedVideoAd {
             get {
                 return rewardedVideoAd;
             }
@@ -161,7 +161,7 @@ namespace MidaRel
         // 初始化
         #region 公共函数
 
-        public static void Initialize(System.Action<iJN17KyG> onInterstitialCreated, System.Action<ap> onRewardedVideoCreated) {
+        public static void Initialize(System.Action<VosacoInterstitialAdapter> onInterstitialCreated, System.Action<VosacoRewardedAdapter> onRewardedVideoCreated) {
 
             if (!IsAdSdkEnabled) {
                 YxnS5E3j.mdVaM3Yy(string.Format(c.a.z_JOPQjs(), IsAdSdkEnabled));
@@ -212,7 +212,7 @@ namespace MidaRel
                         };
 
                         if (!string.IsNullOrEmpty(InterstitialKey)) {
-                            iJN17KyG a1 = new iJN17KyG();
+                            VosacoInterstitialAdapter a1 = new VosacoInterstitialAdapter();
                             a1.SetConfig(d);
                             a1.Initialize();
                             onInterstitialCreated?.Invoke(a1);
@@ -226,7 +226,7 @@ namespace MidaRel
                         }
 
                         if (!string.IsNullOrEmpty(RewardedVideoKey)) {
-                            ap a2 = new ap();
+                            VosacoRewardedAdapter a2 = new VosacoRewardedAdapter();
                             a2.SetConfig(d);
                             a2.Initialize();
                             onRewardedVideoCreated?.Invoke(a2);

@@ -83,7 +83,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -106,7 +106,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -173,7 +173,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -196,7 +196,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -252,7 +252,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.pIYMKH15(), adId, highestPrice, sourceInterstitials.Count, nextInterstitialIndex));
 			if (sourceInterstitials.Count > nextInterstitialIndex)
 			{
-				ONj5gEWW ad = sourceInterstitials[nextInterstitialIndex] as ONj5gEWW;
+				KwaiSourceInterstitialAdapter ad = sourceInterstitials[nextInterstitialIndex] as KwaiSourceInterstitialAdapter;
 				if (ad != null)
 				{
 					if (!ad.IsReady())
@@ -292,7 +292,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -315,7 +315,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -386,7 +386,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -409,7 +409,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -492,7 +492,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -515,7 +515,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -566,7 +566,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -589,7 +589,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -752,7 +752,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.R8Oj4_et(), adId, highestPrice, sourceRewards.Count, nextRewardIndex));
 			if (sourceRewards.Count > nextRewardIndex)
 			{
-				ccg8Xhxq ad = sourceRewards[nextRewardIndex] as ccg8Xhxq;
+				KwaiSourceRewardedAdapter ad = sourceRewards[nextRewardIndex] as KwaiSourceRewardedAdapter;
 				if (ad != null)
 				{
 					if (!ad.IsReady())
@@ -793,7 +793,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -816,7 +816,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -935,7 +935,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -958,7 +958,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1011,7 +1011,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -1034,7 +1034,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1077,7 +1077,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -1100,7 +1100,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1156,7 +1156,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -1179,7 +1179,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1216,7 +1216,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -1239,7 +1239,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1515,7 +1515,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -1538,7 +1538,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1745,7 +1745,7 @@ namespace MidaRel
 							vvRuxGf6 = item.Key,
 							sxZt1p3r = item.Value
 						};
-						ONj5gEWW ad = new ONj5gEWW();
+						KwaiSourceInterstitialAdapter ad = new KwaiSourceInterstitialAdapter();
 						ad.SetConfig(config);
 						ad.Initialize();
 						ad.nqGQc8OS += OnSourceInterstitialLoaded;
@@ -1768,7 +1768,7 @@ namespace MidaRel
 							KekY2Fhx = item2.Key,
 							sxZt1p3r = item2.Value
 						};
-						ccg8Xhxq ad2 = new ccg8Xhxq();
+						KwaiSourceRewardedAdapter ad2 = new KwaiSourceRewardedAdapter();
 						ad2.SetConfig(config2);
 						ad2.Initialize();
 						ad2.EPCmCico += OnSourceRewardLoaded;
@@ -1928,7 +1928,7 @@ namespace MidaRel
 						{
 							vvRuxGf6 = unitId
 						};
-						jgL0oTJ7 ad = new jgL0oTJ7
+						KwaiInterstitialAdapter ad = new KwaiInterstitialAdapter
 						{
 							YEDl8LVz = i * 10
 						};
@@ -1954,7 +1954,7 @@ namespace MidaRel
 						{
 							KekY2Fhx = unitId2
 						};
-						w ad2 = new w
+						KwaiRewardedAdapter ad2 = new KwaiRewardedAdapter
 						{
 							_yNCGyG2 = j * 10
 						};

@@ -7,7 +7,7 @@ namespace MidaRel {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     public class MaxAdsInitializer {
-        private static Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> onAdsCreated;
+        private static Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> onAdsCreated;
 
         private static float initStartTime;
 
@@ -36,59 +36,59 @@ namespace MidaRel {
 
         public static void ChangeAdsEnabled(bool value) => enabled = value;
 
-        public static void Init(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void Init(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 
-        public static void InitAds(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void InitAds(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 
-        public static void InitMax(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void InitMax(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 
-        public static void InitMaxSdk(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void InitMaxSdk(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 
-        public static void Initialize(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void Initialize(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.kuniUrjM, MidaRel.c.a.e6FqSlTl, MidaRel.c.a.cvw);
         }
 
-        public static void InitializeAds(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void InitializeAds(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.D0TLZCgg, MidaRel.c.a.Wgcj9a3q, MidaRel.c.a.QmMzvFIa);
         }
 
-        public static void InitializeMax(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void InitializeMax(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.D0TLZCgg, MidaRel.c.a.Wgcj9a3q, MidaRel.c.a.QmMzvFIa);
         }
 
-        public static void InitializeMaxSdk(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void InitializeMaxSdk(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.D0TLZCgg, MidaRel.c.a.Wgcj9a3q, MidaRel.c.a.QmMzvFIa);
         }
 
-        public static void Start(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void Start(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.D0TLZCgg, MidaRel.c.a.Wgcj9a3q, MidaRel.c.a.QmMzvFIa);
         }
 
-        public static void StartAds(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void StartAds(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.cvs, MidaRel.c.a.cvt, MidaRel.c.a.cvu);
         }
 
-        public static void StartMax(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void StartMax(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.cvs, MidaRel.c.a.cvt, MidaRel.c.a.cvu);
         }
 
-        public static void Setup(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void Setup(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.cvs, MidaRel.c.a.cvt, MidaRel.c.a.cvu);
         }
 
-        public static void SetupAds(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback) {
+        public static void SetupAds(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback) {
             BeginInitialization(callback, MidaRel.c.a.cvs, MidaRel.c.a.cvt, MidaRel.c.a.cvu);
         }
 
-        private static void BeginInitialization(Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> callback,
+        private static void BeginInitialization(Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> callback,
             Func<string> alreadyInitializedMessage, Func<string> disabledFormat, Func<string> countryBlockedMessage) {
             if (initialized) {
                 YxnS5E3j.mdVaM3Yy(alreadyInitializedMessage());
@@ -192,14 +192,14 @@ namespace MidaRel {
                 vvRuxGf6 = SDKConfig.InterUnitId,
                 KekY2Fhx = SDKConfig.VideoUnitId
             };
-            x splashAd = new x();
+            MaxAppOpenAdapter splashAd = new MaxAppOpenAdapter();
             splashAd.SetConfig(unitIds);
-            __LPnoC2 bannerAd = new __LPnoC2();
+            MaxBannerAdapter bannerAd = new MaxBannerAdapter();
             bannerAd.SetConfig(unitIds);
-            Fym5Q_RX interstitialAd = new Fym5Q_RX();
+            MaxInterstitialAdapter interstitialAd = new MaxInterstitialAdapter();
             interstitialAd.SetConfig(unitIds);
             interstitialAd.t327ok2G += () => ReportAd(interstitialAd.GetParameter());
-            ZZYuDhLT rewardedAd = new ZZYuDhLT();
+            MaxRewardedAdapter rewardedAd = new MaxRewardedAdapter();
             rewardedAd.SetConfig(unitIds);
             rewardedAd.WtJBDGa_ += () => ReportAd(rewardedAd.GetParameter());
             onAdsCreated?.Invoke(splashAd, bannerAd, interstitialAd, rewardedAd);

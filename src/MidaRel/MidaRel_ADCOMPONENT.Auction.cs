@@ -98,11 +98,11 @@ namespace MidaRel
 		
 		private static void ava(string placement = null, Action onComplete = null)
 		{
-			jgL0oTJ7 adapter = null;
+			KwaiInterstitialAdapter adapter = null;
 
 			foreach (IInterstitialAd candidate in interstitialAds)
 			{
-				jgL0oTJ7 match = candidate as jgL0oTJ7;
+				KwaiInterstitialAdapter match = candidate as KwaiInterstitialAdapter;
 
 				if (match != null)
 				{

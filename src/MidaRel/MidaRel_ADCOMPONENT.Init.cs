@@ -908,20 +908,20 @@ namespace MidaRel
             cL86SDuP.bkw(dHry95Hy);
         }
 
-        static void dHry95Hy(yaGP8_Rr report, z placement)
+        static void dHry95Hy(InHouseInterstitialAdapter report, InHouseRewardedAdapter placement)
         {
             interstitialAds.Add(report);
             rewardedAds.Add(placement);
         }
 
-        static void RatqItre(ww3UAYSg source, MediaInterstitialAdMob ad, qNmhMamF purchase)
+        static void RatqItre(AdMobAppOpenAdapter source, MediaInterstitialAdMob ad, AdMobRewardedAdapter purchase)
         {
             if (source != null) splashAds.Add(source);
             if (ad != null) interstitialAds.Add(ad);
             if (purchase != null) rewardedAds.Add(purchase);
         }
 
-        static void TTm_ZqnA(ww3UAYSg source)
+        static void TTm_ZqnA(AdMobAppOpenAdapter source)
         {
             splashAds.Add(source);
         }
@@ -956,7 +956,7 @@ namespace MidaRel
             ReloadResource();
         }
 
-        static void PFLPOkaP(x splash, __LPnoC2 banner, Fym5Q_RX inter, ZZYuDhLT reward)
+        static void PFLPOkaP(MaxAppOpenAdapter splash, MaxBannerAdapter banner, MaxInterstitialAdapter inter, MaxRewardedAdapter reward)
         {
             splashAds.Add(splash);
             bannerAds.Add(banner);
@@ -1039,23 +1039,23 @@ namespace MidaRel
 
             public static Action<MediationSettings> T_qhj7BV;
 
-            public static Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT> AYVAggMM;
+            public static Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter> AYVAggMM;
 
-            public static Action<ww3UAYSg> nQqhh3jt;
+            public static Action<AdMobAppOpenAdapter> nQqhh3jt;
 
-            public static Action<yaGP8_Rr, z> awk;
+            public static Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> awk;
 
             internal void b9JDTU6V(MediationSettings data) => MidaRel_ADCOMPONENT.b9JDTU6V(data);
 
-            internal void RatqItre(ww3UAYSg source, MediaInterstitialAdMob ad, qNmhMamF purchase) => MidaRel_ADCOMPONENT.RatqItre(source, ad, purchase);
+            internal void RatqItre(AdMobAppOpenAdapter source, MediaInterstitialAdMob ad, AdMobRewardedAdapter purchase) => MidaRel_ADCOMPONENT.RatqItre(source, ad, purchase);
 
-            internal void TTm_ZqnA(ww3UAYSg source) => MidaRel_ADCOMPONENT.TTm_ZqnA(source);
+            internal void TTm_ZqnA(AdMobAppOpenAdapter source) => MidaRel_ADCOMPONENT.TTm_ZqnA(source);
 
-            internal void dHry95Hy(yaGP8_Rr report, z placement) => MidaRel_ADCOMPONENT.dHry95Hy(report, placement);
+            internal void dHry95Hy(InHouseInterstitialAdapter report, InHouseRewardedAdapter placement) => MidaRel_ADCOMPONENT.dHry95Hy(report, placement);
 
             internal void coFdh8U6(int status) => MidaRel_ADCOMPONENT.coFdh8U6(status);
 
-            internal void PFLPOkaP(x splash, __LPnoC2 banner, Fym5Q_RX inter, ZZYuDhLT reward) => MidaRel_ADCOMPONENT.PFLPOkaP(splash, banner, inter, reward);
+            internal void PFLPOkaP(MaxAppOpenAdapter splash, MaxBannerAdapter banner, MaxInterstitialAdapter inter, MaxRewardedAdapter reward) => MidaRel_ADCOMPONENT.PFLPOkaP(splash, banner, inter, reward);
 
             internal void qK3R8_5B(List<IInterstitialAd> inters, List<IRewardedAd> rewards) => MidaRel_ADCOMPONENT.qK3R8_5B(inters, rewards);
 

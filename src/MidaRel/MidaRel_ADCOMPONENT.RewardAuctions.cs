@@ -350,7 +350,7 @@ namespace MidaRel
         static void RegisterInitHandlerA()
         {
             YxnS5E3j.g_eFzPwu(c.a.Fg4eyCzf());
-            MaxAdsInitializer.Init(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+            MaxAdsInitializer.Init(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
         }
 
         static void EnsureInstanceA()
@@ -428,7 +428,7 @@ namespace MidaRel
         static void RegisterInitHandlerB()
         {
             YxnS5E3j.g_eFzPwu(c.a.KQB0hpj1());
-            MaxAdsInitializer.Init(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
+            MaxAdsInitializer.Init(MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.AYVAggMM = new Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.PFLPOkaP)));
         }
 
         public static void Z76QpOAZ()
@@ -475,7 +475,7 @@ namespace MidaRel
 
         static void RegisterStatusHandlerA()
         {
-            g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<ww3UAYSg>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
+            g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<AdMobAppOpenAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
         }
 
         static IRewardedAd RunAuctionF()
@@ -550,7 +550,7 @@ namespace MidaRel
 
         static void RegisterStatusHandlerB()
         {
-            g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<ww3UAYSg>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
+            g.wTTqF9wx(MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.nQqhh3jt = new Action<AdMobAppOpenAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.TTm_ZqnA)));
         }
 
         static void ReportBidders(List<BidDataInfo> bidders, BidDataInfo winner)
@@ -581,7 +581,7 @@ namespace MidaRel
 
         static void RegisterLoadHandler()
         {
-            cL86SDuP.bkw(MidaRel_ADCOMPONENT.O9u_TTlJ.awk ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.awk = new Action<yaGP8_Rr, z>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.dHry95Hy)));
+            cL86SDuP.bkw(MidaRel_ADCOMPONENT.O9u_TTlJ.awk ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.awk = new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.dHry95Hy)));
         }
 
         static void EnsureInstanceB()

@@ -300,7 +300,7 @@ namespace MidaRel
 
         private static void OnAppOpenEvent()
         {
-            g.AaZnx2xD(new Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF>(H7vHKdIs.RatqItre));
+            g.AaZnx2xD(new Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter>(H7vHKdIs.RatqItre));
         }
 
         public static void ApoShowAppOpenWhenPurchaseSucceed(string placement=null, Action onComplete=null)
@@ -330,7 +330,7 @@ namespace MidaRel
         private static void ConnectRemote()
         {
             YxnS5E3j.g_eFzPwu(c.a.yLgdGOQ6());
-            MaxAdsInitializer.Init(new Action<x, __LPnoC2, Fym5Q_RX, ZZYuDhLT>(H7vHKdIs.PFLPOkaP));
+            MaxAdsInitializer.Init(new Action<MaxAppOpenAdapter, MaxBannerAdapter, MaxInterstitialAdapter, MaxRewardedAdapter>(H7vHKdIs.PFLPOkaP));
         }
 
         public static void Init()
@@ -384,7 +384,7 @@ namespace MidaRel
 
         private static void origin_applovin_event()
         {
-            g.wTTqF9wx(new Action<ww3UAYSg>(H7vHKdIs.TTm_ZqnA));
+            g.wTTqF9wx(new Action<AdMobAppOpenAdapter>(H7vHKdIs.TTm_ZqnA));
         }
 
         public static bool KnowRewardedAdIsReady()
@@ -401,7 +401,7 @@ namespace MidaRel
 
         private static void OnPurchaseSucceedEvent()
         {
-            cL86SDuP.bkw(new Action<yaGP8_Rr, z>(H7vHKdIs.dHry95Hy));
+            cL86SDuP.bkw(new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(H7vHKdIs.dHry95Hy));
         }
 
         public static void ShowInterstitialAds(string placement=null, Action onCompleted=null)
@@ -582,7 +582,7 @@ namespace MidaRel
 
         private static void OnAppLovinEvent()
         {
-            g.wTTqF9wx(new Action<ww3UAYSg>(H7vHKdIs.TTm_ZqnA));
+            g.wTTqF9wx(new Action<AdMobAppOpenAdapter>(H7vHKdIs.TTm_ZqnA));
         }
 
         public static bool IsInterReady()
@@ -616,7 +616,7 @@ namespace MidaRel
 
         private static void OnPurchaseEvent()
         {
-            cL86SDuP.bkw(new Action<yaGP8_Rr, z>(H7vHKdIs.dHry95Hy));
+            cL86SDuP.bkw(new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(H7vHKdIs.dHry95Hy));
         }
 
         #endregion

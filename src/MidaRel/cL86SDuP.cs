@@ -14,13 +14,13 @@ namespace MidaRel
             var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu($"There is already local cGUID {value}");
         }
-        public static void InitNetworkOff(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOff(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -83,13 +83,13 @@ namespace MidaRel
             var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu($"An already star smoothly with cGUID {value}");
         }
-        public static void InitNetworkOffDelayed(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOffDelayed(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -98,13 +98,13 @@ namespace MidaRel
             var value = xFQoaoh5.CWpXOK9b(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
             YxnS5E3j.g_eFzPwu($"New User gid {value}");
         }
-        public static void InitNetworkOffDelayed2(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOffDelayed2(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -119,13 +119,13 @@ namespace MidaRel
         {
             return path;
         }
-        public static void bkw(Action<yaGP8_Rr, z> onInit)
+        public static void bkw(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Normal SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -172,13 +172,13 @@ namespace MidaRel
                 }
             }
         }
-        public static void InitNetworkOff2(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOff2(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -272,13 +272,13 @@ namespace MidaRel
         {
             return xFQoaoh5.ve3JDVNF(tkm6PlyE.Prefix + tkm6PlyE.JQDgSIu0);
         }
-        public static void InitNetworkOff6(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOff6(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -298,13 +298,13 @@ namespace MidaRel
                 path = newPath;
             }
         }
-        public static void InitNetworkOffDelayed3(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOffDelayed3(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -325,13 +325,13 @@ namespace MidaRel
         {
             return PathPrefix + tvWD8Aja;
         }
-        public static void InitNetworkOffDelayed4(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOffDelayed4(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit AdjustDelay");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -352,23 +352,23 @@ namespace MidaRel
         {
             return PathPrefix + tvWD8Aja;
         }
-        public static void InitNetworkOff3(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOff3(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
-        public static void InitNetworkOff4(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOff4(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }
@@ -455,13 +455,13 @@ namespace MidaRel
         {
             return PathPrefix + tvWD8Aja;
         }
-        public static void InitNetworkOff5(Action<yaGP8_Rr, z> onInit)
+        public static void InitNetworkOff5(Action<InHouseInterstitialAdapter, InHouseRewardedAdapter> onInit)
         {
             YxnS5E3j.g_eFzPwu("Network OFF Free Skip SDKInit");
             global::SdkBootstrap.SetDebugMode(SDKConfig.IsDebug);
-            var networkOffFreeSkipInit = new yaGP8_Rr();
+            var networkOffFreeSkipInit = new InHouseInterstitialAdapter();
             networkOffFreeSkipInit.Initialize();
-            var initSuccessEvent = new z();
+            var initSuccessEvent = new InHouseRewardedAdapter();
             initSuccessEvent.Initialize();
             onInit?.Invoke(networkOffFreeSkipInit, initSuccessEvent);
         }

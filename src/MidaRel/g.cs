@@ -11,7 +11,7 @@ namespace MidaRel
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     public class g
     {
-        private static Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> pendingInitCallback;
+        private static Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> pendingInitCallback;
         private static float initStartTime;
         private static readonly double DefaultValue = 9999d;
         private static List<string> allowedCountries = new List<string>();
@@ -33,7 +33,7 @@ namespace MidaRel
 
         public static double GI1lXhJR() => PlayerPrefs.GetString(c.a.NoDGSsI3(), Vu3sR8ET.ToString()) is var s1 && double.TryParse(s1, out double v) ? v : Vu3sR8ET;
 
-        public static void bIfcP8wf(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void bIfcP8wf(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -57,10 +57,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -156,7 +156,7 @@ namespace MidaRel
 
         public static void qbVqHQ6h(bool value) => adsEnabled = value;
 
-        public static void _VKeaMSl(Action<ww3UAYSg> onSplashReady)
+        public static void _VKeaMSl(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -179,7 +179,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -337,7 +337,7 @@ namespace MidaRel
 
         public static double v9oSgSgr() => DefaultValue;
 
-        public static void y76vYkj1(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void y76vYkj1(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -361,10 +361,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -420,7 +420,7 @@ namespace MidaRel
             PlayerPrefs.Save();
         }
 
-        public static void pm9YtC2n(Action<ww3UAYSg> onSplashReady)
+        public static void pm9YtC2n(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -443,7 +443,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -503,7 +503,7 @@ namespace MidaRel
             }
         }
 
-        public static void dhaf4SXw(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void dhaf4SXw(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -527,10 +527,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -614,7 +614,7 @@ namespace MidaRel
 
         public static double NqP2KEBE() => DefaultValue;
 
-        public static void zulpBWE0(Action<ww3UAYSg> onSplashReady)
+        public static void zulpBWE0(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -637,7 +637,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -651,7 +651,7 @@ namespace MidaRel
 
         public static double d7xn8Msr() => PlayerPrefs.GetString(c.a.cga(), Vu3sR8ET.ToString()) is var s1 && double.TryParse(s1, out double v) ? v : Vu3sR8ET;
 
-        public static void rup3tgqX(Action<ww3UAYSg> onSplashReady)
+        public static void rup3tgqX(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -674,7 +674,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -726,7 +726,7 @@ namespace MidaRel
             }
         }
 
-        public static void FVd_h7ht(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void FVd_h7ht(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -750,10 +750,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -805,7 +805,7 @@ namespace MidaRel
 
         public static double gt(double value) => value / 781d;
 
-        public static void tseX9Vgw(Action<ww3UAYSg> onSplashReady)
+        public static void tseX9Vgw(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -828,7 +828,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -836,7 +836,7 @@ namespace MidaRel
 
         public static double ZBD0dCv5(double value) => value / -1425d;
 
-        public static void VAbd_DJ7(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void VAbd_DJ7(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -860,10 +860,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -921,7 +921,7 @@ namespace MidaRel
 
         public static bool reKB_BUk() => adsEnabled;
 
-        public static void i7HuBkPc(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void i7HuBkPc(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -945,10 +945,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -992,7 +992,7 @@ namespace MidaRel
 
         public static double gx(double value) => value / -5509d;
 
-        public static void eXc2s4DG(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void eXc2s4DG(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1016,10 +1016,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -1059,7 +1059,7 @@ namespace MidaRel
 
         public static void BbHaZeev(bool value) => adsEnabled = value;
 
-        public static void gy(Action<ww3UAYSg> onSplashReady)
+        public static void gy(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1082,7 +1082,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1142,7 +1142,7 @@ namespace MidaRel
             }
         }
 
-        public static void AaZnx2xD(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void AaZnx2xD(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1166,10 +1166,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -1225,7 +1225,7 @@ namespace MidaRel
 
         public static bool TRaoaXLE() => xFQoaoh5.ve3JDVNF(tkm6PlyE.acp + tkm6PlyE.JQDgSIu0);
 
-        public static void ZunbpeSb(Action<ww3UAYSg> onSplashReady)
+        public static void ZunbpeSb(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1248,7 +1248,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1258,7 +1258,7 @@ namespace MidaRel
 
         public static double RoCZr2TS(double value) => value / 5596d;
 
-        public static void MDN9CS4W(Action<ww3UAYSg> onSplashReady)
+        public static void MDN9CS4W(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1281,7 +1281,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1299,7 +1299,7 @@ namespace MidaRel
 
         public static double W2rRTyaw() => PlayerPrefs.GetString(c.a.cwqxlweP(), Vu3sR8ET.ToString()) is var s1 && double.TryParse(s1, out double v) ? v : Vu3sR8ET;
 
-        public static void wTTqF9wx(Action<ww3UAYSg> onSplashReady)
+        public static void wTTqF9wx(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1322,7 +1322,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1330,7 +1330,7 @@ namespace MidaRel
 
         public static double ku7DLqVc(double value) => value / 759d;
 
-        public static void mHbFLwTT(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void mHbFLwTT(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1354,10 +1354,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -1401,7 +1401,7 @@ namespace MidaRel
 
         public static double eabzXv6A(double value) => value / 9299d;
 
-        public static void gz(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void gz(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1425,10 +1425,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -1464,7 +1464,7 @@ namespace MidaRel
             isInitialized = true;
         }
 
-        public static void Nk6s07dZ(Action<ww3UAYSg> onSplashReady)
+        public static void Nk6s07dZ(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1487,13 +1487,13 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
         }
 
-        public static void R4rmFAcc(Action<ww3UAYSg> onSplashReady)
+        public static void R4rmFAcc(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1516,7 +1516,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1610,7 +1610,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(string.Format(c.a.scHZchqq(), storedNumber));
         }
 
-        public static void he(Action<ww3UAYSg> onSplashReady)
+        public static void he(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1633,7 +1633,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1659,7 +1659,7 @@ namespace MidaRel
 
         public static void irkjw8Ed(bool value) => adsEnabled = value;
 
-        public static void b6PYXaxS(Action<ww3UAYSg> onSplashReady)
+        public static void b6PYXaxS(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1682,7 +1682,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1758,7 +1758,7 @@ namespace MidaRel
             return value.ToString(CultureInfo.InvariantCulture);
         }
 
-        public static void qILQ8v8Z(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void qILQ8v8Z(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1782,10 +1782,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -1845,7 +1845,7 @@ namespace MidaRel
 
         public static double yFRs6hRT(double value) => value / -8195d;
 
-        public static void M7fXxzjV(Action<ww3UAYSg> onSplashReady)
+        public static void M7fXxzjV(Action<AdMobAppOpenAdapter> onSplashReady)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -1868,7 +1868,7 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = new ww3UAYSg();
+            AdMobAppOpenAdapter splash = new AdMobAppOpenAdapter();
             splash.SetConfig(unitIds);
             splash.Initialize();
             onSplashReady?.Invoke(splash);
@@ -1878,7 +1878,7 @@ namespace MidaRel
 
         public static double uw5Bu5qq() => PlayerPrefs.GetString(c.a.FzcwYhoU(), Vu3sR8ET.ToString()) is var s1 && double.TryParse(s1, out double v) ? v : Vu3sR8ET;
 
-        public static void g58S00rk(Action<ww3UAYSg, MediaInterstitialAdMob, qNmhMamF> onAdsReady)
+        public static void g58S00rk(Action<AdMobAppOpenAdapter, MediaInterstitialAdMob, AdMobRewardedAdapter> onAdsReady)
         {
             if (isInitialized)
             {
@@ -1902,10 +1902,10 @@ namespace MidaRel
                         interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
                     }
 
-                    qNmhMamF rewarded = null;
+                    AdMobRewardedAdapter rewarded = null;
                     if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
                     {
-                        rewarded = new qNmhMamF();
+                        rewarded = new AdMobRewardedAdapter();
                         rewarded.SetConfig(unitIds);
                         rewarded.Initialize();
                         rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());
@@ -2008,10 +2008,10 @@ namespace MidaRel
                 KekY2Fhx = SDKConfig.AdmobVideoUnitId,
                 Rcu6yh2o = SDKConfig.AdmobSplashUnitId
             };
-            ww3UAYSg splash = null;
+            AdMobAppOpenAdapter splash = null;
             if (!string.IsNullOrEmpty(unitIds.Rcu6yh2o))
             {
-                splash = new ww3UAYSg();
+                splash = new AdMobAppOpenAdapter();
                 splash.SetConfig(unitIds);
                 splash.Initialize();
             }
@@ -2025,10 +2025,10 @@ namespace MidaRel
                 interstitial.lUvTp6J0 += () => ReportAdValue(interstitial.GetParameter());
             }
 
-            qNmhMamF rewarded = null;
+            AdMobRewardedAdapter rewarded = null;
             if (!string.IsNullOrEmpty(unitIds.KekY2Fhx))
             {
-                rewarded = new qNmhMamF();
+                rewarded = new AdMobRewardedAdapter();
                 rewarded.SetConfig(unitIds);
                 rewarded.Initialize();
                 rewarded.nGh8V3rL += () => ReportAdValue(rewarded.GetParameter());

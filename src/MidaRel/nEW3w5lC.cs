@@ -29,7 +29,7 @@ namespace MidaRel
                             vvRuxGf6 = item.Key,
                             sxZt1p3r = item.Value
                         };
-                        aVN9Y5k4 ad = new aVN9Y5k4();
+                        BigoSourceInterstitialAdapter ad = new BigoSourceInterstitialAdapter();
                         ad.SetConfig(config);
                         ad.Initialize();
                         ad.m9ileojn();
@@ -52,7 +52,7 @@ namespace MidaRel
                             KekY2Fhx = item2.Key,
                             sxZt1p3r = item2.Value
                         };
-                        cDmJZfT8 ad2 = new cDmJZfT8();
+                        BigoSourceRewardedAdapter ad2 = new BigoSourceRewardedAdapter();
                         ad2.SetConfig(config2);
                         ad2.Initialize();
                         ad2.O7xHcBTu();

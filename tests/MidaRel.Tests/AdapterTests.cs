@@ -53,9 +53,9 @@ namespace MidaRel.Tests
             Assert.Equal(g.w2fH78rC(), admob.GetEcpm()); // AdMob bids the last paid eCPM until its own ad pays
             var cases = new (IInterstitialAd ad, double ecpm)[]
             {
-                (admob, 14), (Load(new Fym5Q_RX()), 12), (Load(new jgL0oTJ7()), 8),
-                (Load(new ONj5gEWW(), a => { a.BxbtTyVB(1d); a.Z7cic_xC(); }), 8),
-                (Load(new Ah7RgX6b()), 10), (Load(new aVN9Y5k4(), a => a.m9ileojn()), 10), (Load(new iJN17KyG()), 6)
+                (admob, 14), (Load(new MaxInterstitialAdapter()), 12), (Load(new KwaiInterstitialAdapter()), 8),
+                (Load(new KwaiSourceInterstitialAdapter(), a => { a.BxbtTyVB(1d); a.Z7cic_xC(); }), 8),
+                (Load(new BigoInterstitialAdapter()), 10), (Load(new BigoSourceInterstitialAdapter(), a => a.m9ileojn()), 10), (Load(new VosacoInterstitialAdapter()), 6)
             };
             foreach (var (ad, ecpm) in cases)
             {
@@ -73,13 +73,13 @@ namespace MidaRel.Tests
             Start(Prices);
             var cases = new (IRewardedAd ad, double ecpm)[]
             {
-                (Load(new qNmhMamF()), 14), (Load(new ZZYuDhLT()), 12), (Load(new w()), 8),
-                (Load(new ccg8Xhxq(), a => { a.bSpxMRpX(1d); a.Z2nDOKBq(); }), 8),
-                (Load(new cDmJZfT8(), a => a.O7xHcBTu()), 10), (Load(new ap()), 6)
+                (Load(new AdMobRewardedAdapter()), 14), (Load(new MaxRewardedAdapter()), 12), (Load(new KwaiRewardedAdapter()), 8),
+                (Load(new KwaiSourceRewardedAdapter(), a => { a.bSpxMRpX(1d); a.Z2nDOKBq(); }), 8),
+                (Load(new BigoSourceRewardedAdapter(), a => a.O7xHcBTu()), 10), (Load(new VosacoRewardedAdapter()), 6)
             };
             foreach (var (ad, ecpm) in cases)
             {
-                if (!(ad is qNmhMamF)) AssertPrice(ad, ecpm);
+                if (!(ad is AdMobRewardedAdapter)) AssertPrice(ad, ecpm);
                 bool? rewarded = null;
                 bool closed = false;
                 using (var capture = new Capture())
@@ -97,16 +97,16 @@ namespace MidaRel.Tests
         public void SplashAndBannerAdsLoadAndShow()
         {
             Start(Prices);
-            var cases = new (ISplashAd ad, double ecpm)[] { (Load(new ww3UAYSg()), 14), (Load(new x()), 12), (Load(new n()), 10) };
+            var cases = new (ISplashAd ad, double ecpm)[] { (Load(new AdMobAppOpenAdapter()), 14), (Load(new MaxAppOpenAdapter()), 12), (Load(new BigoSplashAdapter()), 10) };
             foreach (var (ad, ecpm) in cases)
             {
-                if (!(ad is ww3UAYSg)) AssertPrice(ad, ecpm);
+                if (!(ad is AdMobAppOpenAdapter)) AssertPrice(ad, ecpm);
                 bool finished = false;
                 ad.ShowSplash("launch", () => finished = true);
                 Assert.True(Engine.RunUntil(() => finished, 5f), ad.GetType().Name + " did not finish");
             }
 
-            var banner = new __LPnoC2();
+            var banner = new MaxBannerAdapter();
             bool loaded = false;
             banner.iUOk9JYN += () => loaded = true;
             banner.SetConfig(Units());
@@ -120,8 +120,8 @@ namespace MidaRel.Tests
             Start("{\"admob\":{\"fill\":false},\"max\":{\"fill\":false},\"bigo\":{\"fill\":false},\"kwai\":{\"fill\":false},\"vosaco\":{\"fill\":false}}");
             int failed = 0;
             var admob = new MediaInterstitialAdMob { OnInterstitialFailedToLoad = () => failed++ };
-            var max = new Fym5Q_RX { Ju7cXe2L = () => failed++ };
-            r[] ads = { admob, max, new w(), new Ah7RgX6b(), new ap(), new jgL0oTJ7(), new ONj5gEWW(), new iJN17KyG() };
+            var max = new MaxInterstitialAdapter { Ju7cXe2L = () => failed++ };
+            r[] ads = { admob, max, new KwaiRewardedAdapter(), new BigoInterstitialAdapter(), new VosacoRewardedAdapter(), new KwaiInterstitialAdapter(), new KwaiSourceInterstitialAdapter(), new VosacoInterstitialAdapter() };
             foreach (r ad in ads)
             {
                 ad.SetConfig(Units("nofill"));

@@ -10,13 +10,13 @@ namespace MidaRel.Tests
     {
         private static readonly string[] VideoTrackers = { "impression", "creativeView", "start", "firstQuartile", "midpoint", "thirdQuartile" };
 
-        private static (yaGP8_Rr, z) Create()
+        private static (InHouseInterstitialAdapter, InHouseRewardedAdapter) Create()
         {
             TestEnv.Start();
             // The SDK's remote config names the ad server ("data") and the free-ad number ("score") that unlocks the price.
             cL86SDuP.ApplyConfig(new Dictionary<string, object> { { "data", AdServer.BidUrl }, { "score", "3" } });
-            yaGP8_Rr interstitial = null;
-            z rewarded = null;
+            InHouseInterstitialAdapter interstitial = null;
+            InHouseRewardedAdapter rewarded = null;
             cL86SDuP.bkw((i, r) => { interstitial = i; rewarded = r; });
             return (interstitial, rewarded);
         }

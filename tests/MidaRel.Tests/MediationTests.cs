@@ -65,7 +65,7 @@ namespace MidaRel.Tests
         // Units that can load here: not Kwai's source units, not MAX's rewarded unit (no fill), not a shown Bigo source.
         private static bool Loads(r unit)
         {
-            return !(unit is ONj5gEWW || unit is ccg8Xhxq || unit is ZZYuDhLT || shown.Contains(unit));
+            return !(unit is KwaiSourceInterstitialAdapter || unit is KwaiSourceRewardedAdapter || unit is MaxRewardedAdapter || shown.Contains(unit));
         }
 
         private static bool AllReady()
@@ -131,20 +131,20 @@ namespace MidaRel.Tests
         public void AfterInitEachFormatListHoldsTheUnitsOfTheNetworks()
         {
             Start();
-            Assert.Equal(new[] { typeof(ww3UAYSg), typeof(x) }, Splash.Cast<object>().Select(u => u.GetType()).OrderBy(t => t.Name != "ww3UAYSg"));
-            Assert.Single(Banner.Cast<object>(), u => u is __LPnoC2);
+            Assert.Equal(new[] { typeof(AdMobAppOpenAdapter), typeof(MaxAppOpenAdapter) }, Splash.Cast<object>().Select(u => u.GetType()).OrderBy(t => t.Name != "AdMobAppOpenAdapter"));
+            Assert.Single(Banner.Cast<object>(), u => u is MaxBannerAdapter);
             Assert.Contains(Inter.Cast<object>(), u => u is MediaInterstitialAdMob);
-            Assert.Contains(Inter.Cast<object>(), u => u is Fym5Q_RX);
-            Assert.Contains(Inter.Cast<object>(), u => u is aVN9Y5k4);
-            Assert.Contains(Reward.Cast<object>(), u => u is qNmhMamF);
-            Assert.Contains(Reward.Cast<object>(), u => u is ZZYuDhLT);
-            Assert.Contains(Reward.Cast<object>(), u => u is cDmJZfT8);
-            Assert.Contains(Inter.Cast<object>(), u => u is ONj5gEWW);
-            Assert.Contains(Reward.Cast<object>(), u => u is ccg8Xhxq);
-            Assert.Contains(Inter.Cast<object>(), u => u is iJN17KyG);
-            Assert.Contains(Reward.Cast<object>(), u => u is ap);
-            Assert.Contains(Inter.Cast<object>(), u => u is yaGP8_Rr);
-            Assert.Contains(Reward.Cast<object>(), u => u is z);
+            Assert.Contains(Inter.Cast<object>(), u => u is MaxInterstitialAdapter);
+            Assert.Contains(Inter.Cast<object>(), u => u is BigoSourceInterstitialAdapter);
+            Assert.Contains(Reward.Cast<object>(), u => u is AdMobRewardedAdapter);
+            Assert.Contains(Reward.Cast<object>(), u => u is MaxRewardedAdapter);
+            Assert.Contains(Reward.Cast<object>(), u => u is BigoSourceRewardedAdapter);
+            Assert.Contains(Inter.Cast<object>(), u => u is KwaiSourceInterstitialAdapter);
+            Assert.Contains(Reward.Cast<object>(), u => u is KwaiSourceRewardedAdapter);
+            Assert.Contains(Inter.Cast<object>(), u => u is VosacoInterstitialAdapter);
+            Assert.Contains(Reward.Cast<object>(), u => u is VosacoRewardedAdapter);
+            Assert.Contains(Inter.Cast<object>(), u => u is InHouseInterstitialAdapter);
+            Assert.Contains(Reward.Cast<object>(), u => u is InHouseRewardedAdapter);
             Assert.True(MidaRel_ADCOMPONENT.IsSplashReady());
             Assert.True(MidaRel_ADCOMPONENT.IsInterReady());
             Assert.True(MidaRel_ADCOMPONENT.IsVideoReady());
@@ -165,12 +165,12 @@ namespace MidaRel.Tests
         public void ShowInterShowsTheWinnerAndCallsItsClose()
         {
             var logged = Mark();
-            var max = Inter.OfType<Fym5Q_RX>().Single();
+            var max = Inter.OfType<MaxInterstitialAdapter>().Single();
             bool closed = false;
             MidaRel_ADCOMPONENT.ShowInter("level_end", () => closed = true);
             Assert.True(Engine.RunUntil(() => closed, 10));
             Assert.False(max.IsReady()); // shown, reloading
-            Assert.True(Inter.OfType<aVN9Y5k4>().Single().IsReady()); // the loser was not shown
+            Assert.True(Inter.OfType<BigoSourceInterstitialAdapter>().Single().IsReady()); // the loser was not shown
         }
 
         [Fact]
@@ -184,20 +184,20 @@ namespace MidaRel.Tests
             Assert.True(rewarded);
             // Bigo 20 beat AdMob and MAX, whose unit did not fill although its price would have won.
             Assert.True(logged("[Bigo] bigo_reward_iv win at 20"));
-            Assert.False(Reward.OfType<ZZYuDhLT>().Single().IsReady());
-            shown.Add(Reward.OfType<cDmJZfT8>().Single());
+            Assert.False(Reward.OfType<MaxRewardedAdapter>().Single().IsReady());
+            shown.Add(Reward.OfType<BigoSourceRewardedAdapter>().Single());
         }
 
         [Fact]
         public void ShowSplashShowsTheWinnerAndCallsHide()
         {
             var logged = Mark();
-            var max = Splash.OfType<x>().Single();
+            var max = Splash.OfType<MaxAppOpenAdapter>().Single();
             bool hidden = false;
             MidaRel_ADCOMPONENT.ShowSplash(() => hidden = true);
             Assert.True(Engine.RunUntil(() => hidden, 10));
             Assert.False(max.IsReady()); // the MAX app-open ad won and was shown
-            Assert.True(Splash.OfType<ww3UAYSg>().Single().IsReady());
+            Assert.True(Splash.OfType<AdMobAppOpenAdapter>().Single().IsReady());
         }
 
         [Fact]

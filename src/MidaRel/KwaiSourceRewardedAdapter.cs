@@ -13,7 +13,7 @@ namespace MidaRel
 	"Namespace: Because of the global Namespace obfuscation settings.")]
 [NotObfuscatedCauseAttribute(
 	"Namespace: Because of the global Namespace obfuscation settings.")]
-public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
+public class KwaiSourceRewardedAdapter : IRewardedAd, r, IKwaiAdListener
 {
 	public Action RMQHLBiA;
 
@@ -89,7 +89,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public void hNg_huvU(MediaAdConfigInfo config)
@@ -111,7 +111,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public void ZQt43e7A(string unitId, string price)
@@ -143,7 +143,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void __n8465d9cc4ce69f10bfd374c3()
@@ -156,7 +156,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + KwaiSourceRewardedAdapter.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public string oSY2qDWc()
@@ -197,7 +197,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
     public void hPG1jyeo()
@@ -208,8 +208,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -232,7 +232,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void TThjQpp7(LabeledValuePair auction)
@@ -278,7 +278,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)(15 * this.loadRetryCount > 60 ? 60 : (15 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public bool kQHSfc7r()
@@ -302,7 +302,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + KwaiSourceRewardedAdapter.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public string GetNetworkName()
@@ -312,7 +312,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 
     private double floorPrice = 0.01;
 
-    public ccg8Xhxq()
+    public KwaiSourceRewardedAdapter()
 	{
 	}
 
@@ -408,7 +408,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public void ShowRewardedVideo()
@@ -473,7 +473,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
     public void QxvHXU9l()
@@ -484,7 +484,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	public void __n7c1877330450463c1aa27382()
@@ -495,7 +495,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
     public void ehmK9P4k(string unitId, int code, string msg)
@@ -515,7 +515,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)(-6 * this.loadRetryCount > -28 ? 78 : (-41 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public bool qzN8iVNr()
@@ -537,7 +537,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
 	public void oE6ur2J7(float value)
@@ -578,7 +578,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public void frXxDuBl(string unitId, string price)
@@ -610,7 +610,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public void J6c3guDX(double multiplier)
@@ -681,7 +681,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public float anm()
@@ -699,7 +699,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.E58hL0wD());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + KwaiSourceRewardedAdapter.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
 	}
 
     public double xnbizBgR()
@@ -730,8 +730,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -745,7 +745,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.E58hL0wD());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + KwaiSourceRewardedAdapter.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
 	}
 
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
@@ -760,7 +760,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
     public void aT1b2hrs(Action<bool> callback)
@@ -794,7 +794,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public bool IsReady()
@@ -829,8 +829,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -870,7 +870,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void SetConfig(MediaAdConfigInfo config)
@@ -896,7 +896,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void __n6c4a72cb48b9f1f20b0f3e07(LabeledValuePair auction)
@@ -920,7 +920,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.E58hL0wD());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + ccg8Xhxq.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.cvr() + KwaiSourceRewardedAdapter.networkName + c.a.qYtpTubl() + this.adInfo.yo2htjuq);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -933,7 +933,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
     public void zFBfGPrD(Action<bool> callback)
@@ -1007,7 +1007,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public double IoiqLV14()
@@ -1070,7 +1070,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void t2O9LYvU()
@@ -1107,8 +1107,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -1122,7 +1122,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	public void Anzyb69x(float value)
@@ -1172,8 +1172,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -1190,7 +1190,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void He5uMftW(LabeledValuePair auction)
@@ -1207,7 +1207,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	public float zHM65TEZ()
@@ -1223,8 +1223,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -1285,7 +1285,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
@@ -1298,8 +1298,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -1320,7 +1320,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)(-5 * this.loadRetryCount > 76 ? -63 : (-43 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void yvy4uqnX()
@@ -1355,8 +1355,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -1384,7 +1384,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)((-68 * this.loadRetryCount > -40) ? 80 : (34 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void NbQl2jXr()
@@ -1400,7 +1400,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void V1rgq3NN(int code, string msg)
@@ -1416,7 +1416,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void h1E_LrMy()
@@ -1457,7 +1457,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Rg58A4Tk());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.hKyBXBEz() + ccg8Xhxq.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.hKyBXBEz() + KwaiSourceRewardedAdapter.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
 	}
 
 	public void LHzKuxfP(float value)
@@ -1488,7 +1488,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)(-28 * this.loadRetryCount > 82 ? -95 : (-4 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public BidDataInfo qd23b_lA()
@@ -1535,7 +1535,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void eDic4cYp()
@@ -1614,7 +1614,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
@@ -1632,7 +1632,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void ShowRewardedVideo(string placement, Action<bool> onResult, Action onClosed)
@@ -1666,7 +1666,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
 	public string __n92d7e3884d6fe2d251b0d54a()
@@ -1694,7 +1694,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
@@ -1860,7 +1860,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + KwaiSourceRewardedAdapter.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public BidDataInfo __n3c8fe5c49d3a754a482a53ed()
@@ -1901,7 +1901,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void On2li2LL()
@@ -1917,7 +1917,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void __n9ccaca41e1314046e2bfdf51(int code, string msg)
@@ -1933,7 +1933,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void XNaIH4gH()
@@ -1944,8 +1944,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -2014,7 +2014,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
 	[NotObfuscatedCauseAttribute("Some other Method in the Method group getting skipped.")]
@@ -2027,7 +2027,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -2061,7 +2061,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public string yWTOWbDM()
@@ -2110,7 +2110,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)((24 * this.loadRetryCount > -92) ? -44 : (-26 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.wz2n50SN(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void __n80745cb7e7c412ddf84668be()
@@ -2121,7 +2121,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
     public void FXDKveCo(double multiplier)
@@ -2159,7 +2159,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void QIuSHze9()
@@ -2175,7 +2175,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public string ECmNIl6e()
@@ -2191,8 +2191,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -2225,7 +2225,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public float uw6xXTM2()
@@ -2321,7 +2321,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void w15OOkFB(string unitId, int code, string msg)
@@ -2341,7 +2341,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)(-37 * this.loadRetryCount > -24 ? 40 : (-32 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public float zI8Ak2ix()
@@ -2362,7 +2362,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void zzAolDS1()
@@ -2373,8 +2373,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -2388,7 +2388,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + KwaiSourceRewardedAdapter.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
     public void Pb3L8HrG()
@@ -2399,7 +2399,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -2417,7 +2417,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void KBNuypIT()
@@ -2433,7 +2433,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void Les_0D7E(string placement, Action<bool> onResult, Action onClosed)
@@ -2460,8 +2460,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -2538,7 +2538,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			price,
 			this.adInfo.MKk7moi3
 		}));
-		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void YgLwS9jG()
@@ -2554,7 +2554,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void xmo_cxAP()
@@ -2624,12 +2624,12 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	private BidDataInfo CreateAdInfo()
 	{
-		return new BidDataInfo(ccg8Xhxq.networkName)
+		return new BidDataInfo(KwaiSourceRewardedAdapter.networkName)
 		{
 			lAmgVicv = this.adUnitConfig.KekY2Fhx,
 			djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -2649,7 +2649,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.DFTyX6gB());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.uEq57Ggw() + ccg8Xhxq.networkName + c.a.tEJHvT8E() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.uEq57Ggw() + KwaiSourceRewardedAdapter.networkName + c.a.tEJHvT8E() + this.adInfo.yo2htjuq);
 	}
 
     public void QlKyeAWu(LabeledValuePair auction)
@@ -2713,7 +2713,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		this.loadRetryCount += 1;
 		double delay = (double)(16 * this.loadRetryCount > 82 ? -99 : (44 * this.loadRetryCount));
 		IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
-		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), String.Format(c.a.yo9h_iL8(), code, msg), this.adUnitConfig.KekY2Fhx, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void I7uD5EVd(Action<bool> callback)
@@ -2744,7 +2744,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	public void oBRuYy1J(float value)
@@ -2760,7 +2760,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	public float W9zmB3T9()
@@ -2783,7 +2783,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void snAYBNcd()
@@ -2796,7 +2796,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.l5HDSqpc());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + ccg8Xhxq.networkName + c.a.cue() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.H6TgTReH() + KwaiSourceRewardedAdapter.networkName + c.a.cue() + this.adInfo.yo2htjuq);
 	}
 
 	[NotObfuscatedCauseAttribute("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -2816,7 +2816,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.wz2n50SN(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void BcFr0J3U(Action<bool> callback)
@@ -2845,8 +2845,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -2863,7 +2863,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			clickHandler();
 		}
-		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+		HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
 	}
 
 	public float anq()
@@ -2893,7 +2893,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void iINYlSf2()
@@ -2906,7 +2906,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.Rg58A4Tk());
 		this.adInfo = this.CreateAdInfo();
 		this.videoAd = new KwaiVideoAd(this.adUnitConfig.KekY2Fhx, this);
-		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.hKyBXBEz() + ccg8Xhxq.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
+		YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.hKyBXBEz() + KwaiSourceRewardedAdapter.networkName + c.a.cvp() + this.adInfo.yo2htjuq);
 	}
 
     public void cPxRmwFl()
@@ -2917,8 +2917,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -2958,7 +2958,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.fjaItCnv(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
 	public float kRNpyrPj()
@@ -2979,7 +2979,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(true);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.KvE_wx0j(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture));
 	}
 
     public void SJvUvjq0(Action<bool> callback)
@@ -3013,8 +3013,8 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 		{
 			showHandler();
 		}
-		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
-		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placementName, this.requestId, KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 		KwaiMediationManager.LogStoredLimit();
 	}
 
@@ -3036,7 +3036,7 @@ public class ccg8Xhxq : IRewardedAd, r, IKwaiAdListener
 			this.showCallback(false);
 		}
 		this.showCallback = null;
-		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), ccg8Xhxq.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
+		HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placementName, this.requestId, String.Format(c.a.yDb9orJa(), code, msg), KwaiSourceRewardedAdapter.networkName, this.adUnitConfig.KekY2Fhx, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, (this.floorPrice).ToString(CultureInfo.InvariantCulture));
 	}
 
     public void RmA0V1DC(LabeledValuePair auction)

@@ -13,7 +13,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class n : ISplashAd, r
+    public class BigoSplashAdapter : ISplashAd, r
     {
         public Action om2bQKzp;
         public Action eyjIZBbe;

@@ -5,17 +5,17 @@ using UnityEngine;
 
 namespace MidaRel
 {
-    public class x : ISplashAd, r
+    public class MaxInterstitialAdapter : IInterstitialAd, r
     {
         private static readonly string adFormat = c.a.YE_KJ41F();
-        public Action Rf8dLm2x;
-        public Action Qe3vKs9w;
-        public Action Nc6jTz4p;
-        public Action Wy0bHu7r;
-        public Action Gk5pXa1n;
-        public Action Ld2sFq8c;
+        public Action kW3tNb8q;
+        public Action Ju7cXe2L;
+        public Action pD5hYr9v;
+        public Action Zs1mQa6g;
+        public Action t327ok2G;
+        public Action Hn4fVw0j;
         private MediaAdConfigInfo adConfig;
-        private Action finishedCallback;
+        private Action closedCallback;
         private int retryAttempt;
         private BidDataInfo adData;
         private string placementName;
@@ -27,13 +27,13 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxk() + config.fy2JcFn9());
             adConfig = config;
             adData = CreateAdData();
-            global::MaxSdkCallbacks.AppOpen.OnAdLoadedEvent += OnAdLoaded;
-            global::MaxSdkCallbacks.AppOpen.OnAdLoadFailedEvent += OnAdLoadFailed;
-            global::MaxSdkCallbacks.AppOpen.OnAdDisplayedEvent += OnAdDisplayed;
-            global::MaxSdkCallbacks.AppOpen.OnAdDisplayFailedEvent += OnAdDisplayFailed;
-            global::MaxSdkCallbacks.AppOpen.OnAdHiddenEvent += OnAdHidden;
-            global::MaxSdkCallbacks.AppOpen.OnAdClickedEvent += OnAdClicked;
-            global::MaxSdkCallbacks.AppOpen.OnAdRevenuePaidEvent += OnAdRevenuePaid;
+            global::MaxSdkCallbacks.Interstitial.OnAdLoadedEvent += OnAdLoaded;
+            global::MaxSdkCallbacks.Interstitial.OnAdLoadFailedEvent += OnAdLoadFailed;
+            global::MaxSdkCallbacks.Interstitial.OnAdDisplayedEvent += OnAdDisplayed;
+            global::MaxSdkCallbacks.Interstitial.OnAdDisplayFailedEvent += OnAdDisplayFailed;
+            global::MaxSdkCallbacks.Interstitial.OnAdHiddenEvent += OnAdHidden;
+            global::MaxSdkCallbacks.Interstitial.OnAdClickedEvent += OnAdClicked;
+            global::MaxSdkCallbacks.Interstitial.OnAdRevenuePaidEvent += OnAdRevenuePaid;
             LoadAd();
         }
 
@@ -44,13 +44,13 @@ namespace MidaRel
 
         private void LoadAd()
         {
-            if (adConfig == null || string.IsNullOrEmpty(adConfig.Rcu6yh2o))
+            if (string.IsNullOrEmpty(adConfig.vvRuxGf6))
             {
                 YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.w7Hd9Tmr());
             }
             else
             {
-                MaxSdkiOSBridge.LoadAppOpenAd1(adConfig.Rcu6yh2o);
+                MaxSdkiOSBridge.LoadInterstitial1(adConfig.vvRuxGf6);
                 requestId = SdkUtility.NewGuidString1();
                 adData.WbTEmKY2 = requestId;
                 HvO5Jf0x.m0SntgDH(adData.sNCLz3CU, placementName, requestId, adData.djl, adData.lAmgVicv, adData.xQ_gtmsZ, adFormat, c.a.ENFCNpmP());
@@ -68,9 +68,9 @@ namespace MidaRel
         {
             return new BidDataInfo(adFormat)
             {
-                lAmgVicv = adConfig?.Rcu6yh2o,
+                lAmgVicv = adConfig.vvRuxGf6,
                 djl = HvO5Jf0x.tl8e7Kxl.jRBLBb2n.ToString(),
-                sNCLz3CU = HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(),
+                sNCLz3CU = HvO5Jf0x.R1YsgIkp.cOYVwn25.ToString(),
                 xQ_gtmsZ = HvO5Jf0x.Y4LZSOqS._Ca7mMuI
             };
         }
@@ -83,17 +83,17 @@ namespace MidaRel
 
         public string GetNetworkName()
         {
-            return "MAX AppOpen";
+            return "MAX Inter";
         }
 
         public bool IsReady()
         {
-            if (adConfig == null || string.IsNullOrEmpty(adConfig.Rcu6yh2o))
+            if (adConfig == null || string.IsNullOrEmpty(adConfig.vvRuxGf6))
             {
                 YxnS5E3j.can(c.a.hd3b7Jvm() + GetNetworkName() + c.a.bHvPz8EW());
                 return false;
             }
-            return MaxSdkiOSBridge.IsAppOpenAdReady1(adConfig.Rcu6yh2o);
+            return MaxSdkiOSBridge.IsInterstitialReady(adConfig.vvRuxGf6);
         }
 
         public double GetEcpm()
@@ -112,38 +112,38 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.NjnFO4fR());
         }
 
-        public void ShowSplash(string placement, Action onFinished)
+        public void ShowInterstitial(string placement, Action onClosed)
         {
             placementName = placement;
-            finishedCallback = onFinished;
+            ShowInterstitial(onClosed);
+        }
+
+        public void ShowInterstitial(Action onClosed)
+        {
+            closedCallback = onClosed;
             if (IsReady())
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.vVwSyct1());
-                MaxSdkiOSBridge.ShowAppOpenAd1(adConfig.Rcu6yh2o);
+                MaxSdkiOSBridge.ShowInterstitial1(adConfig.vvRuxGf6);
             }
             else
             {
                 YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxl());
                 LoadAd();
-                finishedCallback?.Invoke();
-                finishedCallback = null;
-                HvO5Jf0x.UJv0S_p9(adData?.sNCLz3CU, placementName, requestId, c.a.uQ0LZzV3());
+                closedCallback?.Invoke();
+                closedCallback = null;
+                HvO5Jf0x.UJv0S_p9(adData.sNCLz3CU, placementName, requestId, c.a.uQ0LZzV3());
             }
         }
 
-        public void ShowSplash(Action onFinished)
+        public void ShowInterstitial()
         {
-            ShowSplash(c.a.ENFCNpmP(), onFinished);
-        }
-
-        public void ShowSplash()
-        {
-            ShowSplash(c.a.ENFCNpmP(), null);
+            ShowInterstitial(null);
         }
 
         private void OnAdLoaded(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
-            Rf8dLm2x?.Invoke();
+            kW3tNb8q?.Invoke();
             retryAttempt = 0;
             adData.MKk7moi3 = adInfo.Revenue;
             adData.yo2htjuq = adInfo.NetworkName;
@@ -154,26 +154,27 @@ namespace MidaRel
 
         private void OnAdLoadFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo)
         {
-            Qe3vKs9w?.Invoke();
+            Ju7cXe2L?.Invoke();
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxo() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString());
             retryAttempt++;
             var delay = Math.Pow(2.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.AddCoroutine(RetryLoad((float)delay));
-            HvO5Jf0x.BLGRj8Uy(adData.sNCLz3CU, placementName, requestId, adFormat, c.a.OEDl7tyO(), ((object)errorInfo).ToString(), adConfig.Rcu6yh2o, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
+            HvO5Jf0x.BLGRj8Uy(adData.sNCLz3CU, placementName, requestId, adFormat, c.a.OEDl7tyO(), ((object)errorInfo).ToString(), adConfig.vvRuxGf6, adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
         private void OnAdDisplayed(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
-            Nc6jTz4p?.Invoke();
+            pD5hYr9v?.Invoke();
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.cxy() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.sh(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
         }
 
         private void OnAdDisplayFailed(string adUnitId, global::MaxSdkBase.ErrorInfo errorInfo, global::MaxSdkBase.AdInfo adInfo)
         {
-            Wy0bHu7r?.Invoke();
-            finishedCallback?.Invoke();
-            finishedCallback = null;
+            Zs1mQa6g?.Invoke();
+            var onClosed = closedCallback;
+            closedCallback = null;
+            onClosed?.Invoke();
             LoadAd();
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.lyXJW8cC() + adUnitId + c.a.gsINh6bL() + ((object)errorInfo).ToString() + c.a.cSRf4bjW() + ((object)adInfo).ToString());
             HvO5Jf0x.sy(adData.sNCLz3CU, placementName, requestId, ((object)errorInfo).ToString(), adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl, adData.xQ_gtmsZ, c.a.ENFCNpmP());
@@ -181,9 +182,9 @@ namespace MidaRel
 
         private void OnAdHidden(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
-            Gk5pXa1n?.Invoke();
-            finishedCallback?.Invoke();
-            finishedCallback = null;
+            t327ok2G?.Invoke();
+            closedCallback?.Invoke();
+            closedCallback = null;
             requestId = c.a.ENFCNpmP();
             adData.WbTEmKY2 = requestId;
             LoadAd();
@@ -192,7 +193,7 @@ namespace MidaRel
 
         private void OnAdClicked(string adUnitId, global::MaxSdkBase.AdInfo adInfo)
         {
-            Ld2sFq8c?.Invoke();
+            Hn4fVw0j?.Invoke();
             YxnS5E3j.g_eFzPwu(c.a.hd3b7Jvm() + GetNetworkName() + c.a.exwz4Zen() + adUnitId + c.a.mJRi5wLd() + ((object)adInfo).ToString());
             HvO5Jf0x.pgJeXn5P(adData.sNCLz3CU, placementName, requestId, adInfo.NetworkName, adInfo.AdUnitIdentifier, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), adData.djl);
         }

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace MidaRel
 {
-    public class qNmhMamF : IRewardedAd, r
+    public class AdMobRewardedAdapter : IRewardedAd, r
     {
         public Action oMvK2aGN;
         public Action KVmBd7IM;
@@ -612,7 +612,7 @@ namespace MidaRel
             return CreateBaseImpressionData();
         }
 
-        public qNmhMamF()
+        public AdMobRewardedAdapter()
         {
         }
 

@@ -10,7 +10,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
-    public class ww3UAYSg : ISplashAd, r
+    public class AdMobAppOpenAdapter : ISplashAd, r
     {
       public Action GZGCDETx;
       public Action RbkMV5HZ;
@@ -224,7 +224,7 @@ namespace MidaRel
 
       private BidDataInfo CreateAdData()
       {
-        return new BidDataInfo(ww3UAYSg.AdFormat)
+        return new BidDataInfo(AdMobAppOpenAdapter.AdFormat)
         {
           lAmgVicv = this.adConfig?.Rcu6yh2o,
           djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -264,7 +264,7 @@ namespace MidaRel
           double num = Math.Pow(2.0, (double) Math.Min(6, this.retryCount));
           IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float) num));
           YxnS5E3j.g_eFzPwu(string.Format(a.XQ4CngqV(), (object) loadError));
-          HvO5Jf0x.BLGRj8Uy(this.adData.sNCLz3CU, this.placement, this.requestId, ww3UAYSg.AdFormat, g.iM0p0pbW(this.adData.MKk7moi3), string.Format(a.XxAUlY4h(), (object) loadError), this.adConfig.Rcu6yh2o, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
+          HvO5Jf0x.BLGRj8Uy(this.adData.sNCLz3CU, this.placement, this.requestId, AdMobAppOpenAdapter.AdFormat, g.iM0p0pbW(this.adData.MKk7moi3), string.Format(a.XxAUlY4h(), (object) loadError), this.adConfig.Rcu6yh2o, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
         }
         else
         {
@@ -281,7 +281,7 @@ namespace MidaRel
           if (action != null)
             action();
           this.retryCount = 0;
-          HvO5Jf0x.uoHCRjiP(this.adData.sNCLz3CU, this.placement, this.requestId, ww3UAYSg.AdFormat, g.iM0p0pbW(this.adData.MKk7moi3), this.adConfig.vvRuxGf6, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
+          HvO5Jf0x.uoHCRjiP(this.adData.sNCLz3CU, this.placement, this.requestId, AdMobAppOpenAdapter.AdFormat, g.iM0p0pbW(this.adData.MKk7moi3), this.adConfig.vvRuxGf6, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
           HvO5Jf0x.SxWH91IY(this.adData.djl, this.loadStartTime, UnityEngine.Time.realtimeSinceStartup, this.adData.sNCLz3CU);
         }
       }
@@ -391,7 +391,7 @@ namespace MidaRel
         Action action = this.t7q2bszv;
         if (action != null)
           action();
-        HvO5Jf0x.pgJeXn5P(this.adData.sNCLz3CU, this.placement, this.requestId, ww3UAYSg.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl);
+        HvO5Jf0x.pgJeXn5P(this.adData.sNCLz3CU, this.placement, this.requestId, AdMobAppOpenAdapter.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl);
       }
 
       public void YhsbfeTl(string placementName, Action onFinished)
@@ -461,7 +461,7 @@ namespace MidaRel
         Action action1 = this.pqtUbNgp;
         if (action1 != null)
           action1();
-        HvO5Jf0x.sy(this.adData.sNCLz3CU, this.placement, this.requestId, string.Format(a.XxAUlY4h(), (object) error), ww3UAYSg.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
+        HvO5Jf0x.sy(this.adData.sNCLz3CU, this.placement, this.requestId, string.Format(a.XxAUlY4h(), (object) error), AdMobAppOpenAdapter.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
         Action action2 = this.onShowFinished;
         this.onShowFinished = (Action) null;
         if (action2 != null)
@@ -635,8 +635,8 @@ namespace MidaRel
         YxnS5E3j.g_eFzPwu(string.Format(a.zEsrbLXq(), (object) adValue.Precision, (object) adValue.CurrencyCode, (object) adValue.Value));
         this.adData.MKk7moi3 = g._wUgR1aI(adValue.Value);
         g.ScjN8kGA(this.adData.MKk7moi3);
-        HvO5Jf0x.sh(this.adData.sNCLz3CU, this.placement, this.requestId, ww3UAYSg.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
-        B3qhJiV2.QWFxxUVA(this.adData.sNCLz3CU, this.placement, this.requestId, ww3UAYSg.AdFormat, this.adConfig.vvRuxGf6, this.adData.MKk7moi3, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
+        HvO5Jf0x.sh(this.adData.sNCLz3CU, this.placement, this.requestId, AdMobAppOpenAdapter.AdFormat, this.adConfig.vvRuxGf6, g.iM0p0pbW(this.adData.MKk7moi3), this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
+        B3qhJiV2.QWFxxUVA(this.adData.sNCLz3CU, this.placement, this.requestId, AdMobAppOpenAdapter.AdFormat, this.adConfig.vvRuxGf6, this.adData.MKk7moi3, this.adData.djl, this.adData.xQ_gtmsZ, a.ENFCNpmP());
       }
 
       public void LLWfezGx()

@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCauseAttribute("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class Ah7RgX6b : IInterstitialAd, r
+    public class BigoInterstitialAdapter : IInterstitialAd, r
     {
         public Action UXv443sy;
         public Action LA2RwSl4;

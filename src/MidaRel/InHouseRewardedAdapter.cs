@@ -7,7 +7,7 @@ namespace MidaRel
     [global::OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Class: Because the type might be a type called through reflection.")]
     [global::OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because the type might be a type called through reflection.")]
     [global::OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class z : IRewardedAd, r
+    public class InHouseRewardedAdapter : IRewardedAd, r
     {
         public Action STG1FOhm;
         public Action<long, string> axi;
@@ -91,7 +91,7 @@ namespace MidaRel
                 _adInfo.djl);
         }
 
-        public z()
+        public InHouseRewardedAdapter()
         {
         }
 

@@ -13,7 +13,7 @@ namespace MidaRel
         "Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute(
         "Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ap : IRewardedAd, r
+    public class VosacoRewardedAdapter : IRewardedAd, r
     {
         public Action kE0BOpXR;
         public Action cY4Zs_h3;

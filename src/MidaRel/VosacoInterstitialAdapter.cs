@@ -6,7 +6,7 @@ namespace MidaRel
     using System.Globalization;
 
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection."), NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
-    public class iJN17KyG : IInterstitialAd, r
+    public class VosacoInterstitialAdapter : IInterstitialAd, r
     {
         public Action dpmTO9ix;
         public Action VhmF3T9J;

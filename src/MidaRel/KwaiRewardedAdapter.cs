@@ -12,7 +12,7 @@ namespace MidaRel
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
-    public class w : IRewardedAd, r, IKwaiAdListener
+    public class KwaiRewardedAdapter : IRewardedAd, r, IKwaiAdListener
     {
         private static string networkName = c.a.hszh0bmN();
 public System.Action HQrWlgxt;
@@ -977,7 +977,7 @@ public void PFYS19A_(string unitId, string price)
 	        this.adInfo = this.CreateAdInfo();
 	        this.videoAd = new KwaiVideoAd(this.adConfig.KekY2Fhx, this);
 	        YxnS5E3j.g_eFzPwu(
-	            c.a.K6fYrjEQ() + w.networkName +
+	            c.a.K6fYrjEQ() + KwaiRewardedAdapter.networkName +
 	            c.a.cue() + this.adInfo.yo2htjuq);
 	        if (this._yNCGyG2 > 0.0f)
 	            IEnumeratorTool.WaitThenExecute(this._yNCGyG2, this.LoadAd);
@@ -1190,7 +1190,7 @@ public void PFYS19A_(string unitId, string price)
 	        this.adInfo = this.CreateAdInfo();
 	        this.videoAd = new KwaiVideoAd(this.adConfig.KekY2Fhx, this);
 	        YxnS5E3j.g_eFzPwu(
-	            c.a.K6fYrjEQ() + w.networkName +
+	            c.a.K6fYrjEQ() + KwaiRewardedAdapter.networkName +
 	            c.a.cue() + this.adInfo.yo2htjuq);
 	        if (this._yNCGyG2 > -9939.0f)
 	            IEnumeratorTool.WaitThenExecute(this._yNCGyG2, this.LoadAd);
@@ -1443,7 +1443,7 @@ public void PFYS19A_(string unitId, string price)
 	        IEnumeratorTool.AddCoroutine(this.RetryLoadAfter((float)delay));
 
 	        HvO5Jf0x.BLGRj8Uy(
-	            this.adInfo.sNCLz3CU, this.placement, this.requestId, w.networkName,
+	            this.adInfo.sNCLz3CU, this.placement, this.requestId, KwaiRewardedAdapter.networkName,
 	            this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture),
 	            string.Format(c.a.wz2n50SN(), code, msg), this.adConfig.KekY2Fhx, this.adInfo.djl,
 	            this.adInfo.xQ_gtmsZ, c.a.ENFCNpmP());

@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class aVN9Y5k4 : IInterstitialAd, r
+    public class BigoSourceInterstitialAdapter : IInterstitialAd, r
     {
         public Action zTofMWu2;
         public Action k8R3kqG5;
@@ -322,7 +322,7 @@ namespace MidaRel
 
         private BidDataInfo CreateAdInfo()
         {
-            return new BidDataInfo(aVN9Y5k4.NetworkName)
+            return new BidDataInfo(BigoSourceInterstitialAdapter.NetworkName)
             {
                 lAmgVicv = this.adConfig?.vvRuxGf6,
                 djl = HvO5Jf0x.tl8e7Kxl.ti.ToString(),
@@ -449,9 +449,9 @@ namespace MidaRel
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.S13BYbqQ());
             zy?.Invoke();
-            HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            HvO5Jf0x.sh(this.adInfo.sNCLz3CU, this.placement, this.requestId, BigoSourceInterstitialAdapter.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
             B3qhJiV2.QWFxxUVA(this.adInfo.sNCLz3CU, this.placement,
-                this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6,
+                this.requestId, BigoSourceInterstitialAdapter.NetworkName, this.adConfig.vvRuxGf6,
                 this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ,
                 this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
             nEW3w5lC.SpPrxaUb();
@@ -639,7 +639,7 @@ namespace MidaRel
             this.adInfo.djm = false;
             YxnS5E3j.g_eFzPwu(string.Format(c.a.E7rri426(), this.GetNetworkName(), this.adInfo.lAmgVicv, code, message));
             this.k8R3kqG5?.Invoke();
-            HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, message), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            HvO5Jf0x.BLGRj8Uy(this.adInfo.sNCLz3CU, this.placement, this.requestId, BigoSourceInterstitialAdapter.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), string.Format(c.a.wz2n50SN(), code, message), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
         }
 
         public void n3mzcO9Q(LabeledValuePair result)
@@ -836,7 +836,7 @@ namespace MidaRel
             zTofMWu2?.Invoke();
             this.retryCount = 0;
             YxnS5E3j.g_eFzPwu(string.Format(c.a.k2ucbNbj(), this.GetNetworkName(), this.adInfo.lAmgVicv, this.adInfo.MKk7moi3));
-            HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            HvO5Jf0x.uoHCRjiP(this.adInfo.sNCLz3CU, this.placement, this.requestId, BigoSourceInterstitialAdapter.NetworkName, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adConfig.vvRuxGf6, this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
         }
 
         public void g_FiYlRj()
@@ -901,7 +901,7 @@ namespace MidaRel
         {
             YxnS5E3j.g_eFzPwu(string.Format(c.a.BnhNji1s(), this.GetNetworkName(), code, message));
             qN5ZTZot?.Invoke();
-            HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placement, this.requestId, string.Format(c.a.wz2n50SN(), code, message), aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
+            HvO5Jf0x.sy(this.adInfo.sNCLz3CU, this.placement, this.requestId, string.Format(c.a.wz2n50SN(), code, message), BigoSourceInterstitialAdapter.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl, this.adInfo.xQ_gtmsZ, this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
             onClose?.Invoke();
             this.onClose = null;
         }
@@ -1081,7 +1081,7 @@ namespace MidaRel
         {
             YxnS5E3j.g_eFzPwu(this.GetNetworkName() + c.a.unJPTIpD());
             zz?.Invoke();
-            HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, aVN9Y5k4.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
+            HvO5Jf0x.pgJeXn5P(this.adInfo.sNCLz3CU, this.placement, this.requestId, BigoSourceInterstitialAdapter.NetworkName, this.adConfig.vvRuxGf6, this.adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), this.adInfo.djl);
         }
 
         public void d0PDT0iq()

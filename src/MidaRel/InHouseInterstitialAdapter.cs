@@ -10,7 +10,7 @@ namespace MidaRel  {
 [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
 [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
 [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-public class yaGP8_Rr : IInterstitialAd, r {
+public class InHouseInterstitialAdapter : IInterstitialAd, r {
 public Action gs9jJBBU;
 public Action<long, string> qt1VVh8E;
 public Action iw_iShs9;
@@ -74,7 +74,7 @@ HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 public void __n1e4386486ea448f8ac61b42e(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
 }
-public yaGP8_Rr() {
+public InHouseInterstitialAdapter() {
 }
 public void __ne5c47b1f4579329ab7bb6375() {
 ShowInterstitial(null);

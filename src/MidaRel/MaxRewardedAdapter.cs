@@ -11,7 +11,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ZZYuDhLT : IRewardedAd, r
+    public class MaxRewardedAdapter : IRewardedAd, r
     {
         public Action asd;
         private static readonly string adFormat = c.a.YE_KJ41F();
@@ -550,7 +550,7 @@ namespace MidaRel
             return requestId;
         }
 
-        public ZZYuDhLT()
+        public MaxRewardedAdapter()
         {
         }
 

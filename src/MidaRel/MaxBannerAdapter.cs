@@ -6,7 +6,7 @@ namespace MidaRel
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
-    public class __LPnoC2 : IBannerAd, r
+    public class MaxBannerAdapter : IBannerAd, r
 	{
 		public System.Action iUOk9JYN;
 		public System.Action jCgaQR0x;

@@ -10,7 +10,7 @@ namespace MidaRel
 [NotObfuscatedCauseAttribute ("Namespace: Because the type might be a type called through reflection.")]
 [NotObfuscatedCauseAttribute ("Namespace: Because of the global Namespace obfuscation settings.")]
 [NotObfuscatedCauseAttribute ("Namespace: Because of the global Namespace obfuscation settings.")]
-public class jgL0oTJ7 : IInterstitialAd, r, IKwaiAdListener
+public class KwaiInterstitialAdapter : IInterstitialAd, r, IKwaiAdListener
 {
 
     public Action SrVle2CN;
@@ -355,7 +355,7 @@ public class jgL0oTJ7 : IInterstitialAd, r, IKwaiAdListener
             HvO5Jf0x.UJv0S_p9 (adInfo.sNCLz3CU, placement, sessionId, c.a.tNpCqx7i ());
         }
     }
-    public jgL0oTJ7 ()
+    public KwaiInterstitialAdapter ()
     {
     }
     public void EtFcYwG6 (string unitId, int code, string msg)

@@ -7,7 +7,7 @@ using OPS.Obfuscator.Attribute;namespace MidaRel {
 	[NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class ONj5gEWW : IInterstitialAd, r, IKwaiAdListener {
+	public class KwaiSourceInterstitialAdapter : IInterstitialAd, r, IKwaiAdListener {
 		public Action amw;
 		public Action hnItIsQZ;
 		public Action pMnftpKF;

@@ -7,7 +7,7 @@ using Constant = BigoAds.Scripts.Api.Constant;
 
 namespace MidaRel
 {
-public class cDmJZfT8 : IRewardedAd, r
+public class BigoSourceRewardedAdapter : IRewardedAd, r
 {
     private BigoRewardedAd rewardedAd;
     private static readonly string NetworkName = c.a.NIAXI59E();
