@@ -148,7 +148,7 @@ namespace MidaRel
             this.OqhchwUo = false;
             this.azs = false;
             this._EyGKH6B = null;
-            this.eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, text, new e6ynNDkR(this.bal));
+            this.eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, text, new e6ynNDkR(this.bal));
         }
 
         private void XCbWpoVs()
@@ -257,7 +257,7 @@ namespace MidaRel
             this.OqhchwUo = false;
             this.azs = false;
             this._EyGKH6B = null;
-            this.eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, text, new e6ynNDkR(this.bal));
+            this.eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, text, new e6ynNDkR(this.bal));
         }
         private void RWbKFOiE()
         {

@@ -91,7 +91,7 @@ namespace MidaRel
             OqhchwUo = false;
             azs = false;
             _EyGKH6B = null;
-            eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, requestJson, new e6ynNDkR(bal));
+            eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, requestJson, new e6ynNDkR(bal));
         }
         [System.Runtime.CompilerServices.SpecialName]
         public void ONCKFIZI(Action value) {

@@ -729,7 +729,7 @@ namespace MidaRel
             
             azs = false;
             _EyGKH6B = null;
-            eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, body, bal);
+            eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, body, bal);
         }
 
 

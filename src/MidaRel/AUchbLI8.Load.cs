@@ -254,7 +254,7 @@ namespace MidaRel
             OqhchwUo = false;
             azs = false;
             _EyGKH6B = null;
-            eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, text, new e6ynNDkR(bal));
+            eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, text, new e6ynNDkR(bal));
         }
 
         private void uDUz1mgX()
@@ -790,7 +790,7 @@ namespace MidaRel
             OqhchwUo = false;
             azs = false;
             _EyGKH6B = null;
-            eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, text, new e6ynNDkR(bal));
+            eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, text, new e6ynNDkR(bal));
         }
     }
 }

@@ -335,7 +335,7 @@ namespace MidaRel
             OqhchwUo = false;
             azs = false;
             _EyGKH6B = null;
-            eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, requestJson, bal);
+            eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, requestJson, bal);
         }
 
         public void bae()

@@ -373,7 +373,7 @@ namespace MidaRel
             adReady = false;
             currentConfig = null;
 
-            configRequester.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, requestBody, new e6ynNDkR(bal));
+            configRequester.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, requestBody, new e6ynNDkR(bal));
         }
 
         private void FireTrackersC()

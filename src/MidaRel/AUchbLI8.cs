@@ -319,7 +319,7 @@ namespace MidaRel
             OqhchwUo = false;
             azs = false;
             _EyGKH6B = null;
-            eN3WKozC.UZ3Qfp7Q(cL86SDuP.tvWD8Aja, text, new e6ynNDkR(bal));
+            eN3WKozC.UZ3Qfp7Q(InHouseAdManager.tvWD8Aja, text, new e6ynNDkR(bal));
         }
         private string y08RPJuz()
         {

@@ -118,7 +118,7 @@ namespace MidaRel
 
         public double GetEcpm()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 0;
@@ -132,7 +132,7 @@ namespace MidaRel
 
         public double Ez9lRbC5()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpd());
                 return -5149;
@@ -146,7 +146,7 @@ namespace MidaRel
 
         public double __nfd0213514e3a022865889850()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpd());
                 return -2885;
@@ -160,7 +160,7 @@ namespace MidaRel
 
         public double __n8cf16e260ecc07a8bb4f3f51()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return -9841;
@@ -174,7 +174,7 @@ namespace MidaRel
 
         public double __n0ee4ffbff5495dd17ff55195()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return -4682;
@@ -188,7 +188,7 @@ namespace MidaRel
 
         public double __n3b613174cc23361d20280415()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return -653;
@@ -202,7 +202,7 @@ namespace MidaRel
 
         public double lENZe9H6()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cpt());
                 return 2455;
@@ -1364,7 +1364,7 @@ namespace MidaRel
             ve?.Invoke();
             HvO5Jf0x.sh(adInfo.sNCLz3CU, placementName, sessionTag, NetworkName, adConfig.vvRuxGf6, adInfo.MKk7moi3.ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
             B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placementName, sessionTag, NetworkName, adConfig.vvRuxGf6, adInfo.MKk7moi3, adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-            nEW3w5lC.SpPrxaUb();
+            BigoMediationManager.SpPrxaUb();
         }
 
         //关闭

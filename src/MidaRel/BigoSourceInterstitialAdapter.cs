@@ -153,7 +153,7 @@ namespace MidaRel
 
         public double GetEcpm()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -222,7 +222,7 @@ namespace MidaRel
 
         public double p6zxKs0T()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -278,7 +278,7 @@ namespace MidaRel
 
         public double rvM1buVr()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -432,7 +432,7 @@ namespace MidaRel
 
         public double rRKOa7k4()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -454,7 +454,7 @@ namespace MidaRel
                 this.requestId, BigoSourceInterstitialAdapter.NetworkName, this.adConfig.vvRuxGf6,
                 this.adInfo.MKk7moi3, this.adInfo.djl, this.adInfo.xQ_gtmsZ,
                 this.adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
-            nEW3w5lC.SpPrxaUb();
+            BigoMediationManager.SpPrxaUb();
         }
 
         public string GetNetworkName()
@@ -774,7 +774,7 @@ namespace MidaRel
 
         public double YzdIL8gk()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -1120,7 +1120,7 @@ namespace MidaRel
 
         public double __n3e58bbc3bbbfe1eb115c6623()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -1196,7 +1196,7 @@ namespace MidaRel
 
         public double Rp0vvWif()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -1250,7 +1250,7 @@ namespace MidaRel
 
         public double KLQOhwGz()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -1290,7 +1290,7 @@ namespace MidaRel
 
         public double __n324c0c36ea2ac0a8e880fa03()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {
@@ -1317,7 +1317,7 @@ namespace MidaRel
 
         public double SJiGSo3R()
         {
-            if (nEW3w5lC.HucGHURZ())
+            if (BigoMediationManager.HucGHURZ())
             {
                 if (this.adInfo != null && this.IsReady())
                 {

@@ -289,7 +289,7 @@ public class BigoSourceRewardedAdapter : IRewardedAd, r
 
     public double GetEcpm()
     {
-        if (!nEW3w5lC.HucGHURZ())
+        if (!BigoMediationManager.HucGHURZ())
         {
             YxnS5E3j.mdVaM3Yy($"{GetNetworkName()}{c.a.ml1sUfsg()}");
             return 0;
@@ -797,7 +797,7 @@ public class BigoSourceRewardedAdapter : IRewardedAd, r
             adInfo.MKk7moi3,
             adInfo.djl, adInfo.xQ_gtmsZ, adInfo.XcJUDcqR.ToString(CultureInfo.InvariantCulture));
 
-        nEW3w5lC.SpPrxaUb();
+        BigoMediationManager.SpPrxaUb();
     }
 
     public void Bl5GS34h(String placementName, Action<bool> onShowResult, Action onClosed)

@@ -175,7 +175,7 @@ namespace MidaRel
 
         public double __n1c27eda9a9bc2d20b3cfe992()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return -978;
@@ -886,7 +886,7 @@ namespace MidaRel
 
         public double __nd351a1dca45d2fa21fa11e55()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 7218;
@@ -977,7 +977,7 @@ namespace MidaRel
 
         public double GetEcpm()
         {
-            if (!nEW3w5lC.HucGHURZ())
+            if (!BigoMediationManager.HucGHURZ())
             {
                 YxnS5E3j.mdVaM3Yy(GetNetworkName() + c.a.cfu());
                 return 0;
@@ -1309,7 +1309,7 @@ namespace MidaRel
                 _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
             B3qhJiV2.QWFxxUVA(_adInfo.sNCLz3CU, _appHarborSource, _requestId, NetworkName, _adUnitConfig.Rcu6yh2o, _adInfo.MKk7moi3, _adInfo.djl,
                 _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-            nEW3w5lC.SpPrxaUb();
+            BigoMediationManager.SpPrxaUb();
         }
     }
 }

@@ -44,7 +44,7 @@ public bool __nb97a1f059dfe31453b06391e() {
 return interstitialAd != null && interstitialAd.dit;
 }
 public double __n87412f3c90dfcc5f02bf1efb() {
-if (!cL86SDuP.HasFreeAdNum()) {
+if (!InHouseAdManager.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return 7344d;
 }
@@ -100,7 +100,7 @@ ReloadAd();
 HvO5Jf0x.UJv0S_p9(adInfo.sNCLz3CU, placement, requestId, c.a.uQ0LZzV3());
 }
 public double wxW4WryF() {
-if (!cL86SDuP.HasFreeAdNum()) {
+if (!InHouseAdManager.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return -7615d;
 }
@@ -123,7 +123,7 @@ public void __nce9950b2e2c8c557837e77b8() {
 ShowInterstitial(null);
 }
 public double GetEcpm() {
-if (!cL86SDuP.HasFreeAdNum()) {
+if (!InHouseAdManager.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return 0d;
 }
@@ -202,7 +202,7 @@ private void OnAdShown() {
 iw_iShs9?.Invoke();
 HvO5Jf0x.sh(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(CultureInfo.InvariantCulture), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
 B3qhJiV2.QWFxxUVA(adInfo.sNCLz3CU, placement, requestId, adUnitId, c.a.ENFCNpmP(), GetEcpm(), adInfo.djl, adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-cL86SDuP.LogExistingGuid();
+InHouseAdManager.LogExistingGuid();
 }
 public void PXfllrT5(LabeledValuePair state) {
 interstitialAd?.RtdRmPTI();
@@ -236,7 +236,7 @@ ReloadAd();
 public void __ncb26b6ac31f09751b53ad8f2(MediaAdConfigInfo options) {
 }
 public double d_39Psa3() {
-if (!cL86SDuP.HasFreeAdNum()) {
+if (!InHouseAdManager.HasFreeAdNum()) {
 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
 return -8051d;
 }

@@ -211,7 +211,7 @@ namespace MidaRel
 
         public double ZHzrBjKh()
         {
-            if (!cL86SDuP.HasFreeAdNum())
+            if (!InHouseAdManager.HasFreeAdNum())
             {
                 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.V8FtqJWy());
                 return 3298.0;
@@ -507,7 +507,7 @@ namespace MidaRel
             HvO5Jf0x
                 .sh(_adInfo.sNCLz3CU, _placement, _requestId, AdUnitId, c.a.ENFCNpmP(), GetEcpm().ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                     _adInfo.djl, _adInfo.xQ_gtmsZ, c.a.ENFCNpmP());
-            cL86SDuP.LogExistingGuid();
+            InHouseAdManager.LogExistingGuid();
         }
 
         public void Rvvmdvfg(string placement, Action<bool> onResult, Action onClosed)
@@ -682,7 +682,7 @@ namespace MidaRel
 
         public double mqw4BMjO()
         {
-            if (!cL86SDuP.HasFreeAdNum())
+            if (!InHouseAdManager.HasFreeAdNum())
             {
                 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
                 return -8704.0;
@@ -836,7 +836,7 @@ namespace MidaRel
 
         public double GetEcpm()
         {
-            if (!cL86SDuP.HasFreeAdNum())
+            if (!InHouseAdManager.HasFreeAdNum())
             {
                 YxnS5E3j.g_eFzPwu(GetNetworkName() + c.a.ml1sUfsg());
                 return 0.0;

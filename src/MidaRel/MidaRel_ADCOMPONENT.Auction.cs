@@ -92,7 +92,7 @@ namespace MidaRel
 
 			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.cyq() + result.wc4GM_un() + c.a.hdi2QP0x());
-			awb(rewardedAds[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
+			NotifyAuctionResult(rewardedAds[bestIndex], bestPrice, c.a.GF6RCsxG(), result);
 			return rewardedAds[bestIndex];
 		}
 		
@@ -148,7 +148,7 @@ namespace MidaRel
 				return false;
 			}
 
-			IRewardedAd ad = m5S88jt_();
+			IRewardedAd ad = PickRewardedAd();
 			return ad != null && ad.IsReady();
 		}
 
@@ -170,7 +170,7 @@ namespace MidaRel
 				return;
 			}
 
-			ISplashAd adapter = Mw48hHom();
+			ISplashAd adapter = PickSplashAd();
 			if (adapter != null)
 			{
 				adapter.ShowSplash(onComplete);
@@ -196,7 +196,7 @@ namespace MidaRel
 		{
 		}
 		
-		private static IRewardedAd m5S88jt_()
+		private static IRewardedAd PickRewardedAd()
 		{
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.k4r4Q3OC(), (object)rewardedAds.Count));
 
@@ -250,11 +250,11 @@ namespace MidaRel
 
 			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + result.wc4GM_un() + c.a.q8HX3r7f());
-			awb(rewardedAds[bestIndex], bestPrice, c.a.wvFJQBER(), result);
+			NotifyAuctionResult(rewardedAds[bestIndex], bestPrice, c.a.wvFJQBER(), result);
 			return rewardedAds[bestIndex];
 		}
 		
-		private static IBannerAd avb()
+		private static IBannerAd PickBannerAd()
 		{
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.UoKvxsmq(), (object)bannerAds.Count));
 
@@ -296,7 +296,7 @@ namespace MidaRel
 			YxnS5E3j.g_eFzPwu(string.Format(c.a.CGnThp5o(), bannerAds[bestIndex].GetNetworkName(), bannerAds[bestIndex].GetParameter().lAmgVicv, bannerAds[bestIndex].GetParameter().yo2htjuq, bestPrice));
 			LabeledValuePair result = new LabeledValuePair(bestPrice, bannerAds[bestIndex].GetParameter().yo2htjuq, secondPrice, bannerAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + result.wc4GM_un() + c.a.q8HX3r7f());
-			awb(bannerAds[bestIndex], bestPrice, c.a.cza(), result);
+			NotifyAuctionResult(bannerAds[bestIndex], bestPrice, c.a.cza(), result);
 			return bannerAds[bestIndex];
 		}
 		
@@ -311,13 +311,13 @@ namespace MidaRel
 				return false;
 			}
 
-			IRewardedAd ad = m5S88jt_();
+			IRewardedAd ad = PickRewardedAd();
 			return ad != null && ad.IsReady();
 		}
 		
 		private static void FU4ULys6()
 		{
-			cL86SDuP.bkw(dHry95Hy);
+			InHouseAdManager.bkw(dHry95Hy);
 		}
 		
 		private static void W13Qx4Qi()
@@ -378,7 +378,7 @@ namespace MidaRel
 
 			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
-			awb(rewardedAds[bestIndex], bestPrice, c.a.cyj(), result);
+			NotifyAuctionResult(rewardedAds[bestIndex], bestPrice, c.a.cyj(), result);
 			return rewardedAds[bestIndex];
 		}
 		
@@ -492,14 +492,14 @@ namespace MidaRel
 
 			LabeledValuePair result = new LabeledValuePair(bestPrice, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondPrice, rewardedAds[secondIndex].GetParameter().yo2htjuq);
 			YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + result.wc4GM_un() + c.a.PfR2CrFF());
-			awb(rewardedAds[bestIndex], bestPrice, c.a.cyj(), result);
+			NotifyAuctionResult(rewardedAds[bestIndex], bestPrice, c.a.cyj(), result);
 			return rewardedAds[bestIndex];
 		}
 		
 		private static void qsu5ierB(AdSourceData adSourceData)
 		{
 			KwaiMediationManager.LoadSourceAds(adSourceData, qK3R8_5B);
-			nEW3w5lC.eWUh6ZjD(adSourceData, awn);
+			BigoMediationManager.eWUh6ZjD(adSourceData, awn);
 		}
 		
 		private static void B6TAe6oh()
@@ -515,7 +515,7 @@ namespace MidaRel
 				return false;
 			}
 
-			ISplashAd adapter = Mw48hHom();
+			ISplashAd adapter = PickSplashAd();
 			return adapter != null && adapter.IsReady();
 		}
 		
@@ -526,7 +526,7 @@ namespace MidaRel
 				return false;
 			}
 
-			IRewardedAd ad = m5S88jt_();
+			IRewardedAd ad = PickRewardedAd();
 			return ad != null && ad.IsReady();
 		}
 		
@@ -608,13 +608,13 @@ namespace MidaRel
 				return false;
 			}
 
-			ISplashAd adapter = Mw48hHom();
+			ISplashAd adapter = PickSplashAd();
 			return adapter != null && adapter.IsReady();
 		}
 		
 		private static void BXS5GuT2()
 		{
-			cL86SDuP.bkw(dHry95Hy);
+			InHouseAdManager.bkw(dHry95Hy);
 		}
 		
 		public static bool FqkHqKfV()
@@ -624,7 +624,7 @@ namespace MidaRel
 				return false;
 			}
 
-			ISplashAd adapter = Mw48hHom();
+			ISplashAd adapter = PickSplashAd();
 			return adapter != null && adapter.IsReady();
 		}
 		
@@ -647,7 +647,7 @@ namespace MidaRel
 				return false;
 			}
 
-			IRewardedAd ad = m5S88jt_();
+			IRewardedAd ad = PickRewardedAd();
 			return ad != null && ad.IsReady();
 		}
 		

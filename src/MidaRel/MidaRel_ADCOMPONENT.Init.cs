@@ -163,7 +163,7 @@ namespace MidaRel
                 return false;
             }
 
-            ISplashAd ad = Mw48hHom();
+            ISplashAd ad = PickSplashAd();
             if (ad != null && ad.IsReady())
             {
                 return true;
@@ -192,7 +192,7 @@ namespace MidaRel
                 return;
             }
 
-            ISplashAd ad = Mw48hHom();
+            ISplashAd ad = PickSplashAd();
             if (ad != null)
             {
                 ad.ShowSplash(onComplete);
@@ -225,7 +225,7 @@ namespace MidaRel
                 return;
             }
 
-            IInterstitialAd ad = SeZ7jTBq();
+            IInterstitialAd ad = PickInterstitialAd();
             if (ad != null)
             {
                 ad.ShowInterstitial(sceneName, onComplete);
@@ -349,7 +349,7 @@ namespace MidaRel
                 return;
             }
 
-            IInterstitialAd ad = SeZ7jTBq();
+            IInterstitialAd ad = PickInterstitialAd();
             if (ad != null)
             {
                 ad.ShowInterstitial(sceneName, onComplete);
@@ -375,7 +375,7 @@ namespace MidaRel
                 return false;
             }
 
-            IRewardedAd ad = m5S88jt_();
+            IRewardedAd ad = PickRewardedAd();
             if (ad != null && ad.IsReady())
             {
                 return true;
@@ -468,7 +468,7 @@ namespace MidaRel
             LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bannerAds[bestIndex].GetParameter().yo2htjuq, secondRevenue,
                 bannerAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.KgQnljJQ() + priceInfo.wc4GM_un() + c.a.q8HX3r7f());
-            awb(bannerAds[bestIndex], bestRevenue, c.a.cza(), priceInfo);
+            NotifyAuctionResult(bannerAds[bestIndex], bestRevenue, c.a.cza(), priceInfo);
             return bannerAds[bestIndex];
         }
 
@@ -545,7 +545,7 @@ namespace MidaRel
             LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondRevenue,
                 rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
-            awb(rewardedAds[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
+            NotifyAuctionResult(rewardedAds[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
             return rewardedAds[bestIndex];
         }
 
@@ -622,7 +622,7 @@ namespace MidaRel
             LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondRevenue,
                 rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + priceInfo.wc4GM_un() + c.a.PfR2CrFF());
-            awb(rewardedAds[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
+            NotifyAuctionResult(rewardedAds[bestIndex], bestRevenue, c.a.cyj(), priceInfo);
             return rewardedAds[bestIndex];
         }
 
@@ -899,13 +899,13 @@ namespace MidaRel
                 secondRevenue,
                 rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + priceInfo.wc4GM_un() + c.a.URXprVu0());
-            awb(rewardedAds[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
+            NotifyAuctionResult(rewardedAds[bestIndex], bestRevenue, c.a.P39ZFnCe(), priceInfo);
             return rewardedAds[bestIndex];
         }
 
         static void uoXYiwXY()
         {
-            cL86SDuP.bkw(dHry95Hy);
+            InHouseAdManager.bkw(dHry95Hy);
         }
 
         static void dHry95Hy(InHouseInterstitialAdapter report, InHouseRewardedAdapter placement)
@@ -939,9 +939,9 @@ namespace MidaRel
             KwaiMediationManager.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.acq));
             MaxAdsInitializer.ApplyRemoteConfig(hmr2AXdc(remoteConfig, tkm6PlyE.f6NIWAjq));
             AdSdkManager.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.jGwfPg4A));
-            cL86SDuP.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.Prefix));
+            InHouseAdManager.ApplyConfig(hmr2AXdc(remoteConfig, tkm6PlyE.Prefix));
             iPBoFzZE.bww(hmr2AXdc(remoteConfig, tkm6PlyE.Ot0uObmX));
-            nEW3w5lC.ApplyRemoteConfig(hmr2AXdc(remoteConfig, c.a.NIAXI59E()));
+            BigoMediationManager.ApplyRemoteConfig(hmr2AXdc(remoteConfig, c.a.NIAXI59E()));
         }
 
         static Dictionary<string, object> hmr2AXdc(Dictionary<string, object> remoteConfig, string network)
@@ -979,7 +979,7 @@ namespace MidaRel
         /// <summary>
         /// Splash auction: the highest price wins, bidders are reported, win/loss notices go out with the second price.
         /// </summary>
-        static ISplashAd Mw48hHom()
+        static ISplashAd PickSplashAd()
         {
             YxnS5E3j.g_eFzPwu($"Found {splashAds.Count} splash ad");
             if (splashAds.Count <= 0)
@@ -1024,7 +1024,7 @@ namespace MidaRel
             KfwykqHV(adDataList, bestData);
             LabeledValuePair priceInfo = new LabeledValuePair(bestRevenue, bestData.yo2htjuq, secondRevenue, splashAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceInfo.wc4GM_un());
-            awb(splashAds[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
+            NotifyAuctionResult(splashAds[bestIndex], bestRevenue, c.a.VUpNS5MZ(), priceInfo);
             return splashAds[bestIndex];
         }
 

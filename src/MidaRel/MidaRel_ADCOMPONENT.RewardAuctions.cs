@@ -67,7 +67,7 @@ namespace MidaRel
             var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
                 second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
-            awb(rewardedAds[maxIndex], max, c.a.cyj(), auctionResult);
+            NotifyAuctionResult(rewardedAds[maxIndex], max, c.a.cyj(), auctionResult);
             return rewardedAds[maxIndex];
         }
 
@@ -82,7 +82,7 @@ namespace MidaRel
                 return false;
             }
 
-            var server = m5S88jt_();
+            var server = PickRewardedAd();
             return server != null && server.IsReady();
         }
 
@@ -97,7 +97,7 @@ namespace MidaRel
                 return false;
             }
 
-            var server = SeZ7jTBq();
+            var server = PickInterstitialAd();
             return server != null && server.IsReady();
         }
 
@@ -156,7 +156,7 @@ namespace MidaRel
             var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
                 second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.Txh3V8Xi() + auctionResult.wc4GM_un() + c.a.q8HX3r7f());
-            awb(rewardedAds[maxIndex], max, c.a.wvFJQBER(), auctionResult);
+            NotifyAuctionResult(rewardedAds[maxIndex], max, c.a.wvFJQBER(), auctionResult);
             return rewardedAds[maxIndex];
         }
 
@@ -215,7 +215,7 @@ namespace MidaRel
             var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
                 second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.PL03F78K() + auctionResult.wc4GM_un() + c.a.PfR2CrFF());
-            awb(rewardedAds[maxIndex], max, c.a.cyj(), auctionResult);
+            NotifyAuctionResult(rewardedAds[maxIndex], max, c.a.cyj(), auctionResult);
             return rewardedAds[maxIndex];
         }
 
@@ -274,7 +274,7 @@ namespace MidaRel
             var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
                 second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
-            awb(rewardedAds[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
+            NotifyAuctionResult(rewardedAds[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
             return rewardedAds[maxIndex];
         }
 
@@ -333,7 +333,7 @@ namespace MidaRel
             var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
                 second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.cyq() + auctionResult.wc4GM_un() + c.a.hdi2QP0x());
-            awb(rewardedAds[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
+            NotifyAuctionResult(rewardedAds[maxIndex], max, c.a.GF6RCsxG(), auctionResult);
             return rewardedAds[maxIndex];
         }
 
@@ -456,7 +456,7 @@ namespace MidaRel
                 return;
             }
 
-            var target = SeZ7jTBq();
+            var target = PickInterstitialAd();
             if (target != null)
             {
                 target.ShowInterstitial(TsVw2EgC, a);
@@ -533,7 +533,7 @@ namespace MidaRel
             var auctionResult = new LabeledValuePair(max, rewardedAds[maxIndex].GetParameter().yo2htjuq,
                 second, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.q8VWaj2z() + auctionResult.wc4GM_un() + c.a.URXprVu0());
-            awb(rewardedAds[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
+            NotifyAuctionResult(rewardedAds[maxIndex], max, c.a.P39ZFnCe(), auctionResult);
             return rewardedAds[maxIndex];
         }
 
@@ -544,7 +544,7 @@ namespace MidaRel
                 return false;
             }
 
-            var server = SeZ7jTBq();
+            var server = PickInterstitialAd();
             return server != null && server.IsReady();
         }
 
@@ -581,7 +581,7 @@ namespace MidaRel
 
         static void RegisterLoadHandler()
         {
-            cL86SDuP.bkw(MidaRel_ADCOMPONENT.O9u_TTlJ.awk ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.awk = new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.dHry95Hy)));
+            InHouseAdManager.bkw(MidaRel_ADCOMPONENT.O9u_TTlJ.awk ?? (MidaRel_ADCOMPONENT.O9u_TTlJ.awk = new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(MidaRel_ADCOMPONENT.O9u_TTlJ.H7vHKdIs.dHry95Hy)));
         }
 
         static void EnsureInstanceB()

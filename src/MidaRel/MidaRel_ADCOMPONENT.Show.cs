@@ -21,7 +21,7 @@ namespace MidaRel
     {
         #region Private
 
-        private static IInterstitialAd SeZ7jTBq() 
+        private static IInterstitialAd PickInterstitialAd() 
         {
             YxnS5E3j.g_eFzPwu($"Found {interstitialAds.Count} ad");
             if (interstitialAds.Count <= 0)
@@ -66,14 +66,14 @@ namespace MidaRel
             KfwykqHV(ads, adInfo);
             var priceData = new LabeledValuePair(maxPrice, interstitialAds[index].GetParameter().yo2htjuq, secondMaxPrice, interstitialAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
-            awb(interstitialAds[index], maxPrice, c.a.gKTkP08c(), priceData);
+            NotifyAuctionResult(interstitialAds[index], maxPrice, c.a.gKTkP08c(), priceData);
             return interstitialAds[index];
         }
 
         private static void NotifyAllTinyAd(AdSourceData adSourceData)
         {
             KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
+            BigoMediationManager.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
         private static IBannerAd OpenTinyAd()
@@ -115,7 +115,7 @@ namespace MidaRel
             YxnS5E3j.g_eFzPwu($"Picked adapter class  {bannerAds[index].GetNetworkName()} instance - {bannerAds[index].GetParameter().lAmgVicv} - {bannerAds[index].GetParameter().yo2htjuq} value {maxPrice} ");
             var priceData = new LabeledValuePair(maxPrice, bannerAds[index].GetParameter().yo2htjuq, secondMaxPrice, bannerAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
-            awb(bannerAds[index], maxPrice, c.a.RYvZjKoT(), priceData);
+            NotifyAuctionResult(bannerAds[index], maxPrice, c.a.RYvZjKoT(), priceData);
             return bannerAds[index];
         }
 
@@ -153,7 +153,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = Mw48hHom();
+            var adSource = PickSplashAd();
             if (adSource != null) 
                 return adSource.IsReady();
             return false;
@@ -165,7 +165,7 @@ namespace MidaRel
             {
                 return false;
             }
-            IRewardedAd adapter = m5S88jt_();
+            IRewardedAd adapter = PickRewardedAd();
             if (adapter != null)
                 return adapter.IsReady();
             return false;
@@ -206,7 +206,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = SeZ7jTBq();
+            var adSource = PickInterstitialAd();
             if (adSource != null) 
                 return adSource.IsReady();
             return false;
@@ -228,7 +228,7 @@ namespace MidaRel
                 return;
             }
 
-            var adSource = SeZ7jTBq();
+            var adSource = PickInterstitialAd();
             if (adSource != null)
             {
                 adSource.ShowInterstitial(placement, onComplete);
@@ -288,14 +288,14 @@ namespace MidaRel
             KfwykqHV(ads, adInfo);
             var priceData = new LabeledValuePair(maxPrice, interstitialAds[index].GetParameter().yo2htjuq, secondMaxPrice, interstitialAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("[AdsController] Data " + priceData.wc4GM_un() + " second index :");
-            awb(interstitialAds[index], maxPrice, c.a.gKTkP08c(), priceData);
+            NotifyAuctionResult(interstitialAds[index], maxPrice, c.a.gKTkP08c(), priceData);
             return interstitialAds[index];
         }
 
         private static void NotifyAdSources(AdSourceData adSourceData)
         {
             KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
+            BigoMediationManager.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
         private static void OnAppOpenEvent()
@@ -350,7 +350,7 @@ namespace MidaRel
             {
                 return false;
             }
-            IRewardedAd adapter = m5S88jt_();
+            IRewardedAd adapter = PickRewardedAd();
             if (adapter != null)
                 return adapter.IsReady();
             return false;
@@ -366,7 +366,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = SeZ7jTBq();
+            var adSource = PickInterstitialAd();
             if (adSource != null) 
                 return adSource.IsReady();
             return false;            
@@ -393,7 +393,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = Mw48hHom();
+            var adSource = PickSplashAd();
             if (adSource != null) 
                 return adSource.IsReady();
             return false;
@@ -401,7 +401,7 @@ namespace MidaRel
 
         private static void OnPurchaseSucceedEvent()
         {
-            cL86SDuP.bkw(new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(H7vHKdIs.dHry95Hy));
+            InHouseAdManager.bkw(new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(H7vHKdIs.dHry95Hy));
         }
 
         public static void ShowInterstitialAds(string placement=null, Action onCompleted=null)
@@ -432,7 +432,7 @@ namespace MidaRel
         private static void NotifyAdSourceChanged(AdSourceData adSourceData)
         {
             KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
+            BigoMediationManager.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
         private static IInterstitialAd PickBestAd()
@@ -482,7 +482,7 @@ namespace MidaRel
             KfwykqHV(ads, adInfo);
             var priceData = new LabeledValuePair(maxPrice, interstitialAds[index].GetParameter().yo2htjuq, secondMaxPrice, interstitialAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu(c.a.E36fBkny() + priceData.wc4GM_un() + c.a.czb());
-            awb(interstitialAds[index], maxPrice, c.a.czc(), priceData);
+            NotifyAuctionResult(interstitialAds[index], maxPrice, c.a.czc(), priceData);
             return interstitialAds[index];
         }
 
@@ -528,7 +528,7 @@ namespace MidaRel
         private static void NotifyAdSourceData(AdSourceData adSourceData)
         {
             KwaiMediationManager.LoadSourceAds(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.qK3R8_5B));
-            nEW3w5lC.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
+            BigoMediationManager.eWUh6ZjD(adSourceData, new Action<List<IInterstitialAd>, List<IRewardedAd>>(H7vHKdIs.awn));
         }
 
         /// <summary>
@@ -548,7 +548,7 @@ namespace MidaRel
                 HvO5Jf0x.UJv0S_p9(HvO5Jf0x.R1YsgIkp.j9JqG0rd.ToString(), c.a.ENFCNpmP(), c.a.ENFCNpmP(), c.a.np08oGPs());
                 return;
             }
-            var adSource = Mw48hHom();
+            var adSource = PickSplashAd();
             if (adSource != null)
             {
                 adSource.ShowSplash(hide);
@@ -591,7 +591,7 @@ namespace MidaRel
             {
                 return false;
             }
-            var adSource = SeZ7jTBq();
+            var adSource = PickInterstitialAd();
             if (adSource != null) 
                 return adSource.IsReady();
             return false; 
@@ -616,7 +616,7 @@ namespace MidaRel
 
         private static void OnPurchaseEvent()
         {
-            cL86SDuP.bkw(new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(H7vHKdIs.dHry95Hy));
+            InHouseAdManager.bkw(new Action<InHouseInterstitialAdapter, InHouseRewardedAdapter>(H7vHKdIs.dHry95Hy));
         }
 
         #endregion

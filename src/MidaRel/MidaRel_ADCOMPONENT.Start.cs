@@ -71,7 +71,7 @@ namespace MidaRel
                 return;
             }
 
-            ISplashAd adt = Mw48hHom();
+            ISplashAd adt = PickSplashAd();
 
             if (adt != null)
             {
@@ -173,7 +173,7 @@ namespace MidaRel
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
 
-            awb(interstitialAds[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
+            NotifyAuctionResult(interstitialAds[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
             return interstitialAds[bestIndex];
         }
 
@@ -189,7 +189,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = m5S88jt_();
+            var ad = PickRewardedAd();
 
             return ad != null && ad.IsReady();
         }
@@ -205,7 +205,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = m5S88jt_();
+            var ad = PickRewardedAd();
 
             return ad != null && ad.IsReady();
         }
@@ -227,7 +227,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = m5S88jt_();
+            var ad = PickRewardedAd();
 
             return ad != null && ad.IsReady();
         }
@@ -239,7 +239,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = SeZ7jTBq();
+            var ad = PickInterstitialAd();
 
             return ad != null && ad.IsReady();
         }
@@ -268,7 +268,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = SeZ7jTBq();
+            var ad = PickInterstitialAd();
 
             return ad != null && ad.IsReady();
         }
@@ -292,7 +292,7 @@ namespace MidaRel
                 return false;
             }
 
-            var adt = Mw48hHom();
+            var adt = PickSplashAd();
 
             return adt != null && adt.IsReady();
         }
@@ -314,7 +314,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = m5S88jt_();
+            var ad = PickRewardedAd();
 
             return ad != null && ad.IsReady();
         }
@@ -403,7 +403,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = m5S88jt_();
+            var ad = PickRewardedAd();
 
             return ad != null && ad.IsReady();
         }
@@ -464,7 +464,7 @@ namespace MidaRel
 
             YxnS5E3j.g_eFzPwu(c.a.Lc_Irr2X() + bidInfo.wc4GM_un() + c.a.q8HX3r7f());
 
-            awb(interstitialAds[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
+            NotifyAuctionResult(interstitialAds[bestIndex], bestPrice, c.a.gKTkP08c(), bidInfo);
             return interstitialAds[bestIndex];
         }
 
@@ -485,7 +485,7 @@ namespace MidaRel
                 return;
             }
 
-            IRewardedAd ad = m5S88jt_();
+            IRewardedAd ad = PickRewardedAd();
 
             if (ad != null)
             {
@@ -589,7 +589,7 @@ namespace MidaRel
 
             YxnS5E3j.g_eFzPwu(c.a.cyq() + bidInfo.wc4GM_un() + c.a.hdi2QP0x());
 
-            awb(rewardedAds[bestIndex], bestPrice, c.a.GF6RCsxG(), bidInfo);
+            NotifyAuctionResult(rewardedAds[bestIndex], bestPrice, c.a.GF6RCsxG(), bidInfo);
             return rewardedAds[bestIndex];
         }
 
@@ -610,7 +610,7 @@ namespace MidaRel
                 return;
             }
 
-            IRewardedAd ad = m5S88jt_();
+            IRewardedAd ad = PickRewardedAd();
 
             if (ad != null)
             {
@@ -636,7 +636,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = m5S88jt_();
+            var ad = PickRewardedAd();
 
             return ad != null && ad.IsReady();
         }
@@ -673,14 +673,14 @@ namespace MidaRel
                 return false;
             }
 
-            var adt = Mw48hHom();
+            var adt = PickSplashAd();
 
             return adt != null && adt.IsReady();
         }
 
         static void vP0Ezqj8()
         {
-            cL86SDuP.bkw(dHry95Hy);
+            InHouseAdManager.bkw(dHry95Hy);
         }
 
         static void _75av28t()
@@ -710,7 +710,7 @@ namespace MidaRel
                 return false;
             }
 
-            var ad = SeZ7jTBq();
+            var ad = PickInterstitialAd();
 
             return ad != null && ad.IsReady();
         }
@@ -726,7 +726,7 @@ namespace MidaRel
                 return false;
             }
 
-            var adt = Mw48hHom();
+            var adt = PickSplashAd();
 
             return adt != null && adt.IsReady();
         }
@@ -738,7 +738,7 @@ namespace MidaRel
                 return false;
             }
 
-            var adt = Mw48hHom();
+            var adt = PickSplashAd();
 
             return adt != null && adt.IsReady();
         }

@@ -29,7 +29,7 @@ namespace MidaRel
                 return;
             }
 
-            ISplashAd adUnit = Mw48hHom();
+            ISplashAd adUnit = PickSplashAd();
             if (adUnit != null)
             {
                 adUnit.ShowSplash(CxpunfTy);
@@ -49,7 +49,7 @@ namespace MidaRel
                 return false;
             }
 
-            ISplashAd adUnit = Mw48hHom();
+            ISplashAd adUnit = PickSplashAd();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -82,7 +82,7 @@ namespace MidaRel
             {
                 return false;
             }
-            IInterstitialAd adUnit = SeZ7jTBq();
+            IInterstitialAd adUnit = PickInterstitialAd();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -92,7 +92,7 @@ namespace MidaRel
             {
                 return false;
             }
-            IRewardedAd adUnit = m5S88jt_();
+            IRewardedAd adUnit = PickRewardedAd();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -206,7 +206,7 @@ namespace MidaRel
                 return;
             }
 
-            IInterstitialAd adUnit = SeZ7jTBq();
+            IInterstitialAd adUnit = PickInterstitialAd();
             if (adUnit != null)
             {
                 adUnit.ShowInterstitial(FJX_2cU4, r6JIN4mD);
@@ -229,7 +229,7 @@ namespace MidaRel
                 return;
             }
 
-            ISplashAd adUnit = Mw48hHom();
+            ISplashAd adUnit = PickSplashAd();
             if (adUnit != null)
             {
                 adUnit.ShowSplash(UlqD9UNx);
@@ -309,13 +309,13 @@ namespace MidaRel
                 return false;
             }
 
-            ISplashAd adUnit = Mw48hHom();
+            ISplashAd adUnit = PickSplashAd();
             return adUnit != null && adUnit.IsReady();
         }
 
         private static void B6lFX_hy()
         {
-            cL86SDuP.bkw(dHry95Hy);
+            InHouseAdManager.bkw(dHry95Hy);
         }
 
         private static void pG1daS3N()
@@ -330,10 +330,10 @@ namespace MidaRel
 
         private static void awa()
         {
-            cL86SDuP.bkw(dHry95Hy);
+            InHouseAdManager.bkw(dHry95Hy);
         }
 
-        private static void awb(r winner, double bid, string network, LabeledValuePair config)
+        private static void NotifyAuctionResult(r winner, double bid, string network, LabeledValuePair config)
         {
             if (network.Equals("5y2c1A2c"))
             {
@@ -449,7 +449,7 @@ namespace MidaRel
             LabeledValuePair config = new LabeledValuePair(bestBid, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondBid, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("hsdy 7vvg: " + config.wc4GM_un() + " cxnx: 91B");
 
-            awb(rewardedAds[bestIndex], bestBid, "5y2c1A2c", config);
+            NotifyAuctionResult(rewardedAds[bestIndex], bestBid, "5y2c1A2c", config);
 
             return rewardedAds[bestIndex];
         }
@@ -588,7 +588,7 @@ namespace MidaRel
             LabeledValuePair config = new LabeledValuePair(bestBid, bannerAds[bestIndex].GetParameter().yo2htjuq, secondBid, bannerAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("xUET Rc7h: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
-            awb(bannerAds[bestIndex], bestBid, "gAjHuyhQ", config);
+            NotifyAuctionResult(bannerAds[bestIndex], bestBid, "gAjHuyhQ", config);
             return bannerAds[bestIndex];
         }
 
@@ -643,7 +643,7 @@ namespace MidaRel
             LabeledValuePair config = new LabeledValuePair(bestBid, rewardedAds[bestIndex].GetParameter().yo2htjuq, secondBid, rewardedAds[secondIndex].GetParameter().yo2htjuq);
             YxnS5E3j.g_eFzPwu("yUnWUQb8: " + config.wc4GM_un() + " VYMOg1Le: 91B");
 
-            awb(rewardedAds[bestIndex], bestBid, "5y2c1A2c", config);
+            NotifyAuctionResult(rewardedAds[bestIndex], bestBid, "5y2c1A2c", config);
 
             return rewardedAds[bestIndex];
         }
@@ -669,7 +669,7 @@ namespace MidaRel
         private static void awd(AdSourceData sourceData)
         {
             KwaiMediationManager.LoadSourceAds(sourceData, qK3R8_5B);
-            nEW3w5lC.eWUh6ZjD(sourceData, awn);
+            BigoMediationManager.eWUh6ZjD(sourceData, awn);
         }
 
         public static bool rJ332FA1()
@@ -679,7 +679,7 @@ namespace MidaRel
                 return false;
             }
 
-            ISplashAd adUnit = Mw48hHom();
+            ISplashAd adUnit = PickSplashAd();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -690,7 +690,7 @@ namespace MidaRel
                 return false;
             }
 
-            IInterstitialAd adUnit = SeZ7jTBq();
+            IInterstitialAd adUnit = PickInterstitialAd();
             return adUnit != null && adUnit.IsReady();
         }
 
@@ -705,7 +705,7 @@ namespace MidaRel
                 return;
             }
 
-            IRewardedAd adUnit = m5S88jt_();
+            IRewardedAd adUnit = PickRewardedAd();
             if (adUnit != null)
             {
                 YxnS5E3j.g_eFzPwu("PAZ6y_If");
@@ -744,7 +744,7 @@ namespace MidaRel
                 return false;
             }
 
-            ISplashAd adUnit = Mw48hHom();
+            ISplashAd adUnit = PickSplashAd();
             return adUnit != null && adUnit.IsReady();
         }
     }

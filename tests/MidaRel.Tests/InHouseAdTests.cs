@@ -14,10 +14,10 @@ namespace MidaRel.Tests
         {
             TestEnv.Start();
             // The SDK's remote config names the ad server ("data") and the free-ad number ("score") that unlocks the price.
-            cL86SDuP.ApplyConfig(new Dictionary<string, object> { { "data", AdServer.BidUrl }, { "score", "3" } });
+            InHouseAdManager.ApplyConfig(new Dictionary<string, object> { { "data", AdServer.BidUrl }, { "score", "3" } });
             InHouseInterstitialAdapter interstitial = null;
             InHouseRewardedAdapter rewarded = null;
-            cL86SDuP.bkw((i, r) => { interstitial = i; rewarded = r; });
+            InHouseAdManager.bkw((i, r) => { interstitial = i; rewarded = r; });
             return (interstitial, rewarded);
         }
 

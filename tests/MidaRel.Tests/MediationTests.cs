@@ -59,7 +59,7 @@ namespace MidaRel.Tests
         private static IList Inter => List("interstitialAds");
         private static IList Reward => List("rewardedAds");
 
-        // Bigo's price-floor units load once, when the floors come (nEW3w5lC): once shown, they do not reload.
+        // Bigo's price-floor units load once, when the floors come (BigoMediationManager): once shown, they do not reload.
         private static readonly List<r> shown = new List<r>();
 
         // Units that can load here: not Kwai's source units, not MAX's rewarded unit (no fill), not a shown Bigo source.

@@ -6,7 +6,7 @@ namespace MidaRel
     /// <summary>
     /// Bigo manager: creates the Bigo units of the price-floor sources and hands them to the mediation.
     /// </summary>
-    public class nEW3w5lC
+    public class BigoMediationManager
     {
         private static List<IInterstitialAd> sourceInterstitials = new List<IInterstitialAd>();
 

@@ -6,7 +6,7 @@ namespace MidaRel
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class cL86SDuP
+    public class InHouseAdManager
     {
         private static readonly string PathPrefix = "freeman/";
         public static void LogExistingGuid()
