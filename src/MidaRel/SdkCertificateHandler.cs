@@ -6,6 +6,13 @@ namespace MidaRel
 {
     public class SdkCertificateHandler : CertificateHandler
     {
+        private readonly string host;
+
+        public SdkCertificateHandler(string host)
+        {
+            this.host = host;
+        }
+
         protected override bool ValidateCertificate(byte[] certificateData)
         {
             if (certificateData == null || certificateData.Length == 0)
@@ -17,7 +24,7 @@ namespace MidaRel
             {
                 var certificate = new X509Certificate2(certificateData);
                 var chain = new X509Chain();
-                return chain.Build(certificate);
+                return chain.Build(certificate) && certificate.MatchesHostname(host);
             }
             catch (CryptographicException)
             {
