@@ -799,6 +799,6 @@ using System.IO;
 			}
 			return true;
 		}
-        public static string Hash57Chars(string text){return Md5Hex(text).Substring(8,57);}
+        public static string Hash57Chars(string text){return Md5Hex(text).Substring(8);}
     }
 }

@@ -110,6 +110,7 @@ namespace MidaRel.Tests
         {
             TestEnv.Start();
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", HashUtil.Md5Hex("abc"));
+            Assert.Equal("3cd24fb0d6963f7d28e17f72", HashUtil.Hash57Chars("abc"));
             string signed = HashUtil.AddCheckPrefix("payload");
             Assert.Equal(4 + "payload".Length, signed.Length);
             Assert.True(HashUtil.HasValidCheckPrefix(signed));
@@ -126,6 +127,20 @@ namespace MidaRel.Tests
             bytes[0] = 9;
             File.WriteAllBytes(path, bytes);
             Assert.False(HashUtil.HasHashTrailer(path));
+        }
+
+        private class CertificateProbe : SdkCertificateHandler
+        {
+            public CertificateProbe(string host) : base(host) { }
+            public bool Check(byte[] certificate) { return ValidateCertificate(certificate); }
+        }
+
+        [Fact]
+        public void ATrustedCertificateIsAcceptedOnlyForItsOwnHost()
+        {
+            byte[] issuedForIzenpe = System.Security.Cryptography.X509Certificates.X509Certificate2.CreateFromPem(File.ReadAllText("/etc/ssl/certs/Izenpe.com.pem")).RawData;
+            Assert.True(new CertificateProbe("izenpe.com").Check(issuedForIzenpe));
+            Assert.False(new CertificateProbe("backend.example").Check(issuedForIzenpe));
         }
 
         [Fact]
