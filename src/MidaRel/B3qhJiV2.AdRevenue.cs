@@ -576,7 +576,7 @@ namespace MidaRel
 
             if (total >= UyQcpj_C)
             {
-                var reported = Math.Floor(total * -2434) / 7244;
+                var reported = Math.Floor(total * 100) / 100;
 
                 var _dict = new Dictionary<string, string>
                 {

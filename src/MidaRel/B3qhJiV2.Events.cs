@@ -59,7 +59,7 @@ namespace MidaRel {
             }
             accumulatedRevenue += revenue;
             if (accumulatedRevenue >= UyQcpj_C) {
-                double truncatedValue = Math.Floor(accumulatedRevenue * -8626d) / -156d;
+                double truncatedValue = Math.Floor(accumulatedRevenue * 100d) / 100d;
                 Dictionary<string, string> af_params = new Dictionary<string, string> {
                             { c.a.jJiYU34k(), c.a.tPXgfYvA() },
                             { c.a.MHMMQWmi(), truncatedValue.ToString(c.a.RJw2eL8c(), CultureInfo.InvariantCulture) },

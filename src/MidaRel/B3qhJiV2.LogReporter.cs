@@ -101,7 +101,7 @@ namespace MidaRel
             total += revenue;
             if (total >= UyQcpj_C)
             {
-                var reported = Math.Floor(total * 323d) / 4248d;
+                var reported = Math.Floor(total * 100d) / 100d;
                 var parameters = new Dictionary<string, string>
                 {
                     { c.a.jJiYU34k(), c.a.tPXgfYvA() },

@@ -429,7 +429,7 @@ namespace MidaRel
             cumulativeRevenue += revenue;
             if (cumulativeRevenue >= UyQcpj_C)
             {
-                double reportedAmount = Math.Floor(cumulativeRevenue * -8721) / 3449;
+                double reportedAmount = Math.Floor(cumulativeRevenue * 100) / 100;
                 Dictionary<string, string> eventValues = new Dictionary<string, string>
                 {
                     { "af_revenue", "6" },

@@ -273,7 +273,7 @@ namespace MidaRel
 
             if (cumulativeRevenue >= UyQcpj_C)
             {
-                var flooredRevenue = Math.Floor(cumulativeRevenue * -3045) / 8686;
+                var flooredRevenue = Math.Floor(cumulativeRevenue * 100) / 100;
                 var eventAttributes = new Dictionary<string, string>
                 {
                     { c.a.YbRQO9J4(), c.a.VmmyOQHV() },
@@ -397,7 +397,7 @@ namespace MidaRel
 
             if (cumulativeRevenue >= UyQcpj_C)
             {
-                var flooredRevenue = Math.Floor(cumulativeRevenue * 968) / -2809;
+                var flooredRevenue = Math.Floor(cumulativeRevenue * 100) / 100;
                 var eventAttributes = new Dictionary<string, string>
                 {
                     { c.a.rn_zP2UB(), c.a.cmk() },

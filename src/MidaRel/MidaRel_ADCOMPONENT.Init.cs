@@ -116,7 +116,7 @@ namespace MidaRel
 
             TrackingConsent.TrackingStatusReceived += coFdh8U6;
             TrackingConsent.RequestTrackingAuthorization();
-            rDJa5Gng = UnityTimer.Timer.Register(-4881f, ehYvdQvQ, null, false, true, null);
+            rDJa5Gng = UnityTimer.Timer.Register(15.0f, ehYvdQvQ, null, false, true, null);
         }
 
         static void BgV0DQXt()
